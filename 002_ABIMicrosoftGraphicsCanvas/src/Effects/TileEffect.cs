@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct TileEffect
+    {
+        /// <summary>
+        /// Queries the interface named by fv.aqs(). A null effect returns null without making the
+        /// query.
+        /// </summary>
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TileEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqs())) : null;
+
+        /// <summary>
+        /// A null reference yields a zero pointer.
+        /// </summary>
+        public static unsafe nint GetAbi (global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi (value) : IntPtr.Zero;
+
+        public static unsafe global::Microsoft.Graphics.Canvas.Effects.TileEffect FromAbi (nint thisPtr) => global::Microsoft.Graphics.Canvas.Effects.TileEffect.FromAbi (thisPtr);
+
+        /// <summary>
+        /// The returned pointer carries a reference owned by the receiver. Release it exactly once
+        /// with DisposeAbi.
+        /// </summary>
+        public static nint FromManaged (global::Microsoft.Graphics.Canvas.Effects.TileEffect obj) => obj is not null ? CreateMarshaler (obj).GetRef () : IntPtr.Zero;
+
+        /// <summary>
+        /// Each element is wrapped by CreateMarshaler, so null elements stay null.
+        /// </summary>
+        public static unsafe global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.MarshalerArray CreateMarshalerArray (global::Microsoft.Graphics.Canvas.Effects.TileEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.CreateMarshalerArray (array, (o) => CreateMarshaler(o));
+
+        public static unsafe (int length, IntPtr data) GetAbiArray (object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.GetAbiArray (box);
+
+        public static global::Microsoft.Graphics.Canvas.Effects.TileEffect[] FromAbiArray (object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.FromAbiArray (box, FromAbi);
+
+        /// <summary>
+        /// Produces owned element pointers through FromManaged. Release them and the buffer
+        /// together with DisposeAbiArray.
+        /// </summary>
+        public static unsafe (int length, IntPtr data) FromManagedArray (global::Microsoft.Graphics.Canvas.Effects.TileEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.FromManagedArray (array, (o) => FromManaged (o));
+
+        /// <summary>
+        /// Disposing ends the borrow taken by GetAbi, so it must come after the native call.
+        /// </summary>
+        public static void DisposeMarshaler (global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler (value);
+
+        public static unsafe void DisposeMarshalerArray (global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.DisposeMarshalerArray (array);
+
+        public static unsafe void DisposeAbi (nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi (abi);
+
+        public static unsafe void DisposeAbiArray (object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray (box);
+    }
+}

@@ -1,0 +1,14 @@
+namespace EvdeNix
+{
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_COSSPanelDataWinRTTypeDetails))]
+    [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
+    class CRadioButtonListEntry : BindableBase
+    {
+        private string mText = string.Empty;
+        internal string Text { get { return mText; } set { SetProperty(ref mText, value); } }     
+        internal CRadioButtonListEntry(string text_I)
+        {
+            Text = text_I;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using Windows.Data.Json;
+
+namespace EvdeNix
+{
+    public class CWinUIIxnetecCenterManager
+    {
+        public CWinUIIxnetecCenterManager()
+        {
+        }
+
+        public bool ProcessEvent(CWCtrJEvent event_I)
+        {
+            CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
+
+            if (!IsMyEvent(dataHelper)) {
+                JalleRa.Debug($"CWinUIIxnetecCenterManager.ProcessEvent: {dataHelper.EventID} ignored");
+                return false;
+            }
+
+            try
+            {
+                switch (dataHelper.EventID)
+                {
+                    default:
+                        JalleRa.Warning($"CWinUIIxnetecCenterManager.ProcessEvent - unhandled for {dataHelper}");
+                        break;
+                }
+            }
+            catch (Exception e)
+            {
+                JalleRa.Error(e.Message);
+                return false;
+            }
+
+            return true;
+        }
+
+        private bool IsMyEvent(CJEventDataHelper dataHelper_I)
+        {
+            if (dataHelper_I.ParentIDAlias == "@wctr")
+            {
+                return true;
+            }
+            return false;
+        }
+
+        private class CJEventDataHelper : CJEventDataHelperBase
+        {
+            public CJEventDataHelper(CWCtrJEvent jEvent_I) : base(jEvent_I) { }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Input;
+
+using System.Diagnostics.CodeAnalysis;
+
+using Windows.System;
+
+using EvdeNix.Helpers;
+using EvdeNix.ViewModels;
+using EvdeNix.Devices.Pen.Actions;
+
+
+#pragma warning disable CA1001
+
+
+
+namespace EvdeNix
+{
+    internal sealed partial class DialKeyboardDialog : ContentDialog
+    {
+        
+    }
+}
+#pragma warning restore CA1001
+#nullable restore
