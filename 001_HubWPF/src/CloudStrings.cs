@@ -88,8 +88,8 @@ namespace HubWPF
                 // These three statuses only break out of the switch. They reach the same message
                 // as any other non-success value, so listing them changes nothing.
                 case HubUICloudStatus.eZushiStatus_REQUEST_FAILED:
-                case HubUICloudStatus.eZushiStatus_USER_AUTH_FAILED:
-                case HubUICloudStatus.eZushiStatus_AUTH_DENIED:
+                case HubUICloudStatus.eZushiStatus_UNAUTHORIZED_USER:
+                case HubUICloudStatus.eZushiStatus_APPLICATION_BLOCKED:
                     break;
             }
             return "Ixnetec Cloud authentication failed.";

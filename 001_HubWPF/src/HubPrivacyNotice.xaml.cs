@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Xps.Packaging;
-using HubSupport;
 using System.Diagnostics.CodeAnalysis;
 
 namespace HubWPF

@@ -131,6 +131,7 @@ namespace HubWPF
             MessageWindow.Closing            += WindowHandler_Close;
 
             timer.Interval = mTimerIntervalDefaultMSecs;
+            timer.Tick += Timer_Tick;
 
             //initialize the view
             InitializeComponent();
@@ -327,6 +328,13 @@ namespace HubWPF
             mShutdownDelayStopwatch.Reset();
             mShutdownDelayStopwatch.Start();
 
+            // Only the progress layouts show the throbber; they close themselves when the timer
+            // runs out, so a result that never arrives cannot leave them open.
+            if (Throbber.Visibility == Visibility.Visible)
+            {
+                timer.Start();
+            }
+
             HandleShow();
         }
 
@@ -336,8 +344,17 @@ namespace HubWPF
             // dialogs. For eStateDriverAPIWarning it also keeps the result already set by the
             // button.
             mbIgnoreClosing = false;
+            timer.Stop();
             MessageWindow.Hide();
             MessageWindow.Close();
+        }
+
+        /// <summary>
+        /// The progress timeout: closes the dialog as CloseDialog does.
+        /// </summary>
+        private void Timer_Tick(object sender, EventArgs e)
+        {
+            CloseDialog();
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace HubWPF
 
             mNotifyIcon.Visible = true;
 
-            if (notifierType_I == HubTransientNotifierType.eHubNotifierBattery)
+            if (notifierType_I == HubTransientNotifierType.eHubTransientNotifierBatteryWarning)
             {
                 mBalloonTipText = "Battery ";
 

@@ -1517,19 +1517,19 @@ namespace HubWPF
             string param2 = HubXMLConfigData.GetParam2(data_I);
 
             // The dialog's result is written into mResult only when the settings dialog is
-            // actually shown.
+            // actually shown, so it is read only then.
             if (XmlTagMatches(tag, "CloudBackupSettingsDlg"))
             {
-                ShowHubCloudSettingsDialog(HubCloudSettingsDialogType.eHubCloudSettingsDialogBackupUserSettings, param2, ref mResult);
-                if (mResult == System.Windows.Forms.DialogResult.OK)
+                if (ShowHubCloudSettingsDialog(HubCloudSettingsDialogType.eHubCloudSettingsDialogBackupUserSettings, param2, ref mResult) &&
+                    mResult == System.Windows.Forms.DialogResult.OK)
                 {
                     ShowProgressDialog(HubSimpleDialog.EDialogType.eStateCloudBackup);
                 }
             }
             else if (XmlTagMatches(tag, "CloudRestoreSettingsDlg"))
             {
-                ShowHubCloudSettingsDialog(HubCloudSettingsDialogType.eHubCloudSettingsDialogRestoreUserSettings, param2, ref mResult);
-                if (mResult == System.Windows.Forms.DialogResult.OK)
+                if (ShowHubCloudSettingsDialog(HubCloudSettingsDialogType.eHubCloudSettingsDialogRestoreUserSettings, param2, ref mResult) &&
+                    mResult == System.Windows.Forms.DialogResult.OK)
                 {
                     ShowProgressDialog(HubSimpleDialog.EDialogType.eStateCloudRestore);
                 }
@@ -2637,7 +2637,7 @@ namespace HubWPF
             Version osVersion = Environment.OSVersion.Version;
 
             // 6.1(Win7) 6.2.9200.0(Win8) 6.3.9200.0(Win8.1) 6.3.9600.0(Win8.1U1) 10.0.9926.0(Win10 TP1) 10.0.9879.0(Win10 TP2)
-            if (osVersion.Major >= 6 && osVersion.Minor >= 2) // Win8, Win8.1
+            if (osVersion >= new Version(6, 2)) // Win8 and later
             {
                 inkspaceInstalled = QueryForInkspaceApp();
             }
@@ -2982,7 +2982,7 @@ namespace HubWPF
                 // Show the progress dialog box
                 ShowProgressDialog(HubSimpleDialog.EDialogType.eStateLocalBackup);
                 HubXMLConfigData.SendHostLogMessage("Backup operation status: " + HubXMLConfigData.ConvertToExtendedHexString((int)mHubHostLocalSettingsStatus));
-                if (mHubHostLocalSettingsStatus == HubUIPrefStatus.ePrefsSuccess)
+                if (mHubHostLocalSettingsStatus == HubUIPrefStatus.ePrefSuccess)
                 {
                     HubXMLConfigData.SendHostLogMessage("Settings successfully backed up.");
                     break;
@@ -3096,10 +3096,11 @@ namespace HubWPF
         /// </summary>
         private static HubUIBatteryState GetBatteryState( string stateStr_I )
         {
-            // Matching ignores case. Anything other than "Unknown" or "Charging", including null,
-            // is treated as not charging.
+            // Matching ignores case. "Charging" and its levelled forms such as "ChargingLow" are
+            // charging; anything other than those or "Unknown", including null, is treated as not
+            // charging.
             return XmlTagMatches(stateStr_I, "Unknown") ? HubUIBatteryState.eBatteryStateUnknown :
-                (XmlTagMatches(stateStr_I, "Charging") ? HubUIBatteryState.eBatteryStateCharging : HubUIBatteryState.eBatteryStateNotCharging);
+                ((stateStr_I != null && stateStr_I.StartsWith("Charging", StringComparison.OrdinalIgnoreCase)) ? HubUIBatteryState.eBatteryStateCharging : HubUIBatteryState.eBatteryStateNotCharging);
         }
 
     } //  end class HubUI : Page, INotifyPropertyChanged

@@ -400,7 +400,7 @@ namespace HubWPF
                 dropdownTitle.Style = hubObject_I.Resources["DropdownTitleStyle"] as Style;
                 Dropdown.Name = name_I;
                 Dropdown.Style = hubObject_I.Resources["DropdownMenuStyle"] as Style;
-                List<XElement> menuItems = HubXMLConfigData.GetActionComboBoxItemsForName(name_I);
+                IEnumerable<XElement> menuItems = HubXMLConfigData.GetActionComboBoxItemsForName(name_I);
                 foreach(XElement item in menuItems)
                 {
                     ComboBoxItem newItem = new ComboBoxItem()

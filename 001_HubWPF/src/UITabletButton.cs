@@ -149,13 +149,14 @@ namespace HubWPF
         {
             HubUIBatteryState hcBatteryState;
 
-            // Matching is exact and case-sensitive; any other text, including null, becomes the
-            // unknown state.
-            if( stateStr_I == "Charging" )
+            // Matching ignores case and takes the levelled forms too ("ChargingLow",
+            // "DrainingCritical"), as HubUI's parser does; any other text, including null, becomes
+            // the unknown state.
+            if( stateStr_I != null && stateStr_I.StartsWith( "Charging", StringComparison.OrdinalIgnoreCase ) )
             {
                 hcBatteryState = HubUIBatteryState.eBatteryStateCharging;
             }
-            else if( stateStr_I == "Draining" )
+            else if( stateStr_I != null && stateStr_I.StartsWith( "Draining", StringComparison.OrdinalIgnoreCase ) )
             {
                 hcBatteryState = HubUIBatteryState.eBatteryStateNotCharging;
             }

@@ -16,6 +16,11 @@ namespace ABI.Microsoft.Graphics.Canvas
     interface ICanvasImage : global::Microsoft.Graphics.Canvas.ICanvasImage, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::System.IDisposable
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasImage()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasImage), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
 
         Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
         {

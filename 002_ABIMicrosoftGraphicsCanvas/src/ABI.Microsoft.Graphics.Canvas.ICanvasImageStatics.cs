@@ -9,6 +9,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     interface ICanvasImageStatics : global::Microsoft.Graphics.Canvas.ICanvasImageStatics
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasImageStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasImageStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_IsHistogramSupported_4;
+        }
 
         /// <summary>
         /// Native callers enter here through the vtable. An exception must never escape an

@@ -14,6 +14,11 @@ namespace ABI.Microsoft.Graphics.Canvas
     interface ICanvasResourceCreator : global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasResourceCreator()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasResourceCreator), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
 
         global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device
         {

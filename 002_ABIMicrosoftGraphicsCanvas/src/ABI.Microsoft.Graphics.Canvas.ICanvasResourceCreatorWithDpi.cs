@@ -14,6 +14,14 @@ namespace ABI.Microsoft.Graphics.Canvas
     interface ICanvasResourceCreatorWithDpi : global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasResourceCreatorWithDpi()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasResourceCreatorWithDpi), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Dpi_0;
+            ((delegate* unmanaged[Stdcall]<nint, int, float*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ConvertPixelsToDips_1;
+            ((delegate* unmanaged[Stdcall]<nint, float, global::Microsoft.Graphics.Canvas.CanvasDpiRounding, int*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ConvertDipsToPixels_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_ConvertPixelsToDips_1(nint thisPtr, int pixels, float* dips)

@@ -14,6 +14,29 @@ namespace ABI.Microsoft.Graphics.Canvas
     interface ICanvasSpriteBatch : global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch, global::System.IDisposable, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasSpriteBatch()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSpriteBatch), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 18);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Draw_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Draw_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Draw_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Draw_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Draw_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Draw_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, global::Microsoft.Graphics.Canvas.CanvasSpriteFlip, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_Draw_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::System.Numerics.Vector4, global::Microsoft.Graphics.Canvas.CanvasSpriteFlip, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_Draw_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::System.Numerics.Vector4, global::System.Numerics.Vector2, float, global::System.Numerics.Vector2, global::Microsoft.Graphics.Canvas.CanvasSpriteFlip, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_Draw_8;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_DrawFromSpriteSheet_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_DrawFromSpriteSheet_10;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_DrawFromSpriteSheet_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_DrawFromSpriteSheet_12;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_DrawFromSpriteSheet_13;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_DrawFromSpriteSheet_14;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, global::Microsoft.Graphics.Canvas.CanvasSpriteFlip, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_DrawFromSpriteSheet_15;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, global::Microsoft.Graphics.Canvas.CanvasSpriteFlip, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_DrawFromSpriteSheet_16;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, global::System.Numerics.Vector4, global::System.Numerics.Vector2, float, global::System.Numerics.Vector2, global::Microsoft.Graphics.Canvas.CanvasSpriteFlip, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_DrawFromSpriteSheet_17;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_Draw_0(nint thisPtr, nint bitmap, global::Windows.Foundation.Rect destRect)

@@ -13,6 +13,12 @@ namespace ABI.Microsoft.Graphics.Canvas
     interface ICanvasSpriteBatchStatics : global::Microsoft.Graphics.Canvas.ICanvasSpriteBatchStatics
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasSpriteBatchStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSpriteBatchStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSupported_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_IsSupported_0(nint thisPtr, nint device, byte* value)

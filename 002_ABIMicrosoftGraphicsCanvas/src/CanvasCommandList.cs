@@ -22,10 +22,10 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         /// <summary>
         /// Returns null for a null object. Otherwise it queries the interface whose IID comes from
-        /// InterfaceIIDs, so the reference it returns is typed to that interface.
+        /// InterfaceIds, so the reference it returns is typed to that interface.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasCommandList obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasCommandList>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasCommandList()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasCommandList>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasCommandList()));
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) =>
             value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.CanvasCommandList FromAbi(global::System.IntPtr thisPtr) =>

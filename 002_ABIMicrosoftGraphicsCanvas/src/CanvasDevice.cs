@@ -21,11 +21,11 @@ namespace ABI.Microsoft.Graphics.Canvas
     public struct CanvasDevice
     {
         /// <summary>
-        /// The object is wrapped and then queried for the interface IID from InterfaceIIDs. A null
+        /// The object is wrapped and then queried for the interface IID from InterfaceIds. A null
         /// object short-circuits to null before any query.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasDevice obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasDevice()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasDevice()));
         /// <summary>
         /// A null reference maps to IntPtr.Zero. No reference count is added, so the pointer is
         /// valid only while the reference lives.

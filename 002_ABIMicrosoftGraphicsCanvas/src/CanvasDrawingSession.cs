@@ -22,10 +22,10 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         /// <summary>
         /// Returns null for a null session. Otherwise the marshaler is re-queried for the IID from
-        /// InterfaceIIDs.
+        /// InterfaceIds.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasDrawingSession obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasDrawingSession()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasDrawingSession()));
         /// <summary>
         /// This returns a borrowed pointer: no reference is added, so it must not outlive the
         /// reference passed in.

@@ -21,11 +21,11 @@ namespace ABI.Microsoft.Graphics.Canvas
     public struct CanvasLock
     {
         /// <summary>
-        /// The interface is taken by the IID from InterfaceIIDs. The null check comes first, so no
+        /// The interface is taken by the IID from InterfaceIds. The null check comes first, so no
         /// marshaler is created for null.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasLock obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasLock()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasLock()));
         /// <summary>
         /// Returns a borrowed pointer, zero for null, that is valid only while the reference lives.
         /// </summary>

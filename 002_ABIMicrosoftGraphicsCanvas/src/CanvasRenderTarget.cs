@@ -21,10 +21,10 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         /// <summary>
         /// A null target gives null. Otherwise the wrapper is queried for the interface IID
-        /// supplied by InterfaceIIDs.
+        /// supplied by InterfaceIds.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasRenderTarget obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasRenderTarget()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasRenderTarget>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasRenderTarget()));
         /// <summary>
         /// This pointer is borrowed and adds no reference. Keep the reference alive while the
         /// pointer is in use.

@@ -22,10 +22,10 @@ namespace ABI.Microsoft.Graphics.Canvas
     {
         /// <summary>
         /// Null short-circuits to null. Otherwise the marshaler is typed to the interface IID from
-        /// InterfaceIIDs.
+        /// InterfaceIds.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasSpriteBatch()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasSpriteBatch()));
         /// <summary>
         /// Returns a borrowed pointer, zero for a null reference, that must not outlive the
         /// reference.

@@ -21,11 +21,11 @@ namespace ABI.Microsoft.Graphics.Canvas
     public struct CanvasSwapChain
     {
         /// <summary>
-        /// Returns null for null. Otherwise it queries the IID from InterfaceIIDs on the new
+        /// Returns null for null. Otherwise it queries the IID from InterfaceIds on the new
         /// marshaler.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasSwapChain obj) =>
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIIDs.CanvasSwapChain()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.CanvasSwapChain()));
         /// <summary>
         /// Returns a borrowed pointer with no reference added, valid only while the reference
         /// lives. A null reference gives zero.

@@ -25,6 +25,24 @@ namespace ABI.Microsoft.Graphics.Canvas
         /// give each one's slot position.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasBitmap()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasBitmap), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 25);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Graphics.DirectX.DirectXPixelFormat*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Format_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_AlphaMode_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_GetPixelBytes_12;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int, int, int, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_GetPixelBytes_13;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_SetPixelBytes_16;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int, int, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_SetPixelBytes_17;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_SetPixelBytes_18;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int, int, int, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_SetPixelBytes_19;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_SetPixelColors_20;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int, int, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_SetPixelColors_21;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_CopyPixelsFromBitmap_22;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_CopyPixelsFromBitmap_23;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int, int, int, int, int, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_CopyPixelsFromBitmap_24;
+        }
         #region Vtable
         /// <summary>
         /// Native entry points: each finds the managed bitmap behind thisPtr, runs the call, and

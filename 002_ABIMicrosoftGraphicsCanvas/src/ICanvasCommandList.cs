@@ -17,9 +17,14 @@ namespace ABI.Microsoft.Graphics.Canvas
     internal interface ICanvasCommandList : global::Microsoft.Graphics.Canvas.ICanvasCommandList
     {
         /// <summary>
-        /// Unlike the other interfaces shown, no static constructor assigns this field here.
+        /// Set by the static constructor below; the vtable holds only the IInspectable slots.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasCommandList()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasCommandList), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
         /// <summary>
         /// GetBounds overloads and Dispose are routed to the runtime object so they reach the
         /// native command list.

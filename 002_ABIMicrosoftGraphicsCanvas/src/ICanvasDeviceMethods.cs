@@ -10,6 +10,7 @@ using System.Threading;
 #nullable enable
 namespace ABI.Microsoft.Graphics.Canvas
 {
+    using System = global::System;
     internal static partial class ICanvasDeviceMethods
     {
         /// <summary>

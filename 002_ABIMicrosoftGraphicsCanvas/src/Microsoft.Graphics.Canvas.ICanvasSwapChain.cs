@@ -17,10 +17,29 @@ namespace ABI.Microsoft.Graphics.Canvas
          : global::Microsoft.Graphics.Canvas.ICanvasSwapChain, global::System.IDisposable, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
         /// <summary>
-        /// Holds the vtable that native callers use to reach the Do_Abi methods; it stays zero
-        /// until runtime setup assigns it.
+        /// Holds the vtable that native callers use to reach the Do_Abi methods; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasSwapChain()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSwapChain), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 19);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Present_0;
+            ((delegate* unmanaged[Stdcall]<nint, int, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Present_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_ResizeBuffers_2;
+            ((delegate* unmanaged[Stdcall]<nint, float, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ResizeBuffers_3;
+            ((delegate* unmanaged[Stdcall]<nint, float, float, float, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_ResizeBuffers_4;
+            ((delegate* unmanaged[Stdcall]<nint, float, float, float, global::Windows.Graphics.DirectX.DirectXPixelFormat, int, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_ResizeBuffers_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Graphics.DirectX.DirectXPixelFormat*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Format_8;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_BufferCount_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_AlphaMode_10;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasSwapChainRotation*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_Rotation_11;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasSwapChainRotation, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_put_Rotation_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_put_SourceSize_14;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_put_TransformMatrix_16;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_WaitForVerticalBlank_18;
+        }
 
         /// <summary>
         /// Native code calls this directly, so no exception may escape; every failure becomes an

@@ -17,6 +17,12 @@ namespace ABI.Microsoft.Graphics.Canvas
          : global::Microsoft.Graphics.Canvas.ICanvasVirtualBitmap, global::System.IDisposable, global::Microsoft.Graphics.Canvas.ICanvasImage, global::Windows.Graphics.Effects.IGraphicsEffectSource
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasVirtualBitmap()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasVirtualBitmap), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsCachedOnDemand_1;
+        }
 
         /// <summary>
         /// A WinRT boolean crosses the ABI as one byte, so it is written as 1 or 0 and never as a

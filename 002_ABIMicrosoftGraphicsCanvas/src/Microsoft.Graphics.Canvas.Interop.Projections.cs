@@ -729,5 +729,26 @@ namespace ABI.Microsoft.Graphics.Canvas
         {
             return new byte[] { 68, 114, 155, 98, 158, 91, 248, 78, 142, 9, 38, 71, 20, 32, 30, 232 };
         }
+
+        /// <summary>
+        /// The identifiers the marshalers ask for by interface name, each handed on to its entry
+        /// above.
+        /// </summary>
+        internal static ReadOnlySpan<byte> CanvasCommandList() => IID_B71E73CF_2FE7_4D3A_BBB8_19F016F5BE1B();
+        internal static ReadOnlySpan<byte> CanvasDevice() => IID_A27F0B5D_EC2C_4D4F_948F_0AA1E95E33E6();
+        internal static ReadOnlySpan<byte> CanvasDrawingSession() => IID_F60AFD09_E623_4BE0_B750_578AA920B1DB();
+        internal static ReadOnlySpan<byte> CanvasLock() => IID_7A0E8498_FBA9_4FB0_AA8C_6A48B5EE3E4F();
+        internal static ReadOnlySpan<byte> CanvasRenderTarget() => IID_2D4C7349_9A32_41B9_B3CC_CAF1B7E1099B();
+        internal static ReadOnlySpan<byte> CanvasSpriteBatch() => IID_A065DCE4_A7F2_4DF4_8405_EA9E3A215BF8();
+        internal static ReadOnlySpan<byte> CanvasSwapChain() => IID_882E3C3A_5725_409C_9E76_F80B3BACF1B4();
+        internal static ReadOnlySpan<byte> CanvasVirtualBitmap() => IID_707D8BB0_05F9_484C_9EE2_179E0681C8A7();
+        internal static ReadOnlySpan<byte> GetCanvasImageSourceIid() => IID_3C35E87A_E881_4F44_B0D1_551413AEC66D();
+        internal static ReadOnlySpan<byte> GetCanvasRegionsInvalidatedEventArgsIid() => IID_3A21A204_F52F_4E7A_9B3F_94669819D981();
+        internal static ReadOnlySpan<byte> GetCanvasSwapChainPanelIid() => IID_DBDCCB96_147E_4A82_AF3A_C91C7800DAA7();
+        internal static ReadOnlySpan<byte> GetCanvasVirtualControlIid() => IID_3C2B5177_7C61_41D2_95AE_FCFC92FD617A();
+        internal static ReadOnlySpan<byte> GetCanvasVirtualImageSourceIid() => IID_DF342987_4FE6_4BCD_B885_2AD3E6EF9FCE();
+        internal static ReadOnlySpan<byte> GetAlphaMaskEffectIid() => IID_9BA6607E_75C9_5388_892F_DD3440564D98();
+        internal static ReadOnlySpan<byte> GetArithmeticCompositeEffectIid() => IID_BEEB682B_D64C_5C8B_A1FB_332162ED099C();
+        internal static ReadOnlySpan<byte> GetAtlasEffectIid() => IID_F7F26EBA_F015_5EFF_9AF3_7BD2D44904BD();
     }
 }

@@ -14,7 +14,6 @@ using System.Linq;
 namespace EvdeNix
 {
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_COSSPanelDataWinRTTypeDetails))]
     internal class CAppSettingsBarEntry: BindableBase
     {
         // properties
@@ -96,10 +95,6 @@ namespace EvdeNix
             }
         }
                
-        /// <summary>
-        /// Static, so one instance is shared by all entries.
-        /// </summary>
-        private static CIconData mIconData = new CIconData();
         private ulong mParentID;
         internal ulong ParentID
         {
@@ -166,7 +161,7 @@ namespace EvdeNix
                     {
                         // The cached bitmap is named after AppName, so entries with the same name
                         // share one file, and the last save wins.
-                        Bitmap icon = new Bitmap((Image)System.Drawing.Icon.ExtractAssociatedIcon(filePath_I).ToBitmap());
+                        Bitmap icon = new Bitmap((System.Drawing.Image)System.Drawing.Icon.ExtractAssociatedIcon(filePath_I).ToBitmap());
                         IconSource = tmpFolder + AppName + ".bmp";
                         IconSpacing = 10;
                         IconMargin = new Microsoft.UI.Xaml.Thickness(0, 0, 0, 0);
@@ -288,7 +283,6 @@ namespace EvdeNix
     }
 
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_COSSPanelDataWinRTTypeDetails))]
     internal class CWorkflowItemData: BindableBase
     {
         internal static readonly uint MinWorkflowListTag  = 2;

@@ -13,10 +13,7 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
 using EvdeNix.EventData;
-using EvdeNix.Controls;
-using EvdeNix.Controllers;
 using EvdeNix.Helpers;
-using EvdeNix.Utils;
 
 namespace EvdeNix
 {

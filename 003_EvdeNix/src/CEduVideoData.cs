@@ -9,7 +9,6 @@ namespace EvdeNix
     /// interface the same way.
     /// </summary>
     [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
-    [WinRT.WinRTExposedType(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_COSSPanelDataWinRTTypeDetails))]
     internal class CEduVideoData : BindableBase
     {
         private string mButtonIconPath = String.Empty;

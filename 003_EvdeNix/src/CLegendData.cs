@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using IxnetecUX.Utilities;
 using Windows.Storage.Streams;
 
 namespace EvdeNix

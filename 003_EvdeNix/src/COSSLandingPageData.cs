@@ -9,7 +9,6 @@ namespace EvdeNix
     /// subscribe to change events; every setter routes through SetProperty for that notification.
     /// </summary>
     [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
-    [WinRT.WinRTExposedType(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_COSSPanelDataWinRTTypeDetails))]
     internal class COSSLandingPageData : BindableBase
     {
         /// <summary>

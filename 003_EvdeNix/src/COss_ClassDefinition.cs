@@ -1,4 +1,5 @@
 using Microsoft.UI.Xaml.Media;
+using EvdeNix.Helpers;
 
 namespace EvdeNix
 {
@@ -24,7 +25,7 @@ namespace EvdeNix
         }
     }
 
-    public class ThreeDotData : BindableBase
+    internal class ThreeDotData : BindableBase
     {
         private string mThreeDotIconPath;
 

@@ -1,6 +1,5 @@
 namespace EvdeNix
 {
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_COSSPanelDataWinRTTypeDetails))]
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
     class CRadioButtonsData : BindableBase
     {

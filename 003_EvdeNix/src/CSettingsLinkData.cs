@@ -2,7 +2,7 @@ using Microsoft.UI.Xaml;
 
 namespace EvdeNix
 {
-	public class CSettingsLinkData : BindableBase
+	internal class CSettingsLinkData : BindableBase
 	{
         /// <summary>
         /// Default width of 100 for the link text.

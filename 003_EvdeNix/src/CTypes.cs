@@ -38,9 +38,17 @@ internal enum EWEventID
 	ESetSelected = 24,
 	EPageChanged = 25,
 	/// <summary>
-	/// Count of defined ids, not an event itself.
+	/// Count of the ids above, not an event itself.
 	/// </summary>
-	EMaxEventID = 26
+	EMaxEventID = 26,
+	EChecked = 27,
+	EUnchecked = 28,
+	EEnabled = 29,
+	EDisabled = 30,
+	EUserActivity = 31,
+	EIncrement = 32,
+	EQuery = 33,
+	EEvaluate = 34
 }
 
 /// <summary>

@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Controls;
 using Windows.Data.Json;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
-using static PInvoke.User32;
 using System.Runtime.CompilerServices;
 using System.Text;
 

@@ -7,7 +7,6 @@ using Microsoft.UI.Xaml.Navigation;
 #if OSS
 using OSS_UI_Common;
 #else
-using WacSSProxy;
 #endif
 using System;
 using Windows.Data.Json;

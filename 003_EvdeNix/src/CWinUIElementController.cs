@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using PInvoke;
 
 using Windows.Graphics;
 using Windows.Data.Json;

@@ -1,9 +1,12 @@
 using System;
 using Windows.Data.Json;
 
-namespace EvdeNix
+using EvdeNix.EventData;
+using EvdeNix.Interface;
+
+namespace EvdeNix.Helpers
 {
-    public class CWinUIIxnetecCenterManager
+    internal class CWinUIIxnetecCenterManager
     {
         public CWinUIIxnetecCenterManager()
         {
@@ -38,7 +41,7 @@ namespace EvdeNix
 
         private bool IsMyEvent(CJEventDataHelper dataHelper_I)
         {
-            if (dataHelper_I.ParentIDAlias == "@wctr")
+            if (dataHelper_I.ParentAlias == "@wctr")
             {
                 return true;
             }

@@ -5,16 +5,18 @@ using System.Linq;
 using Windows.UI.Notifications;
 using Windows.Data.Xml.Dom;
 
-using WCtrJsonDataObjects;
 
-namespace EvdeNix
+using EvdeNix.EventData;
+using EvdeNix.Interface;
+
+namespace EvdeNix.Helpers
 {
   /// <summary>
   /// Routes quick help bar events to the text shown in the help line at the bottom of the main
   /// window. Holds no state of its own; the alias table below is static and shared by every
   /// instance.
   /// </summary>
-  public class CWinUIQuickHelpBarManager
+  internal class CWinUIQuickHelpBarManager
   {
     public CWinUIQuickHelpBarManager()
     {
@@ -29,7 +31,7 @@ namespace EvdeNix
     public bool ProcessEvent(CWCtrJEvent event_I)
     {
       //If this event isn't here to update the quickhelpbar, then it is irrelevant
-      if (!event_I.IsParentQuickHelpbar)
+      if (!(event_I.ParentAlias == "@qhbar"))
       {
         return false;
       }

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace EvdeNix
+namespace EvdeNix.Helpers
 {
   /// <summary>
   /// Gives one place to get translated strings and theme-aware image paths, and to tell registered
   /// listeners when the theme changes.
   /// </summary>
-  public static class CWinUIResourceManager
+  internal static class CWinUIResourceManager
   {
     //Manages Delegate Callbacks
     static List<NotifyThemeChange> mThemeChangeNotifyList = new List<NotifyThemeChange>();

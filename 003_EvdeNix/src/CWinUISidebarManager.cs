@@ -11,13 +11,16 @@ using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml.Navigation;
 
-namespace EvdeNix
+using EvdeNix.EventData;
+using EvdeNix.Interface;
+
+namespace EvdeNix.Helpers
 {
     /// <summary>
     /// Base for the sidebar managers; each one owns a NavigationView and the collection bound to
     /// it, and derived classes decide which events, tags and top-level items belong to them.
     /// </summary>
-    public abstract class CWinUISidebarManager
+    internal abstract class CWinUISidebarManager
     {
         // manages NavigationView sidebar items
         // common actions over the sidebar, used by the derived sidebar managers
@@ -60,7 +63,7 @@ namespace EvdeNix
             return (tag_I.StartsWith(TagPrefix));
         }
         public bool ExpandSelectedItem { get; set; }
-        public abstract Type GetPageClassType(string pageTag_I);
+        internal abstract Type GetPageClassType(string pageTag_I);
 
         //cached navview items list, with item id as keys (for internal use)
         protected Dictionary<ulong, CNavViewItem> mCachedItemsList = new Dictionary<ulong, CNavViewItem>();
@@ -79,7 +82,7 @@ namespace EvdeNix
         /// Returns false for events that belong to another manager, for events that threw while
         /// being handled, and for the action sidebar, so the caller can pass those on.
         /// </summary>
-        public virtual bool ProcessEvent(CWCtrJEvent event_I)
+        internal virtual bool ProcessEvent(CWCtrJEvent event_I)
         {
             CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
 
@@ -88,8 +91,8 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: [ITEM] {dataHelper.EventID}: targetID: {dataHelper.TargetID},[{dataHelper.TargetIDAlias}] " +
-                $"parentID: {dataHelper.ParentID}, [{dataHelper.ParentIDAlias}], ItemIndex: {dataHelper.ItemIndex}");
+            JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: [ITEM] {dataHelper.EventID}: targetID: {dataHelper.TargetID},[{dataHelper.TargetAlias}] " +
+                $"parentID: {dataHelper.ParentID}, [{dataHelper.ParentAlias}], ItemIndex: {dataHelper.ItemIndex}");
 
             JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: Processing...");
 
@@ -106,27 +109,27 @@ namespace EvdeNix
                     case EWEventID.EShow:
                         JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem...");
                         ShowMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetIDAlias}");
+                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EAdd:
                         JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem...");
                         AddMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetIDAlias}");
+                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EUpdate:
                         JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem...");
                         UpdateMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetIDAlias}");
+                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EHide:
                         JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem ...");
                         HideMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetIDAlias}");
+                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.ERemove:
                         JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem ...");
                         RemoveMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetIDAlias}");
+                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EExpand:
                     case EWEventID.ECollapse:
@@ -145,8 +148,8 @@ namespace EvdeNix
 
             // The action sidebar is handled here but reported as unhandled, so the event still
             // reaches the next handler without being processed twice.
-            if (dataHelper.ParentIDAlias== "@actionsidebar" ||
-                dataHelper.TargetIDAlias == "@actionsidebar")
+            if (dataHelper.ParentAlias== "@actionsidebar" ||
+                dataHelper.TargetAlias == "@actionsidebar")
             {
                 //skip to avoid duplicate processing
                 return false;
@@ -185,7 +188,10 @@ namespace EvdeNix
             _SelectMenuItem(dataHelper_I, true, false);
         }
 
-        protected virtual void SelectMenuItemEx(CJEventDataHelper dataHelper_I, bool selectItemByTag_I, bool collapseUnselectedItems_I)
+        /// <summary>
+        /// The page is always shown here (see _SelectMenuItem), so forceDisplay_I asks for nothing more.
+        /// </summary>
+        protected virtual void SelectMenuItemEx(CJEventDataHelper dataHelper_I, bool selectItemByTag_I, bool collapseUnselectedItems_I = false, bool forceDisplay_I = false)
         {
             _SelectMenuItem(dataHelper_I, selectItemByTag_I, collapseUnselectedItems_I);
         }
@@ -225,8 +231,8 @@ namespace EvdeNix
                 JalleRa.Error("CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
                 return;
             }
-            string targetTag = CUIAlias.AliasToElementID(dataHelper_I.TargetIDAlias);
-            JalleRa.Debug(true, $"CWinUISidebarManager.ShowMenuItem - TargetIDAlias: {dataHelper_I.TargetIDAlias}, tag: {targetTag}");
+            string targetTag = CUIAlias.AliasToElementID(dataHelper_I.TargetAlias);
+            JalleRa.Debug(true, $"CWinUISidebarManager.ShowMenuItem - TargetAlias: {dataHelper_I.TargetAlias}, tag: {targetTag}");
 
             if (!string.IsNullOrEmpty(targetTag))
             {
@@ -297,8 +303,8 @@ namespace EvdeNix
 
             CNavViewItem navViewItemNew = new CNavViewItem(tag,
                 dataHelper_I.ItemIndex,
-                dataHelper_I.TargetID, dataHelper_I.TargetIDAlias,
-                dataHelper_I.ParentID, dataHelper_I.ParentIDAlias,
+                dataHelper_I.TargetID, dataHelper_I.TargetAlias,
+                dataHelper_I.ParentID, dataHelper_I.ParentAlias,
                 "no string",
                 "no resid",
                 null)
@@ -408,8 +414,8 @@ namespace EvdeNix
                 // create new sidebar item
                 string tag = TagPrefix + System.Convert.ToString(dataHelper_I.TargetID);
                 CNavViewItem navViewItemNew = new CNavViewItem(tag,
-                    dataHelper_I.ItemIndex, dataHelper_I.TargetID, dataHelper_I.TargetIDAlias,
-                    dataHelper_I.ParentID, dataHelper_I.ParentIDAlias,
+                    dataHelper_I.ItemIndex, dataHelper_I.TargetID, dataHelper_I.TargetAlias,
+                    dataHelper_I.ParentID, dataHelper_I.ParentAlias,
                     "no string", "no resid", null);
                 AddToCachedItemsList(navViewItemNew);
             }
@@ -634,7 +640,7 @@ namespace EvdeNix
         /// Resolves the tag by NavViewTag or by alias from the cache and sends at most one event,
         /// for the first match. Returns false when the tag is unknown or the event is unsupported.
         /// </summary>
-        public virtual bool NotifyModelControlEvent(string itemTag_I, EWEventID event_I, JsonObject data_I = null)
+        internal virtual bool NotifyModelControlEvent(string itemTag_I, EWEventID event_I, JsonObject data_I = null, int itemIndex_I = -1)
         {
             switch (event_I)
             {
@@ -647,9 +653,9 @@ namespace EvdeNix
                         //detect tag in ChildItems
                         if (xx.Value.NavViewTag == itemTag_I || xx.Value.ItemAlias == itemTag_I)
                         {
-                            CJEvent jevent = new CWCtrJEvent(event_I,
+                            CWCtrJEvent jevent = new CWCtrJEvent(event_I,
                                 xx.Value.ItemParentId, xx.Value.ItemParentAlias,
-                                xx.Value.ItemId, xx.Value.ItemAlias, (data_I != null) ? data_I : new JsonObject());
+                                xx.Value.ItemId, xx.Value.ItemAlias, (data_I != null) ? data_I : new JsonObject()) { ItemIndex = itemIndex_I };
                             CWinUIElementController.NotifyModel(jevent);
 
                             return true;
@@ -682,7 +688,7 @@ namespace EvdeNix
                     foreach (var xx in mCachedItemsList) {
                         //detect tag in ChildItems
                         if ((TagPrefix + xx.Value.ItemParentId.ToString() == parentTag_I) && xx.Value.ItemAlias == itemAlias_I) {
-                            CJEvent jevent = new CWCtrJEvent(event_I,
+                            CWCtrJEvent jevent = new CWCtrJEvent(event_I,
                                 xx.Value.ItemParentId, xx.Value.ItemParentAlias,
                                 xx.Value.ItemId, xx.Value.ItemAlias, new JsonObject());
                             CWinUIElementController.NotifyModel(jevent);

@@ -18,7 +18,6 @@ using Windows.UI.WebUI;
 using Windows.Gaming.Input.ForceFeedback;
 using Windows.Gaming.Input;
 using System.Runtime.CompilerServices;
-using IxnetecGlobal.DeviceService;
 using Windows.ApplicationModel.Activation;
 using Microsoft.UI.Xaml.Data;
 using System.Linq.Expressions;

@@ -14,7 +14,6 @@ namespace EvdeNix
     using global::System.Runtime.InteropServices;
     using global::System.Text;
     using global::Microsoft.UI;
-    using global::Microsoft.UI.Input.Experimental;
     using global::Microsoft.UI.Composition;
     using global::Microsoft.UI.Dispatching;
     using global::Microsoft.UI.Windowing;

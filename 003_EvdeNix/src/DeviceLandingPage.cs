@@ -15,7 +15,7 @@ namespace EvdeNix
                 /// before the new one is attached, so one list never holds two copies of the
                 /// handlers. A detached list can then no longer push its changes into the page.
                 /// </summary>
-                public void UpdateChildListeners_AdvSetMonitorData_ContentList(global::Platform.TrulyObservableCollection<global::Platform.CComboBoxListEntry> obj)
+                public void UpdateChildListeners_AdvSetMonitorData_ContentList(global::EvdeNix.TrulyObservableCollection<global::EvdeNix.CComboBoxListEntry> obj)
                 {
                     // Passing the list already being tracked does nothing. Without this check, the
                     // handlers would be removed and added again for no reason on every refresh.
@@ -106,7 +106,7 @@ namespace EvdeNix
                 /// monitor list: no change for the same instance, detach before attach, and null
                 /// leaves nothing attached.
                 /// </summary>
-                public void UpdateChildListeners_AdvSetSetupWizardButtonData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_AdvSetSetupWizardButtonData(global::EvdeNix.CElementData obj)
                 {
                     // The same instance keeps its existing subscription, so handlers are not
                     // doubled.
@@ -171,7 +171,7 @@ namespace EvdeNix
                 /// Swaps the news visibility source. The old source is detached first, so it cannot
                 /// keep changing the page after being replaced.
                 /// </summary>
-                public void UpdateChildListeners_NewsButtonVisibility(global::Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_NewsButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_NewsButtonVisibility)
                     {
@@ -230,7 +230,7 @@ namespace EvdeNix
                 /// Swaps the news icon source. It does nothing for the same instance and attaches
                 /// nothing for null.
                 /// </summary>
-                public void UpdateChildListeners_NewsIcon(global::Platform.CBindableValue<string> obj)
+                public void UpdateChildListeners_NewsIcon(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if (obj != cache_NewsIcon)
                     {
@@ -289,7 +289,7 @@ namespace EvdeNix
                 /// Swaps the advanced settings button data source, with the same detach-then-attach
                 /// order.
                 /// </summary>
-                public void UpdateChildListeners_AdvancedSettingsButtonData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_AdvancedSettingsButtonData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_AdvancedSettingsButtonData)
                     {
@@ -356,7 +356,7 @@ namespace EvdeNix
                 /// Swaps the Bluetooth popup data source. The old object is detached before the new
                 /// one is attached.
                 /// </summary>
-                public void UpdateChildListeners_BluetoothPopupData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_BluetoothPopupData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_BluetoothPopupData)
                     {
@@ -424,7 +424,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the Bluetooth icon data source. A null argument only detaches the old one.
                 /// </summary>
-                public void UpdateChildListeners_BluetoothIconData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_BluetoothIconData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_BluetoothIconData)
                     {
@@ -488,7 +488,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the battery popup data source, with detach before attach.
                 /// </summary>
-                public void UpdateChildListeners_BatteryPopupData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_BatteryPopupData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_BatteryPopupData)
                     {
@@ -553,7 +553,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the battery icon data source. The same instance is left untouched.
                 /// </summary>
-                public void UpdateChildListeners_BatteryIconData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_BatteryIconData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_BatteryIconData)
                     {
@@ -609,7 +609,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the orientation popup visibility source. The old source is detached first.
                 /// </summary>
-                public void UpdateChildListeners_OrientationPopupVisibility(global::Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_OrientationPopupVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_OrientationPopupVisibility)
                     {
@@ -665,7 +665,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the orientation icon visibility source. Null leaves nothing attached.
                 /// </summary>
-                public void UpdateChildListeners_OrientationIconVisibility(global::Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_OrientationIconVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_OrientationIconVisibility)
                     {
@@ -723,7 +723,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the Bluetooth popup button data source, with detach before attach.
                 /// </summary>
-                public void UpdateChildListeners_BluetoothPopupButtonData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_BluetoothPopupButtonData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_BluetoothPopupButtonData)
                     {
@@ -789,7 +789,7 @@ namespace EvdeNix
                 /// Swaps the show/hide button data source. The same instance keeps its
                 /// subscription.
                 /// </summary>
-                public void UpdateChildListeners_EduVideoShowHideButtonData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_EduVideoShowHideButtonData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_EduVideoShowHideButtonData)
                     {
@@ -856,7 +856,7 @@ namespace EvdeNix
                 /// Swaps the video source data. The old object is detached before the new one is
                 /// attached.
                 /// </summary>
-                public void UpdateChildListeners_EduVideoSource(global::Platform.CElementData obj)
+                public void UpdateChildListeners_EduVideoSource(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_EduVideoSource)
                     {
@@ -912,7 +912,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the pen carousel visibility source. A null argument only detaches.
                 /// </summary>
-                public void UpdateChildListeners_PenCarouselVisible(global::Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PenCarouselVisible(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PenCarouselVisible)
                     {
@@ -977,7 +977,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Swaps the back button data source, with detach before attach.
                 /// </summary>
-                public void UpdateChildListeners_PenCarouselBackButtonData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_PenCarouselBackButtonData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_PenCarouselBackButtonData)
                     {
@@ -1043,7 +1043,7 @@ namespace EvdeNix
                 /// Swaps the first pen image data source. The same instance keeps its subscription,
                 /// and null leaves nothing attached.
                 /// </summary>
-                public void UpdateChildListeners_Pen1ImageData(global::Platform.CElementData obj)
+                public void UpdateChildListeners_Pen1ImageData(global::EvdeNix.CElementData obj)
                 {
                     if (obj != cache_Pen1ImageData)
                     {

@@ -197,7 +197,7 @@ namespace EvdeNix
                     Update_DeviceUserInkVisibility(obj.DeviceUserInkVisibility, phase);
                 }
             }
-            private void Update_DriverVersionOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_DriverVersionOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_DriverVersionOpacity(obj);
                 if (obj != null)
@@ -215,7 +215,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj2, obj);
                 }
             }
-            private void Update_DriverVersionText(global::CBindableValue<string> obj, int phase)
+            private void Update_DriverVersionText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_DriverVersionText(obj);
                 if (obj != null)
@@ -233,7 +233,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj3, obj, null);
                 }
             }
-            private void Update_DriverVersionVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_DriverVersionVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_DriverVersionVisibility(obj);
                 if (obj != null)
@@ -251,7 +251,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj3, obj);
                 }
             }
-            private void Update_DriverCustomizedOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_DriverCustomizedOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_DriverCustomizedOpacity(obj);
                 if (obj != null)
@@ -269,7 +269,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj4, obj);
                 }
             }
-            private void Update_DriverCustomizedText(global::CBindableValue<string> obj, int phase)
+            private void Update_DriverCustomizedText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_DriverCustomizedText(obj);
                 if (obj != null)
@@ -287,7 +287,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj5, obj, null);
                 }
             }
-            private void Update_DriverCustomizedVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_DriverCustomizedVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_DriverCustomizedVisibility(obj);
                 if (obj != null)
@@ -305,7 +305,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj5, obj);
                 }
             }
-            private void Update_PenGroupVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenGroupVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenGroupVisibility(obj);
                 if (obj != null)
@@ -332,7 +332,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj23, obj);
                 }
             }
-            private void Update_PenProximityOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenProximityOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenProximityOpacity(obj);
                 if (obj != null)
@@ -350,7 +350,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj7, obj);
                 }
             }
-            private void Update_PenProximityText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenProximityText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenProximityText(obj);
                 if (obj != null)
@@ -368,7 +368,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj8, obj, null);
                 }
             }
-            private void Update_PenProximityVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenProximityVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenProximityVisibility(obj);
                 if (obj != null)
@@ -386,7 +386,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj8, obj);
                 }
             }
-            private void Update_PenNameOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenNameOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenNameOpacity(obj);
                 if (obj != null)
@@ -404,7 +404,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj9, obj);
                 }
             }
-            private void Update_PenNameText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenNameText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenNameText(obj);
                 if (obj != null)
@@ -422,7 +422,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj10, obj, null);
                 }
             }
-            private void Update_PenNameVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenNameVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenNameVisibility(obj);
                 if (obj != null)
@@ -440,7 +440,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj10, obj);
                 }
             }
-            private void Update_PenSNOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenSNOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenSNOpacity(obj);
                 if (obj != null)
@@ -458,7 +458,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj11, obj);
                 }
             }
-            private void Update_PenSNText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenSNText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenSNText(obj);
                 if (obj != null)
@@ -476,7 +476,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj12, obj, null);
                 }
             }
-            private void Update_PenSNVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenSNVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenSNVisibility(obj);
                 if (obj != null)
@@ -494,7 +494,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj12, obj);
                 }
             }
-            private void Update_PenPositionOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenPositionOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenPositionOpacity(obj);
                 if (obj != null)
@@ -512,7 +512,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj13, obj);
                 }
             }
-            private void Update_PenPositionText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenPositionText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenPositionText(obj);
                 if (obj != null)
@@ -530,7 +530,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj14, obj, null);
                 }
             }
-            private void Update_PenPositionVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenPositionVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenPositionVisibility(obj);
                 if (obj != null)
@@ -548,7 +548,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj14, obj);
                 }
             }
-            private void Update_PenButtonsOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenButtonsOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenButtonsOpacity(obj);
                 if (obj != null)
@@ -566,7 +566,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj15, obj);
                 }
             }
-            private void Update_PenButtonsText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenButtonsText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenButtonsText(obj);
                 if (obj != null)
@@ -584,7 +584,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj16, obj, null);
                 }
             }
-            private void Update_PenButtonsVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenButtonsVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenButtonsVisibility(obj);
                 if (obj != null)
@@ -602,7 +602,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj16, obj);
                 }
             }
-            private void Update_PenPressureOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenPressureOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenPressureOpacity(obj);
                 if (obj != null)
@@ -620,7 +620,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj17, obj);
                 }
             }
-            private void Update_PenPressureText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenPressureText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenPressureText(obj);
                 if (obj != null)
@@ -638,7 +638,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj18, obj, null);
                 }
             }
-            private void Update_PenPressureVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenPressureVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenPressureVisibility(obj);
                 if (obj != null)
@@ -656,7 +656,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj18, obj);
                 }
             }
-            private void Update_PenTiltOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenTiltOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenTiltOpacity(obj);
                 if (obj != null)
@@ -674,7 +674,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj19, obj);
                 }
             }
-            private void Update_PenTiltText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenTiltText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenTiltText(obj);
                 if (obj != null)
@@ -692,7 +692,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj20, obj, null);
                 }
             }
-            private void Update_PenTiltVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenTiltVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenTiltVisibility(obj);
                 if (obj != null)
@@ -710,7 +710,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj20, obj);
                 }
             }
-            private void Update_PenRotationOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenRotationOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenRotationOpacity(obj);
                 if (obj != null)
@@ -728,7 +728,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Opacity(this.obj21, obj);
                 }
             }
-            private void Update_PenRotationText(global::CBindableValue<string> obj, int phase)
+            private void Update_PenRotationText(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenRotationText(obj);
                 if (obj != null)
@@ -746,7 +746,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj22, obj, null);
                 }
             }
-            private void Update_PenRotationVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PenRotationVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenRotationVisibility(obj);
                 if (obj != null)
@@ -764,7 +764,7 @@ namespace EvdeNix
                     global::EvdeNix.DiagnosticsDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj22, obj);
                 }
             }
-            private void Update_PenDataRateOpacity(global::CBindableValue<double> obj, int phase)
+            private void Update_PenDataRateOpacity(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PenDataRateOpacity(obj);
                 if (obj != null)

@@ -12,7 +12,6 @@ using Windows.Foundation.Collections;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.ObjectModel;
 namespace EvdeNix {
     internal sealed partial class DiagnosticsDialog : ContentDialog {
         /// <summary>

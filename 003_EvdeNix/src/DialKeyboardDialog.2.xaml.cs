@@ -6,8 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using Windows.System;
 
 using EvdeNix.Helpers;
-using EvdeNix.ViewModels;
-using EvdeNix.Devices.Pen.Actions;
 
 
 #pragma warning disable CA1001

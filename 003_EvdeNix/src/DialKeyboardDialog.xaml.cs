@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using EvdeNix.EventData;
 
 using EvdeNix.Helpers;
-using EvdeNix.DRAVABEXDevice_Sens;
 
 namespace EvdeNix
 {

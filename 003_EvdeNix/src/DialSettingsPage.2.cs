@@ -31,7 +31,7 @@ namespace EvdeNix
                          // A sender that is not a CBindableValue<string> leaves this null. Both
                          // branches below then skip the update, so a foreign sender changes
                          // nothing.
-                         global::CBindableValue<string> cbindableSender = sender as global::CBindableValue<string>;
+                         global::EvdeNix.CBindableValue<string> cbindableSender = sender as global::EvdeNix.CBindableValue<string>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -59,7 +59,7 @@ namespace EvdeNix
                  /// cached does nothing, so one source never holds this handler twice and never
                  /// pushes the same change twice. Passing null only detaches the current source.
                  /// </summary>
-                 public void UpdateChildListeners_InfoIconSource(global::CBindableValue<string> obj)
+                 public void UpdateChildListeners_InfoIconSource(global::EvdeNix.CBindableValue<string> obj)
                  {
                      if (obj != this.cache_InfoIconSource)
                      {
@@ -87,7 +87,7 @@ namespace EvdeNix
                  /// Holds the subscribed source. The source's event in turn holds a reference to
                  /// this tracking object, so both stay reachable while the subscription lasts.
                  /// </summary>
-                 private global::CBindableValue<string> cache_InfoIconSource;
+                 private global::EvdeNix.CBindableValue<string> cache_InfoIconSource;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for InfoBoxText
@@ -101,7 +101,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CBindableValue<string> senders give null here and are ignored.
-                         global::CBindableValue<string> cbindableSender = sender as global::CBindableValue<string>;
+                         global::EvdeNix.CBindableValue<string> cbindableSender = sender as global::EvdeNix.CBindableValue<string>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -124,7 +124,7 @@ namespace EvdeNix
                  /// Keeps at most one subscription for the info box text. A repeated call with the
                  /// cached source is a no-op, and null detaches.
                  /// </summary>
-                 public void UpdateChildListeners_InfoBoxText(global::CBindableValue<string> obj)
+                 public void UpdateChildListeners_InfoBoxText(global::EvdeNix.CBindableValue<string> obj)
                  {
                      if (obj != this.cache_InfoBoxText)
                      {
@@ -149,7 +149,7 @@ namespace EvdeNix
                  /// Strong reference to the subscribed source. The next UpdateChildListeners call
                  /// unhooks through it.
                  /// </summary>
-                 private global::CBindableValue<string> cache_InfoBoxText;
+                 private global::EvdeNix.CBindableValue<string> cache_InfoBoxText;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for RightGroupVisibility
@@ -164,7 +164,7 @@ namespace EvdeNix
                          string property = e.PropertyName;
                          // The cast is to CBindableValue<Visibility>. A sender of any other type
                          // yields null and updates nothing.
-                         global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                         global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -187,7 +187,7 @@ namespace EvdeNix
                  /// Swaps the subscription for the right group visibility. Same source means no
                  /// change, and null means detach only.
                  /// </summary>
-                 public void UpdateChildListeners_RightGroupVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                 public void UpdateChildListeners_RightGroupVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                  {
                      if (obj != this.cache_RightGroupVisibility)
                      {
@@ -209,7 +209,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_RightGroupVisibility.
                  /// </summary>
-                 private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_RightGroupVisibility;
+                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_RightGroupVisibility;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightLinkButtonVisibility
@@ -223,7 +223,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Ignored when the sender is not a CBindableValue<Visibility>.
-                         global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                         global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -246,7 +246,7 @@ namespace EvdeNix
                  /// At most one live subscription for the right link button visibility. A repeated
                  /// source is skipped.
                  /// </summary>
-                 public void UpdateChildListeners_PSGRightLinkButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                 public void UpdateChildListeners_PSGRightLinkButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                  {
                      if (obj != this.cache_PSGRightLinkButtonVisibility)
                      {
@@ -267,7 +267,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGRightLinkButtonVisibility.
                  /// </summary>
-                 private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility;
+                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for RightMode1Data
@@ -281,7 +281,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // A sender of any other type gives null, and no update follows.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -304,7 +304,7 @@ namespace EvdeNix
                  /// Moves the subscription to the given right mode 1 data. A repeated instance does
                  /// nothing, and null detaches.
                  /// </summary>
-                 public void UpdateChildListeners_RightMode1Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_RightMode1Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_RightMode1Data)
                      {
@@ -326,7 +326,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_RightMode1Data.
                  /// </summary>
-                 private global::CDialModeData cache_RightMode1Data;
+                 private global::EvdeNix.CDialModeData cache_RightMode1Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for RightMode2Data
@@ -339,7 +339,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CDialModeData senders are ignored.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -361,7 +361,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription on the current right mode 2 data.
                  /// </summary>
-                 public void UpdateChildListeners_RightMode2Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_RightMode2Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_RightMode2Data)
                      {
@@ -382,7 +382,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_RightMode2Data.
                  /// </summary>
-                 private global::CDialModeData cache_RightMode2Data;
+                 private global::EvdeNix.CDialModeData cache_RightMode2Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for RightMode3Data
@@ -395,7 +395,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CDialModeData senders are ignored.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -418,7 +418,7 @@ namespace EvdeNix
                  /// Keeps one subscription on the current right mode 3 data. A repeated instance is
                  /// skipped.
                  /// </summary>
-                 public void UpdateChildListeners_RightMode3Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_RightMode3Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_RightMode3Data)
                      {
@@ -439,7 +439,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_RightMode3Data.
                  /// </summary>
-                 private global::CDialModeData cache_RightMode3Data;
+                 private global::EvdeNix.CDialModeData cache_RightMode3Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for RightMode4Data
@@ -452,7 +452,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CDialModeData senders are ignored.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -474,7 +474,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription on the current right mode 4 data.
                  /// </summary>
-                 public void UpdateChildListeners_RightMode4Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_RightMode4Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_RightMode4Data)
                      {
@@ -495,7 +495,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_RightMode4Data.
                  /// </summary>
-                 private global::CDialModeData cache_RightMode4Data;
+                 private global::EvdeNix.CDialModeData cache_RightMode4Data;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightUndoButtonEnabled
@@ -510,7 +510,7 @@ namespace EvdeNix
                          string property = e.PropertyName;
                          // The cast is to CBindableValue<bool>. Another sender type yields null
                          // and no update.
-                         global::CBindableValue<bool> cbindableSender = sender as global::CBindableValue<bool>;
+                         global::EvdeNix.CBindableValue<bool> cbindableSender = sender as global::EvdeNix.CBindableValue<bool>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -533,7 +533,7 @@ namespace EvdeNix
                  /// At most one subscription for the undo enabled flag. A repeated source is a
                  /// no-op, and null detaches.
                  /// </summary>
-                 public void UpdateChildListeners_PSGRightUndoButtonEnabled(global::CBindableValue<bool> obj)
+                 public void UpdateChildListeners_PSGRightUndoButtonEnabled(global::EvdeNix.CBindableValue<bool> obj)
                  {
                      if (obj != this.cache_PSGRightUndoButtonEnabled)
                      {
@@ -555,7 +555,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGRightUndoButtonEnabled.
                  /// </summary>
-                 private global::CBindableValue<bool> cache_PSGRightUndoButtonEnabled;
+                 private global::EvdeNix.CBindableValue<bool> cache_PSGRightUndoButtonEnabled;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightUndoButtonVisibility
@@ -569,7 +569,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Ignored when the sender is not a CBindableValue<Visibility>.
-                         global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                         global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -591,7 +591,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription for the undo button visibility.
                  /// </summary>
-                 public void UpdateChildListeners_PSGRightUndoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                 public void UpdateChildListeners_PSGRightUndoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                  {
                      if (obj != this.cache_PSGRightUndoButtonVisibility)
                      {
@@ -612,7 +612,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGRightUndoButtonVisibility.
                  /// </summary>
-                 private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility;
+                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightUndoButtonImagePath
@@ -626,7 +626,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CBindableValue<string> senders are ignored.
-                         global::CBindableValue<string> cbindableSender = sender as global::CBindableValue<string>;
+                         global::EvdeNix.CBindableValue<string> cbindableSender = sender as global::EvdeNix.CBindableValue<string>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -648,7 +648,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription for the undo image path. A repeated source is skipped.
                  /// </summary>
-                 public void UpdateChildListeners_PSGRightUndoButtonImagePath(global::CBindableValue<string> obj)
+                 public void UpdateChildListeners_PSGRightUndoButtonImagePath(global::EvdeNix.CBindableValue<string> obj)
                  {
                      if (obj != this.cache_PSGRightUndoButtonImagePath)
                      {
@@ -670,7 +670,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGRightUndoButtonImagePath.
                  /// </summary>
-                 private global::CBindableValue<string> cache_PSGRightUndoButtonImagePath;
+                 private global::EvdeNix.CBindableValue<string> cache_PSGRightUndoButtonImagePath;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGLinkButtonImagePath
@@ -683,7 +683,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CBindableValue<string> senders are ignored.
-                         global::CBindableValue<string> cbindableSender = sender as global::CBindableValue<string>;
+                         global::EvdeNix.CBindableValue<string> cbindableSender = sender as global::EvdeNix.CBindableValue<string>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -705,7 +705,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription for the link button image path.
                  /// </summary>
-                 public void UpdateChildListeners_PSGLinkButtonImagePath(global::CBindableValue<string> obj)
+                 public void UpdateChildListeners_PSGLinkButtonImagePath(global::EvdeNix.CBindableValue<string> obj)
                  {
                      if (obj != this.cache_PSGLinkButtonImagePath)
                      {
@@ -726,7 +726,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGLinkButtonImagePath.
                  /// </summary>
-                 private global::CBindableValue<string> cache_PSGLinkButtonImagePath;
+                 private global::EvdeNix.CBindableValue<string> cache_PSGLinkButtonImagePath;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightLinkName
@@ -739,7 +739,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CBindableValue<string> senders are ignored.
-                         global::CBindableValue<string> cbindableSender = sender as global::CBindableValue<string>;
+                         global::EvdeNix.CBindableValue<string> cbindableSender = sender as global::EvdeNix.CBindableValue<string>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -762,7 +762,7 @@ namespace EvdeNix
                  /// Keeps one subscription for the right link name. A repeated source is a no-op,
                  /// and null detaches.
                  /// </summary>
-                 public void UpdateChildListeners_PSGRightLinkName(global::CBindableValue<string> obj)
+                 public void UpdateChildListeners_PSGRightLinkName(global::EvdeNix.CBindableValue<string> obj)
                  {
                      if (obj != this.cache_PSGRightLinkName)
                      {
@@ -783,7 +783,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGRightLinkName.
                  /// </summary>
-                 private global::CBindableValue<string> cache_PSGRightLinkName;
+                 private global::EvdeNix.CBindableValue<string> cache_PSGRightLinkName;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for PSGLeftLinkButtonVisibility
@@ -797,7 +797,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Ignored when the sender is not a CBindableValue<Visibility>.
-                         global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                         global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cbindableSender = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -819,7 +819,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription for the left link button visibility.
                  /// </summary>
-                 public void UpdateChildListeners_PSGLeftLinkButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                 public void UpdateChildListeners_PSGLeftLinkButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                  {
                      if (obj != this.cache_PSGLeftLinkButtonVisibility)
                      {
@@ -840,7 +840,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The source currently holding PropertyChanged_PSGLeftLinkButtonVisibility.
                  /// </summary>
-                 private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility;
+                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for NoneMode1Data
@@ -854,7 +854,7 @@ namespace EvdeNix
                  /// Same single-subscription rule for the first none-mode data: a repeated instance
                  /// is skipped, and null detaches.
                  /// </summary>
-                 public void UpdateChildListeners_NoneMode1Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_NoneMode1Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_NoneMode1Data)
                      {
@@ -874,7 +874,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_NoneMode1Data.
                  /// </summary>
-                 private global::CDialModeData cache_NoneMode1Data;
+                 private global::EvdeNix.CDialModeData cache_NoneMode1Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for NoneMode2Data
@@ -887,7 +887,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Same single-subscription rule for the second none-mode data.
                  /// </summary>
-                 public void UpdateChildListeners_NoneMode2Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_NoneMode2Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_NoneMode2Data)
                      {
@@ -907,7 +907,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_NoneMode2Data.
                  /// </summary>
-                 private global::CDialModeData cache_NoneMode2Data;
+                 private global::EvdeNix.CDialModeData cache_NoneMode2Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for NoneMode3Data
@@ -920,7 +920,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Same single-subscription rule for the third none-mode data.
                  /// </summary>
-                 public void UpdateChildListeners_NoneMode3Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_NoneMode3Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_NoneMode3Data)
                      {
@@ -940,7 +940,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_NoneMode3Data.
                  /// </summary>
-                 private global::CDialModeData cache_NoneMode3Data;
+                 private global::EvdeNix.CDialModeData cache_NoneMode3Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for NoneMode4Data
@@ -953,7 +953,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Same single-subscription rule for the fourth none-mode data.
                  /// </summary>
-                 public void UpdateChildListeners_NoneMode4Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_NoneMode4Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_NoneMode4Data)
                      {
@@ -973,7 +973,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_NoneMode4Data.
                  /// </summary>
-                 private global::CDialModeData cache_NoneMode4Data;
+                 private global::EvdeNix.CDialModeData cache_NoneMode4Data;
                  
                  /// <summary>
                  /// Generated binding tracking support methods for LeftMode1Data
@@ -987,7 +987,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CDialModeData senders are ignored.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -1009,7 +1009,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription on the current left mode 1 data.
                  /// </summary>
-                 public void UpdateChildListeners_LeftMode1Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_LeftMode1Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_LeftMode1Data)
                      {
@@ -1030,7 +1030,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_LeftMode1Data.
                  /// </summary>
-                 private global::CDialModeData cache_LeftMode1Data;
+                 private global::EvdeNix.CDialModeData cache_LeftMode1Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for LeftMode2Data
@@ -1043,7 +1043,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CDialModeData senders are ignored.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -1065,7 +1065,7 @@ namespace EvdeNix
                  /// <summary>
                  /// Keeps one subscription on the current left mode 2 data.
                  /// </summary>
-                 public void UpdateChildListeners_LeftMode2Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_LeftMode2Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_LeftMode2Data)
                      {
@@ -1086,7 +1086,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_LeftMode2Data.
                  /// </summary>
-                 private global::CDialModeData cache_LeftMode2Data;
+                 private global::EvdeNix.CDialModeData cache_LeftMode2Data;
          
                  /// <summary>
                  /// Generated binding tracking support methods for LeftMode3Data
@@ -1099,7 +1099,7 @@ namespace EvdeNix
                      {
                          string property = e.PropertyName;
                          // Non-CDialModeData senders are ignored.
-                         global::CDialModeData cbindableSender = sender as global::CDialModeData;
+                         global::EvdeNix.CDialModeData cbindableSender = sender as global::EvdeNix.CDialModeData;
                          if (string.IsNullOrEmpty(property))
                          {
                              // If the property name is null or empty, all properties of the source should be considered changed.
@@ -1122,7 +1122,7 @@ namespace EvdeNix
                  /// Keeps one subscription on the current left mode 3 data. A repeated instance is
                  /// skipped, and null detaches.
                  /// </summary>
-                 public void UpdateChildListeners_LeftMode3Data(global::CDialModeData obj)
+                 public void UpdateChildListeners_LeftMode3Data(global::EvdeNix.CDialModeData obj)
                  {
                      if (obj != this.cache_LeftMode3Data)
                      {
@@ -1143,7 +1143,7 @@ namespace EvdeNix
                  /// <summary>
                  /// The CDialModeData currently holding PropertyChanged_LeftMode3Data.
                  /// </summary>
-                 private global::CDialModeData cache_LeftMode3Data;
+                 private global::EvdeNix.CDialModeData cache_LeftMode3Data;
              }
         }
     }

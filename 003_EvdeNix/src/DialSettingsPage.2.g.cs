@@ -8,7 +8,7 @@ namespace EvdeNix
             global::Microsoft.UI.Xaml.Markup.IComponentConnector,
             IDialSettingsPage_Bindings
         {
-            private void Update_PSGLeftUndoButtonEnabled(global::CBindableValue<bool> obj, int phase)
+            private void Update_PSGLeftUndoButtonEnabled(global::EvdeNix.CBindableValue<bool> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_PSGLeftUndoButtonEnabled(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -26,7 +26,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_PSGLeftUndoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
+            private void Update_PSGLeftUndoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_PSGLeftUndoButtonVisibility(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -44,7 +44,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_PSGLeftUndoButtonImagePath(global::CBindableValue<string> obj, int phase)
+            private void Update_PSGLeftUndoButtonImagePath(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_PSGLeftUndoButtonImagePath(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -62,7 +62,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_PSGLeftLinkName(global::CBindableValue<string> obj, int phase)
+            private void Update_PSGLeftLinkName(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_PSGLeftLinkName(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -240,7 +240,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_LineY(global::CBindableValue<double> obj, int phase)
+            private void Update_LineY(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_LineY(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -296,7 +296,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_LeftLineX2(global::CBindableValue<double> obj, int phase)
+            private void Update_LeftLineX2(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_LeftLineX2(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -314,7 +314,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_EllipseLeftX(global::CBindableValue<double> obj, int phase)
+            private void Update_EllipseLeftX(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_EllipseLeftX(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -332,7 +332,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_EllipseY(global::CBindableValue<double> obj, int phase)
+            private void Update_EllipseY(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_EllipseY(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -354,7 +354,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_VerticalLineSeg1Y1(global::CBindableValue<double> obj, int phase)
+            private void Update_VerticalLineSeg1Y1(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_VerticalLineSeg1Y1(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -376,7 +376,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_VerticalLineSeg2Y2(global::CBindableValue<double> obj, int phase)
+            private void Update_VerticalLineSeg2Y2(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_VerticalLineSeg2Y2(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -398,7 +398,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_VerticalLineSeg3Y2(global::CBindableValue<double> obj, int phase)
+            private void Update_VerticalLineSeg3Y2(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_VerticalLineSeg3Y2(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -420,7 +420,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_VerticalLineSeg4Y2(global::CBindableValue<double> obj, int phase)
+            private void Update_VerticalLineSeg4Y2(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_VerticalLineSeg4Y2(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -442,7 +442,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_RightLineX1(global::CBindableValue<double> obj, int phase)
+            private void Update_RightLineX1(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_RightLineX1(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -460,7 +460,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_RightLineX2(global::CBindableValue<double> obj, int phase)
+            private void Update_RightLineX2(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_RightLineX2(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -510,7 +510,7 @@ namespace EvdeNix
                     }
                 }
             }
-            private void Update_EllipseRightX(global::CBindableValue<double> obj, int phase)
+            private void Update_EllipseRightX(global::EvdeNix.CBindableValue<double> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_EllipseRightX(obj);
                 if (obj != null && (phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
@@ -545,7 +545,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.RightMode1Data = (global::CDialModeData)obj31.Content;
+                        dataRoot.RightMode1Data = (global::EvdeNix.CDialModeData)obj31.Content;
                     }
                 }
             }
@@ -554,7 +554,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.RightMode2Data = (global::CDialModeData)obj32.Content;
+                        dataRoot.RightMode2Data = (global::EvdeNix.CDialModeData)obj32.Content;
                     }
                 }
             }
@@ -563,7 +563,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.RightMode3Data = (global::CDialModeData)obj33.Content;
+                        dataRoot.RightMode3Data = (global::EvdeNix.CDialModeData)obj33.Content;
                     }
                 }
             }
@@ -572,7 +572,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.RightMode4Data = (global::CDialModeData)obj34.Content;
+                        dataRoot.RightMode4Data = (global::EvdeNix.CDialModeData)obj34.Content;
                     }
                 }
             }
@@ -581,7 +581,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.NoneMode1Data = (global::CDialModeData)obj45.Content;
+                        dataRoot.NoneMode1Data = (global::EvdeNix.CDialModeData)obj45.Content;
                     }
                 }
             }
@@ -590,7 +590,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.NoneMode2Data = (global::CDialModeData)obj46.Content;
+                        dataRoot.NoneMode2Data = (global::EvdeNix.CDialModeData)obj46.Content;
                     }
                 }
             }
@@ -599,7 +599,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.NoneMode3Data = (global::CDialModeData)obj47.Content;
+                        dataRoot.NoneMode3Data = (global::EvdeNix.CDialModeData)obj47.Content;
                     }
                 }
             }
@@ -608,7 +608,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.NoneMode4Data = (global::CDialModeData)obj48.Content;
+                        dataRoot.NoneMode4Data = (global::EvdeNix.CDialModeData)obj48.Content;
                     }
                 }
             }
@@ -617,7 +617,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.LeftMode1Data = (global::CDialModeData)obj49.Content;
+                        dataRoot.LeftMode1Data = (global::EvdeNix.CDialModeData)obj49.Content;
                     }
                 }
             }
@@ -626,7 +626,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.LeftMode2Data = (global::CDialModeData)obj50.Content;
+                        dataRoot.LeftMode2Data = (global::EvdeNix.CDialModeData)obj50.Content;
                     }
                 }
             }
@@ -635,7 +635,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.LeftMode3Data = (global::CDialModeData)obj51.Content;
+                        dataRoot.LeftMode3Data = (global::EvdeNix.CDialModeData)obj51.Content;
                     }
                 }
             }
@@ -644,7 +644,7 @@ namespace EvdeNix
                 if (initialized && dataRoot != null)
                 {
                     {
-                        dataRoot.LeftMode4Data = (global::CDialModeData)obj52.Content;
+                        dataRoot.LeftMode4Data = (global::EvdeNix.CDialModeData)obj52.Content;
                     }
                 }
             }
@@ -654,83 +654,83 @@ namespace EvdeNix
             {
                 private global::System.WeakReference<global::EvdeNix.DialSettingsPage.DialSettingsPage_obj1_Bindings> weakRefToBindingObj; 
 
-                private global::CBindableValue<string> cache_DeviceImageSource = null;
+                private global::EvdeNix.CBindableValue<string> cache_DeviceImageSource = null;
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_InfoVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_InfoVisibility = null;
 
-                private global::CBindableValue<string> cache_InfoIconSource = null;
+                private global::EvdeNix.CBindableValue<string> cache_InfoIconSource = null;
 
-                private global::CBindableValue<string> cache_InfoBoxText = null;
+                private global::EvdeNix.CBindableValue<string> cache_InfoBoxText = null;
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_RightGroupVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_RightGroupVisibility = null;
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility = null;
 
-                private global::CDialModeData cache_RightMode1Data = null;
+                private global::EvdeNix.CDialModeData cache_RightMode1Data = null;
 
-                private global::CDialModeData cache_RightMode2Data = null;
+                private global::EvdeNix.CDialModeData cache_RightMode2Data = null;
 
-                private global::CDialModeData cache_RightMode3Data = null;
+                private global::EvdeNix.CDialModeData cache_RightMode3Data = null;
 
-                private global::CDialModeData cache_RightMode4Data = null;
+                private global::EvdeNix.CDialModeData cache_RightMode4Data = null;
 
-                private global::CBindableValue<bool> cache_PSGRightUndoButtonEnabled = null;
+                private global::EvdeNix.CBindableValue<bool> cache_PSGRightUndoButtonEnabled = null;
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility = null;
 
-                private global::CBindableValue<string> cache_PSGRightUndoButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGRightUndoButtonImagePath = null;
 
-                private global::CBindableValue<string> cache_PSGLinkButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGLinkButtonImagePath = null;
 
-                private global::CBindableValue<string> cache_PSGRightLinkName = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGRightLinkName = null;
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility = null;
 
-                private global::CDialModeData cache_NoneMode1Data = null;
+                private global::EvdeNix.CDialModeData cache_NoneMode1Data = null;
 
-                private global::CDialModeData cache_NoneMode2Data = null;
+                private global::EvdeNix.CDialModeData cache_NoneMode2Data = null;
 
-                private global::CDialModeData cache_NoneMode3Data = null;
+                private global::EvdeNix.CDialModeData cache_NoneMode3Data = null;
 
-                private global::CDialModeData cache_NoneMode4Data = null;
+                private global::EvdeNix.CDialModeData cache_NoneMode4Data = null;
 
-                private global::CDialModeData cache_LeftMode1Data = null;
+                private global::EvdeNix.CDialModeData cache_LeftMode1Data = null;
 
-                private global::CDialModeData cache_LeftMode2Data = null;
+                private global::EvdeNix.CDialModeData cache_LeftMode2Data = null;
 
-                private global::CDialModeData cache_LeftMode3Data = null;
+                private global::EvdeNix.CDialModeData cache_LeftMode3Data = null;
 
-                private global::CDialModeData cache_LeftMode4Data = null;
+                private global::EvdeNix.CDialModeData cache_LeftMode4Data = null;
 
-                private global::CBindableValue<bool> cache_PSGLeftUndoButtonEnabled = null;
+                private global::EvdeNix.CBindableValue<bool> cache_PSGLeftUndoButtonEnabled = null;
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftUndoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftUndoButtonVisibility = null;
 
-                private global::CBindableValue<string> cache_PSGLeftUndoButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGLeftUndoButtonImagePath = null;
 
-                private global::CBindableValue<string> cache_PSGLeftLinkName = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGLeftLinkName = null;
 
-                private global::CBindableValue<double> cache_LineY = null;
+                private global::EvdeNix.CBindableValue<double> cache_LineY = null;
 
-                private global::CBindableValue<double> cache_LeftLineX2 = null;
+                private global::EvdeNix.CBindableValue<double> cache_LeftLineX2 = null;
 
-                private global::CBindableValue<double> cache_EllipseLeftX = null;
+                private global::EvdeNix.CBindableValue<double> cache_EllipseLeftX = null;
 
-                private global::CBindableValue<double> cache_EllipseY = null;
+                private global::EvdeNix.CBindableValue<double> cache_EllipseY = null;
 
-                private global::CBindableValue<double> cache_VerticalLineSeg1Y1 = null;
+                private global::EvdeNix.CBindableValue<double> cache_VerticalLineSeg1Y1 = null;
 
-                private global::CBindableValue<double> cache_VerticalLineSeg2Y2 = null;
+                private global::EvdeNix.CBindableValue<double> cache_VerticalLineSeg2Y2 = null;
 
-                private global::CBindableValue<double> cache_VerticalLineSeg3Y2 = null;
+                private global::EvdeNix.CBindableValue<double> cache_VerticalLineSeg3Y2 = null;
 
-                private global::CBindableValue<double> cache_VerticalLineSeg4Y2 = null;
+                private global::EvdeNix.CBindableValue<double> cache_VerticalLineSeg4Y2 = null;
 
-                private global::CBindableValue<double> cache_RightLineX1 = null;
+                private global::EvdeNix.CBindableValue<double> cache_RightLineX1 = null;
 
-                private global::CBindableValue<double> cache_RightLineX2 = null;
+                private global::EvdeNix.CBindableValue<double> cache_RightLineX2 = null;
 
-                private global::CBindableValue<double> cache_EllipseRightX = null;
+                private global::EvdeNix.CBindableValue<double> cache_EllipseRightX = null;
 
                 public DialSettingsPage_obj1_BindingsTracking(global::EvdeNix.DialSettingsPage.DialSettingsPage_obj1_Bindings obj)
                 {
@@ -804,14 +804,14 @@ namespace EvdeNix
                         if (global::System.String.IsNullOrEmpty(propName))
                         {
                             // If propName is empty, update every binding in this set
-                            if (sender as global::CBindableValue<string>is { } __cast0)
+                            if (sender as global::EvdeNix.CBindableValue<string>is { } __cast0)
                             {
                                 bindings.Update_DeviceImageSource_Value(__cast0.Value, DATA_CHANGED);
                             }
                         }
                         else if (propName == "Value")
                         {
-                            if (sender as global::CBindableValue<string>is { } __cast1)
+                            if (sender as global::EvdeNix.CBindableValue<string>is { } __cast1)
                             {
                                 bindings.Update_DeviceImageSource_Value(__cast1.Value, DATA_CHANGED);
                             }
@@ -819,7 +819,7 @@ namespace EvdeNix
                     }
                 }
 
-                public void UpdateChildListeners_DeviceImageSource(global::CBindableValue<string> obj)
+                public void UpdateChildListeners_DeviceImageSource(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if ((obj != this.cache_DeviceImageSource) && (cache_DeviceImageSource != null))
                     {
@@ -842,14 +842,14 @@ namespace EvdeNix
                         if (global::System.String.IsNullOrEmpty(propName))
                         {
                             // If propName is empty, update every binding in this set
-                            if (sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } __cast0)
+                            if (sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } __cast0)
                             {
                                 bindings.Update_InfoVisibility_Value(__cast0.Value, DATA_CHANGED);
                             }
                         }
                         else if (propName == "Value")
                         {
-                            if (sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } __cast1)
+                            if (sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } __cast1)
                             {
                                 bindings.Update_InfoVisibility_Value(__cast1.Value, DATA_CHANGED);
                             }
@@ -857,7 +857,7 @@ namespace EvdeNix
                     }
                 }
 
-                public void UpdateChildListeners_InfoVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_InfoVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if ((obj != this.cache_InfoVisibility) && (cache_InfoVisibility != null))
                     {

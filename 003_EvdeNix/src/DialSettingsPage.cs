@@ -14,13 +14,8 @@ using static System.Net.Mime.MediaTypeNames;
 using Windows.ApplicationModel.VoiceCommands;
 using System.Text.Json;
 using System.Diagnostics;
-using EvdeNix.Bases;
 using EvdeNix.Helpers;
 using System.Resources;
-using EvdeNix.Bases.QuickActions;
-using EvdeNix.Controls;
-using EvdeNix.Utils;
-using static EvdeNix.EventData.WCtrDevice;
 using Windows.UI.WebUI;
 using Microsoft.UI.Xaml.Media.Imaging;
 

@@ -4,11 +4,6 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
-using RDT.Common;
-using RDT.Common.Global;
-using RDT.Common.Logger;
-using RDT.Common.Tools;
-using RDT.Service.ServiceSocket;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -17,10 +12,7 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.Graphics;
 using Windows.Graphics.DirectX;
-using Windows.Win32.UI.Input.Ink;
 using WinRT;
-using WinUI_3_RDT.CsWinRT.MarshalingHelpers;
-using WinUI_3_RDT.UI.UserControlUI;
 
 
 namespace EvdeNix;

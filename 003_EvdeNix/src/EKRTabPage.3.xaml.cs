@@ -1,4 +1,3 @@
-using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.UI;
 using Microsoft.UI.Composition;
 using Microsoft.UI.Input;
@@ -7,13 +6,8 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
-using PrefIxnetec;
-using PrefIxnetec.Connector;
-using PrefIxnetec.Device;
-using PrefIxnetec.Utils;
 using System;
 using Windows.Foundation.Metadata;
-using WinUIEx;
 namespace EvdeNix;
 
 [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
@@ -437,7 +431,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
             /// This holds the instance whose PropertyChanged currently carries this handler. It is
             /// null when nothing is subscribed.
             /// </summary>
-            global::CommunityToolkit.WinUI.CBindableValue<string> cache_DeviceImagePath = null;
+            global::EvdeNix.CBindableValue<string> cache_DeviceImagePath = null;
             /// <summary>
             /// Only a change to "Value", or a null or empty name, updates the image path. Any other
             /// property name is ignored.
@@ -449,7 +443,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                     string propName = e.PropertyName;
                     // If the sender is not a CBindableValue<string>, the as-cast yields null and
                     // the event does nothing.
-                    global::CommunityToolkit.WinUI.CBindableValue<string> between_DeviceImagePath_and_obj1DataRoot = sender as global::CommunityToolkit.WinUI.CBindableValue<string>;
+                    global::EvdeNix.CBindableValue<string> between_DeviceImagePath_and_obj1DataRoot = sender as global::EvdeNix.CBindableValue<string>;
                     // A null or empty property name means all properties may have changed, so the
                     // value is re-read in that case too.
                     if (string.IsNullOrEmpty(propName))
@@ -472,7 +466,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
             /// Swaps the subscription to obj. Passing the instance already cached does nothing, so
             /// the handler is never attached twice. Passing null only detaches.
             /// </summary>
-            public void UpdateChildListeners_DeviceImagePath(global::CommunityToolkit.WinUI.CBindableValue<string> obj)
+            public void UpdateChildListeners_DeviceImagePath(global::EvdeNix.CBindableValue<string> obj)
             {
                 // The comparison is by reference, so an equal but distinct instance still counts
                 // as a new source.
@@ -493,7 +487,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 }
             }
 
-            global::CommunityToolkit.WinUI.CBindableValue<double> cache_ImagePositionLeft = null;
+            global::EvdeNix.CBindableValue<double> cache_ImagePositionLeft = null;
             /// <summary>
             /// This follows the same pattern as the image path: only "Value", or a null or empty
             /// name, is forwarded.
@@ -505,7 +499,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                     string propName = e.PropertyName;
                     // A sender that is not a CBindableValue<double> produces null here, and the
                     // event is dropped.
-                    global::CommunityToolkit.WinUI.CBindableValue<double> between_ImagePositionLeft_and_obj1DataRoot = sender as global::CommunityToolkit.WinUI.CBindableValue<double>;
+                    global::EvdeNix.CBindableValue<double> between_ImagePositionLeft_and_obj1DataRoot = sender as global::EvdeNix.CBindableValue<double>;
                     if (string.IsNullOrEmpty(propName))
                     {
                         if (between_ImagePositionLeft_and_obj1DataRoot != null)
@@ -526,7 +520,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
             /// Replaces the subscribed source for the left position. This is idempotent for the
             /// same instance, and null just unsubscribes.
             /// </summary>
-            public void UpdateChildListeners_ImagePositionLeft(global::CommunityToolkit.WinUI.CBindableValue<double> obj)
+            public void UpdateChildListeners_ImagePositionLeft(global::EvdeNix.CBindableValue<double> obj)
             {
                 if (obj != cache_ImagePositionLeft)
                 {
@@ -543,7 +537,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 }
             }
 
-            global::CommunityToolkit.WinUI.CBindableValue<double> cache_ImagePositionTop = null;
+            global::EvdeNix.CBindableValue<double> cache_ImagePositionTop = null;
             /// <summary>
             /// Only "Value", or a null or empty name, refreshes the top position.
             /// </summary>
@@ -552,7 +546,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::CommunityToolkit.WinUI.CBindableValue<double> between_ImagePositionTop_and_obj1DataRoot = sender as global::CommunityToolkit.WinUI.CBindableValue<double>;
+                    global::EvdeNix.CBindableValue<double> between_ImagePositionTop_and_obj1DataRoot = sender as global::EvdeNix.CBindableValue<double>;
                     if (string.IsNullOrEmpty(propName))
                     {
                         if (between_ImagePositionTop_and_obj1DataRoot != null)
@@ -573,7 +567,7 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
             /// Replaces the subscribed source for the top position. Detaching the old source always
             /// comes first.
             /// </summary>
-            public void UpdateChildListeners_ImagePositionTop(global::CommunityToolkit.WinUI.CBindableValue<double> obj)
+            public void UpdateChildListeners_ImagePositionTop(global::EvdeNix.CBindableValue<double> obj)
             {
                 if (obj != cache_ImagePositionTop)
                 {

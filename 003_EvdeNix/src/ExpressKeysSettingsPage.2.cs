@@ -16,18 +16,9 @@ namespace EvdeNix {
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Security.Cryptography.X509Certificates;
-    using TabletCom;
     using Windows.Foundation;
     using WinRT.Interop;
-    using global::EvdeNix.Controls;
-    using global::EvdeNix.Controls.Reskin;
-    using global::EvdeNix.Converters;
-    using global::EvdeNix.CustomBrush;
-    using global::EvdeNix.CustomPopups;
-    using global::EvdeNix.Dialogs;
-    using global::EvdeNix.Extensions;
     using global::EvdeNix.Helpers;
-    using global::EvdeNix.Services;
     using Windows.Devices.Enumeration;
     using Windows.Devices.Display;
     using Windows.Graphics.Display;

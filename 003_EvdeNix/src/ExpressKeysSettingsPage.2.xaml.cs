@@ -25,22 +25,22 @@ namespace EvdeNix
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private partial class ExpressKeysSettingsPage_obj1_BindingsTracking
             {
-                private global::CEKData cache_RightEK5Data = null;
-                private global::CEKData cache_RightEK6Data = null;
-                private global::CEKData cache_RightEK7Data = null;
-                private global::CEKData cache_RightEK8Data = null;
-                private global::CEKData cache_RightEK9Data = null;
-                private global::CBindableValue<bool> cache_PSGRightUndoButtonEnabled = null;
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility = null;
-                private global::CBindableValue<string> cache_PSGRightUndoButtonImagePath = null;
-                private global::CBindableValue<string> cache_PSGLinkButtonImagePath = null;
-                private global::CBindableValue<string> cache_PSGRightLinkName = null;
-                private global::CBindableValue<bool> cache_PSGLeftUndoButtonEnabled = null;
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftUndoButtonVisibility = null;
-                private global::CBindableValue<string> cache_PSGLeftUndoButtonImagePath = null;
-                private global::CBindableValue<string> cache_PSGLeftLinkName = null;
+                private global::EvdeNix.CEKData cache_RightEK5Data = null;
+                private global::EvdeNix.CEKData cache_RightEK6Data = null;
+                private global::EvdeNix.CEKData cache_RightEK7Data = null;
+                private global::EvdeNix.CEKData cache_RightEK8Data = null;
+                private global::EvdeNix.CEKData cache_RightEK9Data = null;
+                private global::EvdeNix.CBindableValue<bool> cache_PSGRightUndoButtonEnabled = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGRightUndoButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGLinkButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGRightLinkName = null;
+                private global::EvdeNix.CBindableValue<bool> cache_PSGLeftUndoButtonEnabled = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftUndoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGLeftUndoButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<string> cache_PSGLeftLinkName = null;
 
-                public void UpdateChildListeners_RightEK5Data(global::CEKData obj)
+                public void UpdateChildListeners_RightEK5Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_RightEK5Data)
                     {
@@ -63,7 +63,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CEKData obj = sender as global::CEKData;
+                        global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -111,7 +111,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_RightEK6Data(global::CEKData obj)
+                public void UpdateChildListeners_RightEK6Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_RightEK6Data)
                     {
@@ -134,7 +134,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CEKData obj = sender as global::CEKData;
+                        global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -182,7 +182,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_RightEK7Data(global::CEKData obj)
+                public void UpdateChildListeners_RightEK7Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_RightEK7Data)
                     {
@@ -205,7 +205,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CEKData obj = sender as global::CEKData;
+                        global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -253,7 +253,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_RightEK8Data(global::CEKData obj)
+                public void UpdateChildListeners_RightEK8Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_RightEK8Data)
                     {
@@ -276,7 +276,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CEKData obj = sender as global::CEKData;
+                        global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -324,7 +324,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_RightEK9Data(global::CEKData obj)
+                public void UpdateChildListeners_RightEK9Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_RightEK9Data)
                     {
@@ -347,7 +347,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<bool> obj = sender as global::CBindableValue<bool>;
+                        global::EvdeNix.CBindableValue<bool> obj = sender as global::EvdeNix.CBindableValue<bool>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -367,7 +367,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGRightUndoButtonEnabled(global::CBindableValue<bool> obj)
+                public void UpdateChildListeners_PSGRightUndoButtonEnabled(global::EvdeNix.CBindableValue<bool> obj)
                 {
                     if (obj != cache_PSGRightUndoButtonEnabled)
                     {
@@ -390,7 +390,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                        global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -410,7 +410,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGRightUndoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PSGRightUndoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PSGRightUndoButtonVisibility)
                     {
@@ -433,7 +433,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<string> obj = sender as global::CBindableValue<string>;
+                        global::EvdeNix.CBindableValue<string> obj = sender as global::EvdeNix.CBindableValue<string>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -453,7 +453,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGRightUndoButtonImagePath(global::CBindableValue<string> obj)
+                public void UpdateChildListeners_PSGRightUndoButtonImagePath(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if (obj != cache_PSGRightUndoButtonImagePath)
                     {
@@ -476,7 +476,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<string> obj = sender as global::CBindableValue<string>;
+                        global::EvdeNix.CBindableValue<string> obj = sender as global::EvdeNix.CBindableValue<string>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -496,7 +496,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGLinkButtonImagePath(global::CBindableValue<string> obj)
+                public void UpdateChildListeners_PSGLinkButtonImagePath(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if (obj != cache_PSGLinkButtonImagePath)
                     {
@@ -519,7 +519,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<string> obj = sender as global::CBindableValue<string>;
+                        global::EvdeNix.CBindableValue<string> obj = sender as global::EvdeNix.CBindableValue<string>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -539,7 +539,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGRightLinkName(global::CBindableValue<string> obj)
+                public void UpdateChildListeners_PSGRightLinkName(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if (obj != cache_PSGRightLinkName)
                     {
@@ -562,7 +562,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<bool> obj = sender as global::CBindableValue<bool>;
+                        global::EvdeNix.CBindableValue<bool> obj = sender as global::EvdeNix.CBindableValue<bool>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -582,7 +582,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGLeftUndoButtonEnabled(global::CBindableValue<bool> obj)
+                public void UpdateChildListeners_PSGLeftUndoButtonEnabled(global::EvdeNix.CBindableValue<bool> obj)
                 {
                     if (obj != cache_PSGLeftUndoButtonEnabled)
                     {
@@ -605,7 +605,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                        global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -625,7 +625,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGLeftUndoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PSGLeftUndoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PSGLeftUndoButtonVisibility)
                     {
@@ -648,7 +648,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<string> obj = sender as global::CBindableValue<string>;
+                        global::EvdeNix.CBindableValue<string> obj = sender as global::EvdeNix.CBindableValue<string>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -668,7 +668,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGLeftUndoButtonImagePath(global::CBindableValue<string> obj)
+                public void UpdateChildListeners_PSGLeftUndoButtonImagePath(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if (obj != cache_PSGLeftUndoButtonImagePath)
                     {
@@ -691,7 +691,7 @@ namespace EvdeNix
                     if (bindings is not null)
                     {
                         string __e_PropertyName = e.PropertyName;
-                        global::CBindableValue<string> obj = sender as global::CBindableValue<string>;
+                        global::EvdeNix.CBindableValue<string> obj = sender as global::EvdeNix.CBindableValue<string>;
                         if (string.IsNullOrEmpty(__e_PropertyName))
                         {
                             if (obj != null)
@@ -711,7 +711,7 @@ namespace EvdeNix
                         }
                     }
                 }
-                public void UpdateChildListeners_PSGLeftLinkName(global::CBindableValue<string> obj)
+                public void UpdateChildListeners_PSGLeftLinkName(global::EvdeNix.CBindableValue<string> obj)
                 {
                     if (obj != cache_PSGLeftLinkName)
                     {

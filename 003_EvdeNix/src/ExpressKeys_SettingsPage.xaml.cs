@@ -16,7 +16,7 @@ namespace EvdeNix;
             {
                 if (this.initialized && this.dataRoot != null)
                 {
-                    this.dataRoot.RightEK9Data = (global::CEKData) this.obj60.Content;
+                    this.dataRoot.RightEK9Data = (global::EvdeNix.CEKData) this.obj60.Content;
                 }
             }
 
@@ -86,7 +86,7 @@ namespace EvdeNix;
                     UpdateChildListeners_PSGLeftLinkName(null);
                 }
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility = null;
 
                 public void PropertyChanged_PSGLeftLinkButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -96,7 +96,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -105,7 +105,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -115,7 +115,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGLeftLinkButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PSGLeftLinkButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PSGLeftLinkButtonVisibility)
                     {
@@ -132,7 +132,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility = null;
 
                 public void PropertyChanged_PSGRightLinkButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -142,7 +142,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -151,7 +151,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -161,7 +161,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGRightLinkButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PSGRightLinkButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PSGRightLinkButtonVisibility)
                     {
@@ -178,7 +178,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Thickness> cache_MCAThickness = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness> cache_MCAThickness = null;
 
                 public void PropertyChanged_MCAThickness(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -188,7 +188,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
                             if (r0 != null)
                             {
                                 bindings.Update_MCAThickness_Value(r0.Value, DATA_CHANGED);
@@ -197,7 +197,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
                             if (r0 != null)
                             {
                                 bindings.Update_MCAThickness_Value(r0.Value, DATA_CHANGED);
@@ -207,7 +207,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_MCAThickness(global::CBindableValue<global::Microsoft.UI.Xaml.Thickness> obj)
+                public void UpdateChildListeners_MCAThickness(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness> obj)
                 {
                     if (obj != cache_MCAThickness)
                     {
@@ -224,7 +224,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_MoreInfoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_MoreInfoButtonVisibility = null;
 
                 public void PropertyChanged_MoreInfoButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -234,7 +234,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_MoreInfoButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -243,7 +243,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_MoreInfoButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -253,7 +253,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_MoreInfoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_MoreInfoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_MoreInfoButtonVisibility)
                     {
@@ -270,7 +270,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_MoreInfoIconPath = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_MoreInfoIconPath = null;
 
                 public void PropertyChanged_MoreInfoIconPath(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -280,7 +280,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_MoreInfoIconPath_Value(r0.Value, DATA_CHANGED);
@@ -289,7 +289,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_MoreInfoIconPath_Value(r0.Value, DATA_CHANGED);
@@ -299,7 +299,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_MoreInfoIconPath(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_MoreInfoIconPath(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_MoreInfoIconPath)
                     {
@@ -316,7 +316,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_MoreInfoButtonText = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_MoreInfoButtonText = null;
 
                 public void PropertyChanged_MoreInfoButtonText(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -326,7 +326,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_MoreInfoButtonText_Value(r0.Value, DATA_CHANGED);
@@ -335,7 +335,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_MoreInfoButtonText_Value(r0.Value, DATA_CHANGED);
@@ -345,7 +345,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_MoreInfoButtonText(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_MoreInfoButtonText(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_MoreInfoButtonText)
                     {
@@ -362,7 +362,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_DeviceImagePath = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_DeviceImagePath = null;
 
                 public void PropertyChanged_DeviceImagePath(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -372,7 +372,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_DeviceImagePath_Value(r0.Value, DATA_CHANGED);
@@ -381,7 +381,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_DeviceImagePath_Value(r0.Value, DATA_CHANGED);
@@ -391,7 +391,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_DeviceImagePath(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_DeviceImagePath(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_DeviceImagePath)
                     {
@@ -408,7 +408,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.Double> cache_ImagePositionLeft = null;
+                private global::EvdeNix.CBindableValue<global::System.Double> cache_ImagePositionLeft = null;
 
                 public void PropertyChanged_ImagePositionLeft(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -418,7 +418,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.Double>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
                             if (r0 != null)
                             {
                                 bindings.Update_ImagePositionLeft_Value(r0.Value, DATA_CHANGED);
@@ -427,7 +427,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.Double>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
                             if (r0 != null)
                             {
                                 bindings.Update_ImagePositionLeft_Value(r0.Value, DATA_CHANGED);
@@ -437,7 +437,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_ImagePositionLeft(global::CBindableValue<global::System.Double> obj)
+                public void UpdateChildListeners_ImagePositionLeft(global::EvdeNix.CBindableValue<global::System.Double> obj)
                 {
                     if (obj != cache_ImagePositionLeft)
                     {
@@ -454,7 +454,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.Double> cache_ImagePositionTop = null;
+                private global::EvdeNix.CBindableValue<global::System.Double> cache_ImagePositionTop = null;
 
                 public void PropertyChanged_ImagePositionTop(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -464,7 +464,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.Double>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
                             if (r0 != null)
                             {
                                 bindings.Update_ImagePositionTop_Value(r0.Value, DATA_CHANGED);
@@ -473,7 +473,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.Double>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
                             if (r0 != null)
                             {
                                 bindings.Update_ImagePositionTop_Value(r0.Value, DATA_CHANGED);
@@ -483,7 +483,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_ImagePositionTop(global::CBindableValue<global::System.Double> obj)
+                public void UpdateChildListeners_ImagePositionTop(global::EvdeNix.CBindableValue<global::System.Double> obj)
                 {
                     if (obj != cache_ImagePositionTop)
                     {
@@ -500,7 +500,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CEKData cache_LeftEK1Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK1Data = null;
 
                 public void PropertyChanged_LeftEK1Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -510,7 +510,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK1Data_Left(r0.Left, DATA_CHANGED);
@@ -523,7 +523,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Left")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK1Data_Left(r0.Left, DATA_CHANGED);
@@ -532,7 +532,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Top")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK1Data_Top(r0.Top, DATA_CHANGED);
@@ -541,7 +541,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Visibility")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK1Data_Visibility(r0.Visibility, DATA_CHANGED);
@@ -550,7 +550,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "LineLeft")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK1Data_LineLeft(r0.LineLeft, DATA_CHANGED);
@@ -559,7 +559,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "LineTop")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK1Data_LineTop(r0.LineTop, DATA_CHANGED);
@@ -569,7 +569,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_LeftEK1Data(global::CEKData obj)
+                public void UpdateChildListeners_LeftEK1Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_LeftEK1Data)
                     {
@@ -586,7 +586,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CEKData cache_LeftEK2Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK2Data = null;
 
                 public void PropertyChanged_LeftEK2Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -596,7 +596,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK2Data_Left(r0.Left, DATA_CHANGED);
@@ -609,7 +609,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Left")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK2Data_Left(r0.Left, DATA_CHANGED);
@@ -618,7 +618,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Top")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK2Data_Top(r0.Top, DATA_CHANGED);
@@ -627,7 +627,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Visibility")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK2Data_Visibility(r0.Visibility, DATA_CHANGED);
@@ -636,7 +636,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "LineLeft")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK2Data_LineLeft(r0.LineLeft, DATA_CHANGED);
@@ -645,7 +645,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "LineTop")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK2Data_LineTop(r0.LineTop, DATA_CHANGED);
@@ -655,7 +655,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_LeftEK2Data(global::CEKData obj)
+                public void UpdateChildListeners_LeftEK2Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_LeftEK2Data)
                     {
@@ -672,7 +672,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CEKData cache_LeftEK3Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK3Data = null;
 
                 public void PropertyChanged_LeftEK3Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -682,7 +682,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK3Data_Left(r0.Left, DATA_CHANGED);
@@ -695,7 +695,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Left")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK3Data_Left(r0.Left, DATA_CHANGED);
@@ -704,7 +704,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Top")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK3Data_Top(r0.Top, DATA_CHANGED);
@@ -713,7 +713,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Visibility")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK3Data_Visibility(r0.Visibility, DATA_CHANGED);
@@ -722,7 +722,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "LineLeft")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK3Data_LineLeft(r0.LineLeft, DATA_CHANGED);
@@ -731,7 +731,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "LineTop")
                         {                      
-                            var r0 = sender as global::CEKData;
+                            var r0 = sender as global::EvdeNix.CEKData;
                             if (r0 != null)
                             {
                                 bindings.Update_LeftEK3Data_LineTop(r0.LineTop, DATA_CHANGED);
@@ -741,7 +741,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_LeftEK3Data(global::CEKData obj)
+                public void UpdateChildListeners_LeftEK3Data(global::EvdeNix.CEKData obj)
                 {
                     if (obj != cache_LeftEK3Data)
                     {
@@ -758,52 +758,52 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CEKData cache_LeftEK4Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK4Data = null;
 
 
-                private global::CEKData cache_LeftEK5Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK5Data = null;
 
 
-                private global::CEKData cache_LeftEK6Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK6Data = null;
 
 
-                private global::CEKData cache_LeftEK7Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK7Data = null;
 
 
-                private global::CEKData cache_LeftEK8Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK8Data = null;
 
 
-                private global::CEKData cache_LeftEK9Data = null;
+                private global::EvdeNix.CEKData cache_LeftEK9Data = null;
 
 
-                private global::CEKData cache_RightEK1Data = null;
+                private global::EvdeNix.CEKData cache_RightEK1Data = null;
 
 
-                private global::CEKData cache_RightEK2Data = null;
+                private global::EvdeNix.CEKData cache_RightEK2Data = null;
 
 
-                private global::CEKData cache_RightEK3Data = null;
+                private global::EvdeNix.CEKData cache_RightEK3Data = null;
 
 
-                private global::CEKData cache_RightEK4Data = null;
+                private global::EvdeNix.CEKData cache_RightEK4Data = null;
 
 
-                private global::CEKData cache_RightEK5Data = null;
+                private global::EvdeNix.CEKData cache_RightEK5Data = null;
 
 
-                private global::CEKData cache_RightEK6Data = null;
+                private global::EvdeNix.CEKData cache_RightEK6Data = null;
 
 
-                private global::CEKData cache_RightEK7Data = null;
+                private global::EvdeNix.CEKData cache_RightEK7Data = null;
 
 
-                private global::CEKData cache_RightEK8Data = null;
+                private global::EvdeNix.CEKData cache_RightEK8Data = null;
 
 
-                private global::CEKData cache_RightEK9Data = null;
+                private global::EvdeNix.CEKData cache_RightEK9Data = null;
 
 
-                private global::CBindableValue<global::System.Boolean> cache_PSGRightUndoButtonEnabled = null;
+                private global::EvdeNix.CBindableValue<global::System.Boolean> cache_PSGRightUndoButtonEnabled = null;
 
                 public void PropertyChanged_PSGRightUndoButtonEnabled(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -813,7 +813,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.Boolean>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
@@ -822,7 +822,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.Boolean>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
@@ -832,7 +832,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGRightUndoButtonEnabled(global::CBindableValue<global::System.Boolean> obj)
+                public void UpdateChildListeners_PSGRightUndoButtonEnabled(global::EvdeNix.CBindableValue<global::System.Boolean> obj)
                 {
                     if (obj != cache_PSGRightUndoButtonEnabled)
                     {
@@ -849,7 +849,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility = null;
 
                 public void PropertyChanged_PSGRightUndoButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -859,7 +859,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -868,7 +868,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -878,7 +878,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGRightUndoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PSGRightUndoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PSGRightUndoButtonVisibility)
                     {
@@ -895,7 +895,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_PSGRightUndoButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_PSGRightUndoButtonImagePath = null;
 
                 public void PropertyChanged_PSGRightUndoButtonImagePath(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -905,7 +905,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
@@ -914,7 +914,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
@@ -924,7 +924,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGRightUndoButtonImagePath(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_PSGRightUndoButtonImagePath(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_PSGRightUndoButtonImagePath)
                     {
@@ -941,7 +941,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_PSGLinkButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_PSGLinkButtonImagePath = null;
 
                 public void PropertyChanged_PSGLinkButtonImagePath(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -951,7 +951,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLinkButtonImagePath_Value(r0.Value, DATA_CHANGED);
@@ -960,7 +960,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLinkButtonImagePath_Value(r0.Value, DATA_CHANGED);
@@ -970,7 +970,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGLinkButtonImagePath(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_PSGLinkButtonImagePath(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_PSGLinkButtonImagePath)
                     {
@@ -987,7 +987,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_PSGRightLinkName = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_PSGRightLinkName = null;
 
                 public void PropertyChanged_PSGRightLinkName(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -997,7 +997,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightLinkName_Value(r0.Value, DATA_CHANGED);
@@ -1006,7 +1006,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGRightLinkName_Value(r0.Value, DATA_CHANGED);
@@ -1016,7 +1016,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGRightLinkName(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_PSGRightLinkName(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_PSGRightLinkName)
                     {
@@ -1033,7 +1033,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.Boolean> cache_PSGLeftUndoButtonEnabled = null;
+                private global::EvdeNix.CBindableValue<global::System.Boolean> cache_PSGLeftUndoButtonEnabled = null;
 
                 public void PropertyChanged_PSGLeftUndoButtonEnabled(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -1043,7 +1043,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.Boolean>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
@@ -1052,7 +1052,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.Boolean>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
@@ -1062,7 +1062,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGLeftUndoButtonEnabled(global::CBindableValue<global::System.Boolean> obj)
+                public void UpdateChildListeners_PSGLeftUndoButtonEnabled(global::EvdeNix.CBindableValue<global::System.Boolean> obj)
                 {
                     if (obj != cache_PSGLeftUndoButtonEnabled)
                     {
@@ -1079,7 +1079,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftUndoButtonVisibility = null;
+                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftUndoButtonVisibility = null;
 
                 public void PropertyChanged_PSGLeftUndoButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -1089,7 +1089,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -1098,7 +1098,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
@@ -1108,7 +1108,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGLeftUndoButtonVisibility(global::CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
+                public void UpdateChildListeners_PSGLeftUndoButtonVisibility(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_PSGLeftUndoButtonVisibility)
                     {
@@ -1125,7 +1125,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_PSGLeftUndoButtonImagePath = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_PSGLeftUndoButtonImagePath = null;
 
                 public void PropertyChanged_PSGLeftUndoButtonImagePath(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -1135,7 +1135,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
@@ -1144,7 +1144,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
@@ -1154,7 +1154,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGLeftUndoButtonImagePath(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_PSGLeftUndoButtonImagePath(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_PSGLeftUndoButtonImagePath)
                     {
@@ -1171,7 +1171,7 @@ namespace EvdeNix;
                     }
                 }
 
-                private global::CBindableValue<global::System.String> cache_PSGLeftLinkName = null;
+                private global::EvdeNix.CBindableValue<global::System.String> cache_PSGLeftLinkName = null;
 
                 public void PropertyChanged_PSGLeftLinkName(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
                 {
@@ -1181,7 +1181,7 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftLinkName_Value(r0.Value, DATA_CHANGED);
@@ -1190,7 +1190,7 @@ namespace EvdeNix;
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::CBindableValue<global::System.String>;
+                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
                             if (r0 != null)
                             {
                                 bindings.Update_PSGLeftLinkName_Value(r0.Value, DATA_CHANGED);
@@ -1200,7 +1200,7 @@ namespace EvdeNix;
                     }
                 }
 
-                public void UpdateChildListeners_PSGLeftLinkName(global::CBindableValue<global::System.String> obj)
+                public void UpdateChildListeners_PSGLeftLinkName(global::EvdeNix.CBindableValue<global::System.String> obj)
                 {
                     if (obj != cache_PSGLeftLinkName)
                     {

@@ -1,8 +1,6 @@
-using EvdeNix.Delegates;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.Views;
 using Microsoft.UI;
 using Microsoft.UI.Composition;
 using Microsoft.UI.Input;

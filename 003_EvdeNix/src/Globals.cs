@@ -1,4 +1,3 @@
-using CTypeUtils;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;

@@ -7,10 +7,8 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using EvdeNix.Controls;
 using EvdeNix.Helpers;
 using Windows.System;
-using EvdeNix.Views;
 using Microsoft.UI.Xaml.Input;
 
 namespace EvdeNix

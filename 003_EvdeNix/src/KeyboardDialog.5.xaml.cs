@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using EvdeNix.Common;
 using EvdeNix.Helpers;
 using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
@@ -11,9 +10,6 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
-using Ixnetec;
-using static EvdeNix.Common.Constants;
-using static Ixnetec.ExpressKeySetInterop;
 using Microsoft.UI.Windowing;
 
 namespace EvdeNix

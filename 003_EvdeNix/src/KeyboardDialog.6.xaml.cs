@@ -4,8 +4,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Markup;
-using EvdeNix.Device;
-using EvdeNix.Package;
 using exSideButtons = Ixnetec.Tablet.Configuration.Panels.EddyConversion.Contracts.ExtraSideButtons;
 
 namespace EvdeNix

@@ -27,7 +27,6 @@ using Windows.Graphics.DirectX.Direct3D11;
 
 using EvdeNix.Helpers;
 using EvdeNix.EventData;
-using EvdeNix.Settings;
 using EvdeNix.Interface;
 
 

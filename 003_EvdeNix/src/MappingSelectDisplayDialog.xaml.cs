@@ -10,7 +10,6 @@ using Windows.UI;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using IxnetecCenterUtils;
 using WinRT;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

@@ -33,10 +33,6 @@ using UIElement = Microsoft.UI.Xaml.UIElement;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.Scaffolding;
-using EvdeNix.UserControls;
-using EvdeNix.ViewModel;
-using static EvdeNix.EventData.EControllerSignalSourceIndexes;
 
 using CWUtilFunc = CIxnetecCenterLibraryUtilFunc;
 using Image = Microsoft.UI.Xaml.Controls.Image;

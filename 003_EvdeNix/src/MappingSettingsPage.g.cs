@@ -18,107 +18,107 @@ namespace EvdeNix
 
         internal static int SelectedMonitorIndex { get; set; } = 0;
 
-        internal static EvdeNix.Interface.EDisplayAreaType CurrentDisplayAreaType { get; set; } = EvdeNix.Interface.EDisplayAreaType.Invalid;
+        internal static EvdeNix.EDisplayAreaType CurrentDisplayAreaType { get; set; } = EvdeNix.EDisplayAreaType.Invalid;
 
-        internal static EvdeNix.Interface.EDisplayAreaType PrevDisplayAreaType { get; set; } = EvdeNix.Interface.EDisplayAreaType.Invalid;
+        internal static EvdeNix.EDisplayAreaType PrevDisplayAreaType { get; set; } = EvdeNix.EDisplayAreaType.Invalid;
 
-        internal static EvdeNix.Interface.EInputAreaType CurrentInputAreaType { get; set; } = EvdeNix.Interface.EInputAreaType.Invalid;
+        internal static EvdeNix.EInputAreaType CurrentInputAreaType { get; set; } = EvdeNix.EInputAreaType.Invalid;
 
-        internal static EvdeNix.Interface.EInputAreaType PrevInputAreaType { get; set; } = EvdeNix.Interface.EInputAreaType.Invalid;
+        internal static EvdeNix.EInputAreaType PrevInputAreaType { get; set; } = EvdeNix.EInputAreaType.Invalid;
 
         private void advancedSettingsButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.Interface.EWEventID.EEnter, "@mappingpage", "@mappingadvancedbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingpage", "@mappingadvancedbutton", 0, 0);
         }
 
         private void advancedSettingsButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.Interface.EWEventID.EExit, "@mappingpage", "@mappingadvancedbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingpage", "@mappingadvancedbutton", 0, 0);
         }
 
         private void ShowAdvancedOptionsToggleSwitch_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingshowadvancedpenmodeoptions", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingshowadvancedpenmodeoptions", 0, 0);
         }
 
         private void DisplayToggleRecommendedButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingbuttondisplaytoggle", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingbuttondisplaytoggle", 0, 0);
         }
 
         private void DisplayToggleRecommendedButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingbuttondisplaytoggle", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingbuttondisplaytoggle", 0, 0);
         }
 
         private void TabletMappingUseFullAreaRadioButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingtabletarea", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingtabletarea", 0, 0);
         }
 
         private void TabletMappingUseFullAreaRadioButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingtabletarea", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingtabletarea", 0, 0);
         }
 
         private void TabletMappingUseCustomAreaRadioButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingtabletportiondialogbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingtabletportiondialogbutton", 0, 0);
         }
 
         private void TabletMappingUseCustomAreaRadioButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingtabletportiondialogbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingtabletportiondialogbutton", 0, 0);
         }
 
         private void ForceProportionsToggleSwitch_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingforceproportions", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingforceproportions", 0, 0);
         }
 
         private void ForceProportionsToggleSwitch_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingforceproportions", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingforceproportions", 0, 0);
         }
 
         private void SelectDisplayPortionRadioButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingdisplayportiondialogbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingdisplayportiondialogbutton", 0, 0);
         }
 
         private void SelectDisplayPortionRadioButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingdisplayportiondialogbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingdisplayportiondialogbutton", 0, 0);
         }
 
         private void SelectOneDisplayRadioButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingselectdisplaydialogbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingselectdisplaydialogbutton", 0, 0);
         }
 
         private void SelectOneDisplayRadioButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingselectdisplaydialogbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingselectdisplaydialogbutton", 0, 0);
         }
 
         private void MapToFullOrDisplayAllRadioButton_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingmodepengroup", "@mappingdisplayfullbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingmodepengroup", "@mappingdisplayfullbutton", 0, 0);
         }
 
         private void MapToFullOrDisplayAllRadioButton_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingmodepengroup", "@mappingdisplayfullbutton", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingmodepengroup", "@mappingdisplayfullbutton", 0, 0);
         }
 
         private void MappingCanvas_PointerEntered(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EEnter, "@mappingpage", "@mappingtabletimage", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EEnter, "@mappingpage", "@mappingtabletimage", 0, 0);
         }
 
         private void MappingCanvas_PointerExited(object sender, global::Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Interface.CWinUIElementController.SendQHBNotify(Interface.EWEventID.EExit, "@mappingpage", "@mappingtabletimage", 0, 0);
+            Interface.CWinUIElementController.SendQHBNotify(EvdeNix.EWEventID.EExit, "@mappingpage", "@mappingtabletimage", 0, 0);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using Windows.Foundation;
 using Windows.Data.Json;
 using EvdeNix.EventData;
 using EvdeNix.Interface;
-using EvdeNix.Events;
 using EvdeNix.Helpers;
 using Windows.UI;
 using Microsoft.UI.Xaml;

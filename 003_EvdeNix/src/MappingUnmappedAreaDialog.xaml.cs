@@ -8,13 +8,9 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
-using EvdeNix.Constants;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.ItemsModel;
-using EvdeNix.POGOIPC;
-using EvdeNix.SettingsAPI;
 
 // To learn more about WinUI, the WinUI project structure,
 // and more about our project templates, see: http://aka.ms/winui-project-info.

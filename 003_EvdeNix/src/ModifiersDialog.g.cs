@@ -33,11 +33,11 @@ namespace EvdeNix
 
                 switch (event_I.EventID)
                 {
-                    case global::EvdeNix.EventData.EWEventID.EShow:
+                    case EvdeNix.EWEventID.EShow:
                         global::EvdeNix.App.MainWin.ShowContentDialog(this);
                         break;
 
-                    case global::EvdeNix.EventData.EWEventID.EHide:
+                    case EvdeNix.EWEventID.EHide:
                         global::EvdeNix.App.MainWin.HideContentDialog(this);
                         break;
 
@@ -54,7 +54,7 @@ namespace EvdeNix
 
         private void OnButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
-            global::EvdeNix.Interface.CWinUIElementController.NotifyModel(new global::EvdeNix.EventData.CWCtrJEvent(global::EvdeNix.EventData.EWEventID.EClick, 0, "@mappingforceproportionsdialog", 0, "@mappingforceproportionsokbutton", new global::Windows.Data.Json.JsonObject()));
+            global::EvdeNix.Interface.CWinUIElementController.NotifyModel(new global::EvdeNix.EventData.CWCtrJEvent(EvdeNix.EWEventID.EClick, 0, "@mappingforceproportionsdialog", 0, "@mappingforceproportionsokbutton", new global::Windows.Data.Json.JsonObject()));
         }
     };
 }

@@ -6,11 +6,8 @@ using System.Linq;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.InterfaceModel;
-using EvdeNix.Model;
 using Windows.Data.Json;
 
-using static EvdeNix.Helpers.Constants;
 
 
 namespace EvdeNix

@@ -489,7 +489,7 @@ namespace EvdeNix
                     OSSGridPanelDefinitionPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_RangeBase_Value(this.obj61, obj);
                 }
             }
-            private void Update_PanelBackgroundColor(global::CBindableValue<global::Microsoft.UI.Xaml.Media.Brush> obj, int phase)
+            private void Update_PanelBackgroundColor(global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Media.Brush> obj, int phase)
             {
                 this.bindingsTracking.UpdateChildListeners_PanelBackgroundColor(obj);
                 if (obj != null)

@@ -10,7 +10,6 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
-using PInvoke;
 using Windows.Graphics.Imaging;
 using Windows.Storage.Pickers;
 using WinRT;

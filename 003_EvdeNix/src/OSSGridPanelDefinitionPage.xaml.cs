@@ -10,12 +10,9 @@ using System.Runtime.InteropServices;
 using Windows.Data.Json;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using EvdeNix.DataModels.Services;
-using EvdeNix.DataModels.Shortcuts;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.IxnetecShortcut;
 using System.Numerics;
 using System.Diagnostics;
 

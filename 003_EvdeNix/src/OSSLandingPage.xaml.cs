@@ -10,8 +10,6 @@ using System.Runtime.InteropServices.WindowsRuntime;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
-using EvdeNix.UIModel;
-using static EvdeNix.EventData.SJEventData;
 
 namespace EvdeNix
 {

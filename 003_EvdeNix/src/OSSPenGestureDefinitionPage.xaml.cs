@@ -3,7 +3,6 @@ using System.Threading;
 
 using EvdeNix.Helpers;
 using static EvdeNix.EventData.CWCtrJEvent;
-using static EvdeNix.EventData.CLayoutModelLayoutProperties;
 using EventData = EvdeNix.EventData.CWCtrJEvent;
 using ModelEventDelegate = EvdeNix.Interface.CWinUIElementController;
 using Microsoft.UI.Xaml;

@@ -19,7 +19,6 @@ using EvdeNix.Interface;
 using Windows.Data.Json;
 using Windows.ApplicationModel.Resources;
 using System.Runtime.CompilerServices;
-using EvdeNix.Interface.WinUIElement;
 
 
 namespace EvdeNix

@@ -2,7 +2,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Input;
 using Windows.Data.Json;
 using EvdeNix.EventData;
-using static EvdeNix.EventData.EWEventID;
+using static EvdeNix.EWEventID;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
 using WinRT.Interop;

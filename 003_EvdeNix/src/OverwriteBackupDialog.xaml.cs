@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Input;
 using System.IO;
 using System.Diagnostics;
 using Windows.Data.Json;
-using IxnetecCenter.Uwp;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;

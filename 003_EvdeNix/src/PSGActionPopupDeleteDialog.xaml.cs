@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using EvdeNix.EventData;
 using EvdeNix.Interface;
-using static EvdeNix.Enum.EEnum;
 using Windows.Data.Json;
 
 using WinUIResource = EvdeNix.Helpers.CWinUIResourceManager;

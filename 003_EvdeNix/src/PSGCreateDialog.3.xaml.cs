@@ -1,6 +1,4 @@
 using Microsoft.UI.Xaml.Controls;
-using DrawingInk.Interop;
-using static EvdeNix.Constants;
 using System.Collections.Generic;
 using EvdeNix.Helpers;
 using Windows.UI;
@@ -10,8 +8,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI;
 using Windows.System;
-using Microsoft.Extensions.DependencyInjection;
-using EvdeNix.Services;
 
 namespace EvdeNix;
 

@@ -11,7 +11,7 @@ namespace EvdeNix
         {
             // Update methods.
             // IconData.Icon0400
-            private void Update_IconData_Icon0400(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0400(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -26,7 +26,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0310
-            private void Update_IconData_Icon0310(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0310(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -41,7 +41,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0309
-            private void Update_IconData_Icon0309(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0309(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -56,7 +56,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0308
-            private void Update_IconData_Icon0308(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0308(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -71,7 +71,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0307
-            private void Update_IconData_Icon0307(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0307(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -86,7 +86,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0306
-            private void Update_IconData_Icon0306(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0306(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -101,7 +101,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0305
-            private void Update_IconData_Icon0305(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0305(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -116,7 +116,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0304
-            private void Update_IconData_Icon0304(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0304(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -131,7 +131,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0303
-            private void Update_IconData_Icon0303(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0303(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -146,7 +146,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0302
-            private void Update_IconData_Icon0302(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0302(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -161,7 +161,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0301
-            private void Update_IconData_Icon0301(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0301(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -176,7 +176,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0300
-            private void Update_IconData_Icon0300(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0300(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -191,7 +191,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0210
-            private void Update_IconData_Icon0210(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0210(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -206,7 +206,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0209
-            private void Update_IconData_Icon0209(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0209(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -221,7 +221,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0208
-            private void Update_IconData_Icon0208(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0208(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -236,7 +236,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0207
-            private void Update_IconData_Icon0207(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0207(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -251,7 +251,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0206
-            private void Update_IconData_Icon0206(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0206(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -266,7 +266,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0205
-            private void Update_IconData_Icon0205(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0205(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -281,7 +281,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0204
-            private void Update_IconData_Icon0204(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0204(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -296,7 +296,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0203
-            private void Update_IconData_Icon0203(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0203(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -311,7 +311,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0202
-            private void Update_IconData_Icon0202(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0202(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -326,7 +326,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0201
-            private void Update_IconData_Icon0201(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0201(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -341,7 +341,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0200
-            private void Update_IconData_Icon0200(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0200(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -356,7 +356,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0110
-            private void Update_IconData_Icon0110(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0110(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -371,7 +371,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0109
-            private void Update_IconData_Icon0109(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0109(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -386,7 +386,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0108
-            private void Update_IconData_Icon0108(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0108(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -401,7 +401,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0107
-            private void Update_IconData_Icon0107(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0107(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -416,7 +416,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0106
-            private void Update_IconData_Icon0106(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0106(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -431,7 +431,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0105
-            private void Update_IconData_Icon0105(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0105(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -446,7 +446,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0104
-            private void Update_IconData_Icon0104(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0104(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -461,7 +461,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0103
-            private void Update_IconData_Icon0103(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0103(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -476,7 +476,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0102
-            private void Update_IconData_Icon0102(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0102(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -491,7 +491,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0101
-            private void Update_IconData_Icon0101(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0101(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -506,7 +506,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0100
-            private void Update_IconData_Icon0100(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0100(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -521,7 +521,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0010
-            private void Update_IconData_Icon0010(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0010(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -536,7 +536,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0009
-            private void Update_IconData_Icon0009(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0009(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -551,7 +551,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0008
-            private void Update_IconData_Icon0008(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0008(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -566,7 +566,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0007
-            private void Update_IconData_Icon0007(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0007(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -581,7 +581,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0006
-            private void Update_IconData_Icon0006(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0006(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -596,7 +596,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0005
-            private void Update_IconData_Icon0005(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0005(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -611,7 +611,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0004
-            private void Update_IconData_Icon0004(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0004(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -626,7 +626,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0003
-            private void Update_IconData_Icon0003(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0003(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -641,7 +641,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0002
-            private void Update_IconData_Icon0002(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0002(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -656,7 +656,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0001
-            private void Update_IconData_Icon0001(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0001(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -671,7 +671,7 @@ namespace EvdeNix
                 }
             }
             // IconData.Icon0000
-            private void Update_IconData_Icon0000(global::CBindableValue<string> obj, int phase)
+            private void Update_IconData_Icon0000(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 if (obj != null && (phase & ((1 << 0) | (1 << 31))) != 0)
                 {
@@ -686,7 +686,7 @@ namespace EvdeNix
                 }
             }
             // PSGCustomName
-            private void Update_PSGCustomName(global::CBindableValue<string> obj, int phase)
+            private void Update_PSGCustomName(global::EvdeNix.CBindableValue<string> obj, int phase)
             {
                 bindingsTracking.UpdateChildListeners_PSGCustomName(obj);
                 if (obj != null && (phase & ((1 << 0) | (1 << 31) | (1 << 30))) != 0)

@@ -26,18 +26,4 @@ namespace EvdeNix
             psgCustomNameBox.SetBinding(TextBox.TextProperty, new Binding { Source = PSGCustomName, Path = new PropertyPath("Value"), Mode = BindingMode.TwoWay });
         }
     }
-
-    public class CBindableValue<T> : System.ComponentModel.INotifyPropertyChanged
-    {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        public void RaisePropertyChanged(String property)
-        {
-            PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(property));
-        }
-        /// <summary>
-        /// Setting Value raises no notification, so bound controls refresh only after
-        /// RaisePropertyChanged("Value") is called with that exact name.
-        /// </summary>
-        public T Value { get; set; }
-    }
 }

@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using CommunityToolkit.WinUI.UI.Animations;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.Win32;
 using Microsoft.UI.Xaml.Automation;
@@ -14,7 +13,6 @@ using Microsoft.UI;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Input;
-using PenTabletDriverLibWinUI;
 
 
 
@@ -22,12 +20,6 @@ using PenTabletDriverLibWinUI;
 
 namespace EvdeNix
 {
-    /// <summary>
-    /// Regions of a paired button control; eInvalid lies outside the three real regions and stands
-    /// for no region.
-    /// </summary>
-    public enum EButtonPairRegion { eLeft, eMiddle, eRight, eInvalid };
-
     internal enum ELegacyLinkType
     {
         Pen,
@@ -52,11 +44,5 @@ namespace EvdeNix
         /// </summary>
         NoLinkType
     }
-
-    /// <summary>
-    /// Passes true when the app switches to the dark theme and false when it switches to the light
-    /// theme.
-    /// </summary>
-    public delegate void NotifyThemeChange(bool isDarkMode);
 
 }

@@ -17,7 +17,6 @@ namespace EvdeNix
     using Assets = CAssetManager;
     using CrtPenData = CLanguageHelper.CrtPenData;
     using Resources = CLanguageHelper.Resources.JResources;
-    using static CReqReportHandler;
 
     /// <summary> Manages display of pen settings
     /// </summary>

@@ -15,7 +15,6 @@ namespace EvdeNix
     using System.Diagnostics;
     using Windows.Storage;
     using EvdeNix.Helpers;
-    using EvdeNix.Utility;
     using System.Runtime.Versioning;
     using Microsoft.UI.Xaml.Controls.Primitives;
     using EvdeNix.EventData;

@@ -14,7 +14,6 @@ namespace EvdeNix
     using global::EvdeNix.Helpers;
     using global::EvdeNix.Interface;
     using global::EvdeNix.EventData;
-    using EvdeNix.Resources.I18n;
     using global::System.Runtime.InteropServices;
     using global::WinRT;
 

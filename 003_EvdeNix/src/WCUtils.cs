@@ -10,7 +10,7 @@ using Microsoft.Windows.ApplicationModel.Resources;
 using WinRT.Interop;
 
 
-namespace EvdeNix
+namespace EvdeNix.Helpers
 {
     public static class WCUtils
     {

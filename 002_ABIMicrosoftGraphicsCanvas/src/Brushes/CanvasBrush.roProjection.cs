@@ -25,6 +25,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         /// Do_Abi_ entry points below.
         /// </summary>
         static new global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasBrush()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasBrush), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Opacity_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Opacity_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Matrix3x2, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Transform_3;
+        }
 
         /// <summary>
         /// Native callers invoke this directly with stdcall, so no exception may escape; every

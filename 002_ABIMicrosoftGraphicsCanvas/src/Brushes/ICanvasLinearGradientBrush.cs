@@ -14,10 +14,22 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         global::System.IDisposable
     {
         /// <summary>
-        /// Holds the native vtable built from the Do_Abi entries; it stays zero until something
-        /// assigns it, and native callers cannot reach these entries before then.
+        /// Holds the native vtable built from the Do_Abi entries; the static constructor below
+        /// fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasLinearGradientBrush()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasLinearGradientBrush), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_StartPoint_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_EndPoint_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_EdgeBehavior_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasColorSpace*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_PreInterpolationSpace_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasColorSpace*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_PostInterpolationSpace_8;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasBufferPrecision*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_BufferPrecision_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_AlphaMode_10;
+        }
 
         /// <summary>
         /// An exception must never cross back into native code from an UnmanagedCallersOnly method,

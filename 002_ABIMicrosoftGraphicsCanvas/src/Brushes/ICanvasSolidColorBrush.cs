@@ -13,10 +13,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         global::System.IDisposable
     {
         /// <summary>
-        /// Stays zero until something assigns it, and native callers cannot reach these entries
-        /// before then.
+        /// Holds the native vtable; the static constructor below fills it from the Do_Abi_*
+        /// methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasSolidColorBrush()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSolidColorBrush), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Color_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_ColorHdr_3;
+        }
 
         global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.Device => ((global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush)(global::WinRT.IWinRTObject)this).Device;
 

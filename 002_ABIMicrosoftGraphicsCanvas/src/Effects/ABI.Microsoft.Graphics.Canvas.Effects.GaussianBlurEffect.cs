@@ -15,11 +15,22 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IGaussianBlurEffect : global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
-        /// This is the vtable pointer handed to native code for this interface. It is static and is
-        /// set outside the code shown, so each Do_Abi_ method's slot position must match the order
-        /// the native side expects.
+        /// This is the vtable pointer handed to native code for this interface; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IGaussianBlurEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IGaussianBlurEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_BlurAmount_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_BlurAmount_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Optimization_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectOptimization, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Optimization_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_BorderMode_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_BorderMode_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source_7;
+        }
 
         /// <summary>
         /// UnmanagedCallersOnly with stdcall means native code calls this directly. No exception

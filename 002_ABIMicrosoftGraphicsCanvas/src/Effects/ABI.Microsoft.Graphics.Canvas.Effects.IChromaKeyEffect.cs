@@ -9,10 +9,24 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     interface IChromaKeyEffect : global::Microsoft.Graphics.Canvas.Effects.IChromaKeyEffect
     {
         /// <summary>
-        /// Holds the address of the vtable that native callers use for this interface. It is a
-        /// plain static field, so nothing shown here sets it.
+        /// Holds the address of the vtable that native callers use for this interface; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IChromaKeyEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IChromaKeyEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 12);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Color_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Tolerance_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Tolerance_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_InvertAlpha_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_InvertAlpha_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Feather_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Feather_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_ColorHdr_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Source_11;
+        }
         
         /// <summary>
         /// Stdcall and UnmanagedCallersOnly make this callable only from native code. No managed

@@ -9,10 +9,26 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     interface IColorManagementEffect : global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffect
     {
         /// <summary>
-        /// Holds the address of the native vtable for this interface. Nothing shown here assigns
-        /// it.
+        /// Holds the address of the native vtable for this interface; the static constructor below
+        /// fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IColorManagementEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IColorManagementEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 14);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_SourceColorProfile_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_SourceRenderingIntent_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_SourceRenderingIntent_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_OutputColorProfile_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_OutputRenderingIntent_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_OutputRenderingIntent_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_AlphaMode_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_AlphaMode_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementEffectQuality*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_Quality_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementEffectQuality, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Quality_11;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_Source_13;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_AlphaMode_9(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)

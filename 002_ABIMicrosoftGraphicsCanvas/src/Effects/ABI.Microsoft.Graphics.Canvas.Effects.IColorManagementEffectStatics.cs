@@ -8,6 +8,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     interface IColorManagementEffectStatics : global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffectStatics
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IColorManagementEffectStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IColorManagementEffectStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsBestQualitySupported_0;
+        }
 
         /// <summary>
         /// Answers whether the given device supports best-quality conversion. The native device

@@ -8,6 +8,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     interface IColorManagementProfile : global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IColorManagementProfile()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IColorManagementProfile), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasColorSpace*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ColorSpace_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Type_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ExtendedColorSpace*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_ExtendedColorSpace_4;
+        }
         
         /// <summary>
         /// Writes zero before the lookup, so a failed read yields the zero colour space value

@@ -14,6 +14,7 @@ using Windows.Foundation;
 using System.Numerics;
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     /// <summary>
     /// COM-visible interface whose vtable slots are filled by the Do_Abi_* methods; native callers
     /// reach the managed effect through it. The trailing number in each method name is the slot
@@ -27,6 +28,25 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// before any native caller uses this interface.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IDistantDiffuseEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDistantDiffuseEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 18);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Azimuth_0;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Azimuth_1;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Elevation_2;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Elevation_3;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_DiffuseAmount_4;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_DiffuseAmount_5;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_HeightMapScale_6;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_HeightMapScale_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_LightColor_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_HeightMapKernelSize_11;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_HeightMapInterpolationMode_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_HeightMapInterpolationMode_13;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_LightColorHdr_15;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_Source_17;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_Azimuth_1(nint thisPtr, float value)
         {

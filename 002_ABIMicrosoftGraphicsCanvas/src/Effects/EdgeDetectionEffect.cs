@@ -4,6 +4,7 @@ using WinRT.Interop;
 
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion because only projection code calls these marshaling helpers
     /// for EdgeDetectionEffect.

@@ -22,6 +22,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// rotation object through this interface.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IHueRotationEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IHueRotationEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Angle_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Angle_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
 
         /// <summary>
         /// Native code calls this entry point directly. No exception may cross back over the
@@ -191,6 +199,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Table of native entry points for the hue-to-RGB effect.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IHueToRgbEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IHueToRgbEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_SourceColorSpace_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_SourceColorSpace_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
 
         /// <summary>
         /// Same contract as the other source setters: the native pointer is wrapped, and any
@@ -328,10 +344,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.Runtime.InteropServices.Guid("D4ADCDFC-0F60-524D-936A-7F2736AD33D8")]
     internal interface IInvertEffect : global::Microsoft.Graphics.Canvas.Effects.IInvertEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> GUID => InterfaceIds.IID_D4ADCDFC_0F60_524D_936A_7F2736AD33D8();
         /// <summary>
         /// Table of native entry points for the invert effect.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IInvertEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInvertEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Source_1;
+        }
 
         /// <summary>
         /// The invert effect's only setter. The input image is wrapped and assigned, and errors are

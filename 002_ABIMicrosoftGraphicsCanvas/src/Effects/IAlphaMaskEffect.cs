@@ -12,6 +12,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// IAlphaMaskEffect.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IAlphaMaskEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAlphaMaskEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Source_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_AlphaMask_3;
+        }
 
         /// <summary>
         /// Called from native code with stdcall, so no exception may leave; each failure is turned
@@ -96,6 +103,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IAlphaMaskEffectStatics : global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IAlphaMaskEffectStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAlphaMaskEffectStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_IsSupported_0(nint thisPtr, byte* value)

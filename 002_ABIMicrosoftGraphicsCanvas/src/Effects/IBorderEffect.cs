@@ -18,10 +18,20 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IBorderEffect : global::Microsoft.Graphics.Canvas.Effects.IBorderEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
-        /// Pointer to the table of native entry points for this interface. Nothing in this file
-        /// sets it, so it stays zero until it is assigned elsewhere.
+        /// Pointer to the table of native entry points for this interface; the static constructor
+        /// below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IBorderEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBorderEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ExtendX_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_ExtendX_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ExtendY_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_ExtendY_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
         /// <summary>
         /// Runs only when called from native code with the stdcall convention. An exception must
         /// never escape, so every failure becomes a result code.

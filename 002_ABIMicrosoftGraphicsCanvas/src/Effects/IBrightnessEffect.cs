@@ -18,9 +18,18 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IBrightnessEffect : global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
-        /// Table of native entry points for this interface. It is not set in this file.
+        /// Table of native entry points for this interface; the static constructor below fills it
+        /// from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IBrightnessEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBrightnessEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_WhitePoint_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_BlackPoint_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
         /// <summary>
         /// Entry point for native callers only. Any exception is reported back as a result code.
         /// </summary>

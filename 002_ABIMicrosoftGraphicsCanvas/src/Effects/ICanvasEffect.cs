@@ -19,9 +19,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface ICanvasEffect : global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
-        /// Table of native entry points for the base effect interface. It is not set in this file.
+        /// Table of native entry points for the base effect interface; the static constructor below
+        /// fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CacheOutput_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_CacheOutput_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_BufferPrecision_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, uint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_InvalidateSourceRectangle_4;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_InvalidateSourceRectangle_4(IntPtr thisPtr, IntPtr resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
         {

@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     /// <summary>
     /// Native entry points for the static color-profile support check; each returns 0 on success or
     /// an HRESULT taken from the managed exception.
@@ -8,6 +9,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorManagementProfileStatics : global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfileStatics
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IColorManagementProfileStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IColorManagementProfileStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_IsSupported_3;
+        }
     
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsSupported_3(System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType type, global::System.IntPtr device, byte* result)

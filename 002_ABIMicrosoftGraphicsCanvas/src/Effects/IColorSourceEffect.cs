@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     using global::Microsoft.Graphics.Canvas;
     
     /// <summary>
@@ -10,6 +11,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorSourceEffect : global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IColorSourceEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IColorSourceEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Color_1;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_ColorHdr_3;
+        }
     
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Color_1(System.IntPtr thisPtr, global::Windows.UI.Color value)

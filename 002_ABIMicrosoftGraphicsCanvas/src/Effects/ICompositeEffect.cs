@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     using global::Microsoft.Graphics.Canvas;
     
     /// <summary>
@@ -10,6 +11,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface ICompositeEffect : global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICompositeEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICompositeEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasComposite*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Mode_0;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasComposite, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Mode_1;
+        }
     
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Mode_1(System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasComposite value)

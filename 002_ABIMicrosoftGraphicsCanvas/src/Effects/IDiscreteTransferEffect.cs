@@ -8,11 +8,30 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects {
     [global::System.Runtime.InteropServices.Guid("7F1F54F9-21B5-5B91-9506-832C536FDDFA")]
     internal interface IDiscreteTransferEffect : global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable {
         /// <summary>
-        /// Holds the native vtable address for this interface. It is a plain static field, so it is
-        /// assigned outside the code shown and must be set before any native caller uses the
-        /// interface.
+        /// Holds the native vtable address for this interface; the static constructor below fills
+        /// it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IDiscreteTransferEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDiscreteTransferEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 20);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_RedTable_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_RedDisable_2;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_RedDisable_3;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_GreenTable_5;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_GreenDisable_6;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_GreenDisable_7;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_BlueTable_9;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_BlueDisable_10;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_BlueDisable_11;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_AlphaTable_13;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_AlphaDisable_14;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_AlphaDisable_15;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_ClampOutput_16;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_ClampOutput_17;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_Source_19;
+        }
         /// <summary>
         /// UnmanagedCallersOnly with stdcall lets native code call this method directly. Because of
         /// that, no exception may escape it: every failure has to come back as an HRESULT return

@@ -8,10 +8,23 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects {
     [global::System.Runtime.InteropServices.Guid("45F57C50-D4D9-5AF1-8A6B-50378F3498A2")]
     internal interface IDisplacementMapEffect : global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable {
         /// <summary>
-        /// The vtable address is assigned outside this type and must be set before any native code
-        /// calls into it.
+        /// The vtable address; the static constructor below fills it from the Do_Abi_* methods,
+        /// each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IDisplacementMapEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDisplacementMapEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 10);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Amount_0;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Amount_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_XChannelSelect_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_XChannelSelect_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_YChannelSelect_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_YChannelSelect_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Displacement_9;
+        }
         /// <summary>
         /// Called directly from native code with stdcall, so exceptions must never leave this
         /// method. They are turned into error codes below.

@@ -20,6 +20,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// entry points. The Do_Abi methods must sit in it in the interface's slot order.
         /// </summary>
         public static new IntPtr AbiToProjectionVftablePtr;
+        static unsafe IDistantSpecularEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDistantSpecularEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 20);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Azimuth_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Azimuth_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Elevation_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Elevation_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_SpecularExponent_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_SpecularExponent_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_SpecularAmount_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_SpecularAmount_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_HeightMapScale_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_HeightMapScale_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_LightColor_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_HeightMapKernelSize_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_HeightMapInterpolationMode_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_HeightMapInterpolationMode_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_LightColorHdr_17;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_Source_19;
+        }
 
         #region IDistantSpecularEffect methods
         /// <summary>

@@ -12,11 +12,25 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.Runtime.InteropServices.GuidAttribute("FF065FDB-62C8-5808-921E-49EFA43A3D34")]
     internal interface IMorphologyEffect : global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> GUID => InterfaceIds.IID_FF065FDB_62C8_5808_921E_49EFA43A3D34();
         /// <summary>
         /// Holds the address of the vtable native callers use to reach the Do_Abi_* entry points;
-        /// it is zero until something assigns it.
+        /// the static constructor below fills it from the Do_Abi_* methods, each in the slot its
+        /// number gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IMorphologyEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMorphologyEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Mode_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Mode_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Width_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Width_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Height_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Height_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source_7;
+        }
         /// <summary>
         /// UnmanagedCallersOnly means this method can only be reached through a function pointer
         /// from native code, so an exception must never escape it; the catch below turns every
@@ -239,7 +253,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.Runtime.InteropServices.GuidAttribute("94B6AD75-C540-51B8-A9D1-544174ADC68D")]
     internal interface IOpacityEffect : global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> GUID => InterfaceIds.IID_94B6AD75_C540_51B8_A9D1_544174ADC68D();
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IOpacityEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOpacityEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Opacity_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Opacity_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_Opacity_1(IntPtr thisPtr, float value)
         {
@@ -366,6 +389,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IOpacityEffectStatics : global::Microsoft.Graphics.Canvas.Effects.IOpacityEffectStatics
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IOpacityEffectStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOpacityEffectStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_IsSupported_0(IntPtr thisPtr, byte* value)
         {
@@ -394,7 +423,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.Runtime.InteropServices.GuidAttribute("099F3299-9B0A-5ED3-B044-4A6FC96F8362")]
     internal interface IOpacityMetadataEffect : global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> GUID => InterfaceIds.IID_099F3299_9B0A_5ED3_B044_4A6FC96F8362();
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IOpacityMetadataEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IOpacityMetadataEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_OpaqueRectangle_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_put_OpaqueRectangle_1(IntPtr thisPtr, global::Windows.Foundation.Rect value)
         {

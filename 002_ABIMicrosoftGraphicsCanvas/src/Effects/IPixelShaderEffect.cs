@@ -11,6 +11,7 @@ using Windows.Foundation;
 
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing side of IPixelShaderEffect. Each Do_Abi_ method takes a COM call, finds the
     /// managed object behind thisPtr, forwards to one property or method, and reports failure only
@@ -25,6 +26,70 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// instead of being held per instance.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IPixelShaderEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPixelShaderEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 68);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Source1_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_put_Source2_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Source3_11;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_put_Source4_12;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_Source5_13;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_put_Source6_14;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_Source7_15;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_put_Source8_16;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_get_Source1Mapping_17;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_Source2Mapping_18;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_Source3Mapping_19;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_Source4Mapping_20;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_get_Source5Mapping_21;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_get_Source6Mapping_22;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_get_Source7Mapping_23;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_get_Source8Mapping_24;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_put_Source1Mapping_25;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_put_Source2Mapping_26;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_put_Source3Mapping_27;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_put_Source4Mapping_28;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_put_Source5Mapping_29;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_put_Source6Mapping_30;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_put_Source7Mapping_31;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.SamplerCoordinateMapping, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_put_Source8Mapping_32;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_get_Source1BorderMode_33;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_get_Source2BorderMode_34;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_get_Source3BorderMode_35;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_get_Source4BorderMode_36;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_get_Source5BorderMode_37;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_get_Source6BorderMode_38;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[45] = &Do_Abi_get_Source7BorderMode_39;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[46] = &Do_Abi_get_Source8BorderMode_40;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[47] = &Do_Abi_put_Source1BorderMode_41;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[48] = &Do_Abi_put_Source2BorderMode_42;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_put_Source3BorderMode_43;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[50] = &Do_Abi_put_Source4BorderMode_44;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[51] = &Do_Abi_put_Source5BorderMode_45;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[52] = &Do_Abi_put_Source6BorderMode_46;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[53] = &Do_Abi_put_Source7BorderMode_47;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[54] = &Do_Abi_put_Source8BorderMode_48;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[55] = &Do_Abi_get_MaxSamplerOffset_49;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[56] = &Do_Abi_put_MaxSamplerOffset_50;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[57] = &Do_Abi_get_Source1Interpolation_51;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[58] = &Do_Abi_get_Source2Interpolation_52;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[59] = &Do_Abi_get_Source3Interpolation_53;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[60] = &Do_Abi_get_Source4Interpolation_54;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[61] = &Do_Abi_get_Source5Interpolation_55;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[62] = &Do_Abi_get_Source6Interpolation_56;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[63] = &Do_Abi_get_Source7Interpolation_57;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[64] = &Do_Abi_get_Source8Interpolation_58;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[65] = &Do_Abi_put_Source1Interpolation_59;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[66] = &Do_Abi_put_Source2Interpolation_60;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[67] = &Do_Abi_put_Source3Interpolation_61;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[68] = &Do_Abi_put_Source4Interpolation_62;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[69] = &Do_Abi_put_Source5Interpolation_63;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[70] = &Do_Abi_put_Source6Interpolation_64;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[71] = &Do_Abi_put_Source7Interpolation_65;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[72] = &Do_Abi_put_Source8Interpolation_66;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[73] = &Do_Abi_IsSupported_67;
+        }
 
         /// <summary>
         /// Entry point for native callers only: UnmanagedCallersOnly means managed code cannot call

@@ -16,6 +16,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// member order, or native callers would reach the wrong property.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISpotDiffuseEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISpotDiffuseEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 22);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_LightPosition_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_LightTarget_3;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Focus_4;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Focus_5;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_LimitingConeAngle_6;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_LimitingConeAngle_7;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_DiffuseAmount_8;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_DiffuseAmount_9;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_HeightMapScale_10;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_HeightMapScale_11;
+            ((delegate* unmanaged[Stdcall]<void*, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_LightColor_13;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_HeightMapKernelSize_15;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_HeightMapInterpolationMode_16;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_HeightMapInterpolationMode_17;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_LightColorHdr_19;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_Source_21;
+        }
 
         /// <summary>
         /// UnmanagedCallersOnly with stdcall lets native code call this method directly through a

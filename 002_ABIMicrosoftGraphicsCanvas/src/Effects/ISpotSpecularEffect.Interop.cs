@@ -350,10 +350,33 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         }
 
         /// <summary>
-        /// Holds the pointer to the native vtable of the Do_Abi_* entry points. It is public static
-        /// so interop setup can fill it in.
+        /// Holds the pointer to the native vtable of the Do_Abi_* entry points; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ISpotSpecularEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISpotSpecularEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 24);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_LightPosition_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_LightTarget_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Focus_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Focus_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_LimitingConeAngle_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_LimitingConeAngle_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_SpecularExponent_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_SpecularExponent_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_SpecularAmount_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_SpecularAmount_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_HeightMapScale_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_HeightMapScale_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_LightColor_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_HeightMapKernelSize_17;
+            ((delegate* unmanaged[Stdcall]<IntPtr, CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_HeightMapInterpolationMode_18;
+            ((delegate* unmanaged[Stdcall]<IntPtr, CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_HeightMapInterpolationMode_19;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_LightColorHdr_21;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_put_Source_23;
+        }
         /// <summary>
         /// The inherited interface members forward through IWinRTObject, so the call is dispatched
         /// on the underlying WinRT object. Calling the member on this directly would recurse into

@@ -160,9 +160,22 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         }
 
         /// <summary>
-        /// Pointer to this interface's native vtable, which is filled in outside these members.
+        /// Pointer to this interface's native vtable; the static constructor below fills it from
+        /// the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IStraightenEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStraightenEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Angle_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Angle_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_MaintainSize_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_MaintainSize_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_InterpolationMode_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_InterpolationMode_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source_7;
+        }
         /// <summary>
         /// Shared effect operations are forwarded through IWinRTObject to the underlying WinRT
         /// object, so they are not reimplemented here.

@@ -23,6 +23,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// inherited from the base interfaces.
         /// </summary>
         public static new unsafe global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ITableTransfer3DEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITableTransfer3DEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Table_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_AlphaMode_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_AlphaMode_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
         /// <summary>
         /// UnmanagedCallersOnly with stdcall lets native code call this method directly. Managed
         /// code cannot call it by normal means, only through a function pointer.

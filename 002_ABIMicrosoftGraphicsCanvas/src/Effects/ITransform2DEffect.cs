@@ -14,6 +14,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// managed effect only through the entries in this table.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ITransform2DEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITransform2DEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 10);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_InterpolationMode_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_InterpolationMode_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_BorderMode_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_BorderMode_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_TransformMatrix_5;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Sharpness_6;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Sharpness_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Source_9;
+        }
 
         /// <summary>
         /// UnmanagedCallersOnly with stdcall means native code can call this directly. No exception

@@ -15,6 +15,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Vtable address through which native callers reach the statics.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICrossFadeEffectStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICrossFadeEffectStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
+        }
 
         /// <summary>
         /// The bool crosses the boundary as a byte because the ABI has no managed bool; the result

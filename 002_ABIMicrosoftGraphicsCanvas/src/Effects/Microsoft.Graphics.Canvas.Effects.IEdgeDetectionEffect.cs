@@ -7,6 +7,7 @@ using WinRT;
 #pragma warning disable
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     /// <summary>
     /// The Guid is the interface identifier native callers ask for; it has to match the one the
     /// native side uses for this interface, or the call will not find these entry points.
@@ -15,10 +16,26 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IEdgeDetectionEffect : global::Microsoft.Graphics.Canvas.Effects.IEdgeDetectionEffect
     {
         /// <summary>
-        /// Holds the address of the table of native entry points for this interface; it stays zero
-        /// until something outside these lines fills it in.
+        /// Holds the address of the table of native entry points for this interface; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IEdgeDetectionEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IEdgeDetectionEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 12);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Amount_0;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Amount_1;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_BlurAmount_2;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_BlurAmount_3;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EdgeDetectionEffectMode*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Mode_4;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.Effects.EdgeDetectionEffectMode, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Mode_5;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_OverlayEdges_6;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_OverlayEdges_7;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_AlphaMode_8;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_AlphaMode_9;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Source_11;
+        }
         /// <summary>
         /// Each entry point here follows one pattern: find the managed object for thisPtr, act on
         /// it, and turn any exception into an error code, because an exception must not escape into

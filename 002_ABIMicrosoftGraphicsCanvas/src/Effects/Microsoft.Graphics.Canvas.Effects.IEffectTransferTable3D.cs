@@ -13,6 +13,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IEffectTransferTable3D : global::Microsoft.Graphics.Canvas.Effects.IEffectTransferTable3D
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IEffectTransferTable3D()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IEffectTransferTable3D), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
         void global::System.IDisposable.Dispose()
         {
             ((global::System.IDisposable)(object)(global::WinRT.IWinRTObject)(object)this).Dispose();

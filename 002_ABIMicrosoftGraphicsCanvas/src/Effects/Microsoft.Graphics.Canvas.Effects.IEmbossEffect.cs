@@ -7,10 +7,21 @@ using WinRT;
 #pragma warning disable
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.Guid("617BFF35-481C-5596-ABA5-00A162349D7B")]
     internal interface IEmbossEffect : global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IEmbossEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IEmbossEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Amount_0;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Amount_1;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Angle_2;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Angle_3;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
         /// <summary>
         /// This mirrors the edge detection bridge: each entry point finds the managed object,
         /// copies the value across, and maps exceptions to error codes.

@@ -7,10 +7,19 @@ using WinRT;
 #pragma warning disable
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.Guid("B9E20A03-2232-5FD3-B408-15784B79DBB0")]
     internal interface IExposureEffect : global::Microsoft.Graphics.Canvas.Effects.IExposureEffect
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IExposureEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IExposureEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Exposure_0;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Exposure_1;
+            ((delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
         /// <summary>
         /// Exposure is a float and is copied as is; the slot is cleared before the read so a
         /// failure leaves 0 there.

@@ -13,10 +13,20 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface ITemperatureAndTintEffect : global::Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffect
     {
         /// <summary>
-        /// The vtable pointer handed to native callers; its slot order is fixed by the methods
-        /// class, so the stubs below must not be reordered there.
+        /// The vtable pointer handed to native callers; the static constructor below fills it from
+        /// the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
-        public static unsafe nint AbiToProjectionVftablePtr = (nint) WinRT.ABI.Microsoft.Graphics.Canvas.Effects.ITemperatureAndTintEffectMethods.AbiToProjectionVftable;
+        public static unsafe nint AbiToProjectionVftablePtr;
+        static unsafe ITemperatureAndTintEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITemperatureAndTintEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Temperature_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Temperature_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Tint_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Tint_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
 
         /// <summary>
         /// Entry point called directly by native code, so no exception may escape: each one is

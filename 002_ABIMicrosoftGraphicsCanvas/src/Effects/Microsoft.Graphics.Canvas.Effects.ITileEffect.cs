@@ -12,10 +12,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface ITileEffect : global::Microsoft.Graphics.Canvas.Effects.ITileEffect
     {
         /// <summary>
-        /// Native callers receive this vtable; slot order comes from the methods class, not from
-        /// the order of stubs here.
+        /// Native callers receive this vtable; the static constructor below fills it from the
+        /// Do_Abi_* methods, each in the slot its number gives, not from the order of stubs here.
         /// </summary>
-        public static unsafe nint AbiToProjectionVftablePtr = (nint) WinRT.ABI.Microsoft.Graphics.Canvas.Effects.ITileEffectMethods.AbiToProjectionVftable;
+        public static unsafe nint AbiToProjectionVftablePtr;
+        static unsafe ITileEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITileEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_SourceRectangle_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
 
         /// <summary>
         /// Native entry point: every exception becomes an HRESULT, since unwinding across the

@@ -11,9 +11,20 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface ITintEffect : global::Microsoft.Graphics.Canvas.Effects.ITintEffect
     {
         /// <summary>
-        /// Vtable exposed to native code; slot order is defined by the methods class.
+        /// Vtable exposed to native code; the static constructor below fills it from the Do_Abi_*
+        /// methods, each in the slot its number gives.
         /// </summary>
-        public static unsafe nint AbiToProjectionVftablePtr = (nint) WinRT.ABI.Microsoft.Graphics.Canvas.Effects.ITintEffectMethods.AbiToProjectionVftable;
+        public static unsafe nint AbiToProjectionVftablePtr;
+        static unsafe ITintEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITintEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Color_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ClampOutput_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_ClampOutput_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_ColorHdr_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source_7;
+        }
 
         /// <summary>
         /// The ABI carries booleans as one byte.

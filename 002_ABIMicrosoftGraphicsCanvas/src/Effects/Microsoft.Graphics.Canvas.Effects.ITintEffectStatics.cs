@@ -11,7 +11,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [Guid("65E31771-4BAF-5C8C-93F4-3B874E29F68D")]
     internal interface ITintEffectStatics : global::Microsoft.Graphics.Canvas.Effects.ITintEffectStatics
     {
-        public static unsafe nint AbiToProjectionVftablePtr = (nint) WinRT.ABI.Microsoft.Graphics.Canvas.Effects.ITintEffectStaticsMethods.AbiToProjectionVftable;
+        public static unsafe nint AbiToProjectionVftablePtr;
+        static unsafe ITintEffectStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITintEffectStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsSupported_0;
+        }
 
         /// <summary>
         /// Native entry point; the support flag returns as one byte, 0 or 1, and exceptions become

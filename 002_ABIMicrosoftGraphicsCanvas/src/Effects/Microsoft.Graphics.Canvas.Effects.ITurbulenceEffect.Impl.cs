@@ -15,10 +15,26 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface ITurbulenceEffect : global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
-        /// Address of the table native callers use to reach the Do_Abi methods; it stays zero until
-        /// assigned elsewhere, and nothing here sets it.
+        /// Address of the table native callers use to reach the Do_Abi methods; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ITurbulenceEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITurbulenceEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 14);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Offset_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Size_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Frequency_5;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Octaves_6;
+            ((delegate* unmanaged[Stdcall]<nint, int, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Octaves_7;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Seed_8;
+            ((delegate* unmanaged[Stdcall]<nint, int, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Seed_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_Noise_10;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Noise_11;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_Tileable_12;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_Tileable_13;
+        }
 
         /// <summary>
         /// Native code calls this directly with the stdcall convention, so it must never let an

@@ -15,9 +15,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IUnPremultiplyEffect : global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
-        /// Native entry table for this interface; nothing here assigns it.
+        /// Native entry table for this interface; the static constructor below fills it from the
+        /// Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IUnPremultiplyEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUnPremultiplyEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Source_1;
+        }
 
         /// <summary>
         /// Only the source setter takes part in the native table here; it follows the same

@@ -209,5 +209,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// instances share one pointer.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IPosterizeEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPosterizeEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RedValueCount_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_RedValueCount_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_GreenValueCount_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_GreenValueCount_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_BlueValueCount_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_BlueValueCount_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source_7;
+        }
     }
 }

@@ -107,5 +107,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Shared static vtable pointer through which native code reaches the entry point above.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IPremultiplyEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPremultiplyEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Source_1;
+        }
     }
 }

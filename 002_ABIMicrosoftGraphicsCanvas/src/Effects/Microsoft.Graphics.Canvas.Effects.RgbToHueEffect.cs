@@ -140,5 +140,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// Static vtable pointer that native callers use to reach the three entry points above.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IRgbToHueEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IRgbToHueEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_OutputColorSpace_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Effects.EffectHueColorSpace, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_OutputColorSpace_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
     }
 }

@@ -13,12 +13,45 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [Guid("43D27AD0-8937-5FDB-876A-4E91CB47540C")]
     internal interface ILinearTransferEffect : global::Microsoft.Graphics.Canvas.Effects.ILinearTransferEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> GUID => InterfaceIds.IID_43D27AD0_8937_5FDB_876A_4E91CB47540C();
         /// <summary>
         /// Pointer to the vtable native callers use to reach the entry points in this interface;
         /// the suffix numbers on the method names give their order, with getters before setters for
         /// each property.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ILinearTransferEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ILinearTransferEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 28);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RedOffset_0;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_RedOffset_1;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_RedSlope_2;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_RedSlope_3;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_RedDisable_4;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_RedDisable_5;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_GreenOffset_6;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_GreenOffset_7;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_GreenSlope_8;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_GreenSlope_9;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_GreenDisable_10;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_GreenDisable_11;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_BlueOffset_12;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_BlueOffset_13;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_BlueSlope_14;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_BlueSlope_15;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_BlueDisable_16;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_BlueDisable_17;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_get_AlphaOffset_18;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_AlphaOffset_19;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_AlphaSlope_20;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_AlphaSlope_21;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_get_AlphaDisable_22;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_put_AlphaDisable_23;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_get_ClampOutput_24;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_put_ClampOutput_25;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_put_Source_27;
+        }
 
         /// <summary>
         /// Stdcall matches the COM calling convention, so the native side can call this through a
@@ -604,10 +637,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [Guid("22364900-AC51-5BD3-8BD2-D626FC9A65F9")]
     internal interface ILuminanceToAlphaEffect : global::Microsoft.Graphics.Canvas.Effects.ILuminanceToAlphaEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> GUID => InterfaceIds.IID_22364900_AC51_5BD3_8BD2_D626FC9A65F9();
         /// <summary>
         /// Vtable pointer for the single entry point below, which native callers reach by slot.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ILuminanceToAlphaEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ILuminanceToAlphaEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Source_1;
+        }
 
         /// <summary>
         /// Setting the input follows the same pattern as the linear transfer effect: marshal the

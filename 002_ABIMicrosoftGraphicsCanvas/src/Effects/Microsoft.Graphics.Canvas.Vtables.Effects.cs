@@ -23,6 +23,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The VFTable pointer.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISaturationEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISaturationEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Saturation_0;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Saturation_1;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Source_3;
+        }
 
         /// <summary>
         /// The put_Saturation method for the interface.
@@ -207,6 +215,20 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The VFTable pointer.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IScaleEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IScaleEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 12);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Scale_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_CenterPoint_3;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_InterpolationMode_4;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_InterpolationMode_5;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_BorderMode_6;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_BorderMode_7;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Sharpness_8;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Sharpness_9;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Source_11;
+        }
 
         /// <summary>
         /// The put_BorderMode method for the interface.
@@ -513,6 +535,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The VFTable pointer.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISepiaEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISepiaEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, float*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Intensity_0;
+            ((delegate* unmanaged[Stdcall]<void*, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Intensity_1;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_AlphaMode_2;
+            ((delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_AlphaMode_3;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
 
         /// <summary>
         /// The put_AlphaMode method for the interface.

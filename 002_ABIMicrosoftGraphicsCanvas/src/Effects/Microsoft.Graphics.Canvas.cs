@@ -16,6 +16,22 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// lands on.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IPointDiffuseEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPointDiffuseEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 16);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_LightPosition_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_DiffuseAmount_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_DiffuseAmount_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_HeightMapScale_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_HeightMapScale_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_LightColor_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_HeightMapKernelSize_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_HeightMapInterpolationMode_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_HeightMapInterpolationMode_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_LightColorHdr_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_Source_15;
+        }
         /// <summary>
         /// Only native code may call this entry point, and it must use the stdcall convention. A
         /// managed exception cannot cross that boundary, so every stub catches everything and turns
@@ -346,6 +362,24 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// native code reaches each stub by its slot in the table, not by its name.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe IPointSpecularEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPointSpecularEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 18);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_LightPosition_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_SpecularExponent_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_SpecularExponent_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_SpecularAmount_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_SpecularAmount_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_HeightMapScale_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_HeightMapScale_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_LightColor_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_HeightMapKernelSize_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_HeightMapInterpolationMode_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_HeightMapInterpolationMode_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector4, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_LightColorHdr_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_Source_17;
+        }
         /// <summary>
         /// This has the same calling rules as the diffuse stubs: native callers only, stdcall, and
         /// no exception may escape.

@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using Microsoft = global::Microsoft;
     /// <summary>
     /// Marshaling helpers for SepiaEffect. This file spells out System types in full instead of
     /// using a using directive, so it behaves the same as its siblings.

@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
+    using Microsoft = global::Microsoft;
     using global::System;
     
     /// <summary>

@@ -16,10 +16,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         /// <summary>
         /// Holds the address of the function table that native code uses to reach the managed
-        /// object. It stays zero until something outside these files fills it in, and calls through
-        /// a zero table cannot work.
+        /// object; the static constructor below fills it from the Do_Abi_* methods, each in the
+        /// slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IArithmeticCompositeEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IArithmeticCompositeEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 14);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ClampOutput_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_ClampOutput_1;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_MultiplyAmount_2;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_MultiplyAmount_3;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Source1Amount_4;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source1Amount_5;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Source2Amount_6;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_Source2Amount_7;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_Offset_8;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_Offset_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_Source1_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_Source2_13;
+        }
         /// <summary>
         /// UnmanagedCallersOnly with stdcall lets native code call this method directly through a
         /// function pointer. Such a method must never let an exception escape across the boundary,
@@ -340,9 +357,18 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IAtlasEffect : global::Microsoft.Graphics.Canvas.Effects.IAtlasEffect
     {
         /// <summary>
-        /// Function table address for this interface; it is zero until something sets it.
+        /// Function table address for this interface; the static constructor below fills it from
+        /// the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IAtlasEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAtlasEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_SourceRectangle_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_PaddingRectangle_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Source_5;
+        }
         /// <summary>
         /// Rectangles cross the ABI by value as Rect structs and are assigned without checks.
         /// </summary>
@@ -411,9 +437,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IBlendEffect : global::Microsoft.Graphics.Canvas.Effects.IBlendEffect
     {
         /// <summary>
-        /// Function table address, zero until it is set.
+        /// Function table address; the static constructor below fills it from the Do_Abi_* methods,
+        /// each in the slot its number gives.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IBlendEffect()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IBlendEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Mode_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Effects.BlendEffectMode, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Mode_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Background_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_Foreground_5;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Background_3(nint thisPtr, nint source)
         {

@@ -4,6 +4,7 @@ using ABI.Microsoft.Graphics.Canvas;
 
 namespace ABI.Microsoft.Graphics.Canvas.Geometry
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for cached geometry. A null object maps to IntPtr.Zero or a null
     /// reference and back, so null never reaches the interop layer.

@@ -4,6 +4,7 @@ using ABI.Microsoft.Graphics.Canvas;
 
 namespace ABI.Microsoft.Graphics.Canvas.Geometry
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the plain geometry type, following the same null rules as the
     /// cached variant.

@@ -20,11 +20,29 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
     [Guid("74EA89FA-C87C-4D0D-9057-2743B8DB67EE")]
     internal interface ICanvasGeometry : global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry, global::System.IDisposable
     {
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIds.IID_74EA89FA_C87C_4D0D_9057_2743B8DB67EE());
         /// <summary>
         /// Holds the vtable built from the Do_Abi entry points below; slot order must match the
         /// native interface layout.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasGeometry()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasGeometry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 32);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_CompareWith_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::System.Numerics.Matrix3x2, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_CompareWith_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_ComputeArea_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Matrix3x2, float, float*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_ComputeArea_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_ComputePathLength_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Matrix3x2, float, float*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_ComputePathLength_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, byte*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_FillContainsPoint_19;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Matrix3x2, float, byte*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_FillContainsPoint_20;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, float, byte*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_StrokeContainsPoint_26;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, float, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_StrokeContainsPoint_27;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, float, IntPtr, global::System.Numerics.Matrix3x2, float, byte*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_StrokeContainsPoint_28;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_SendPathTo_31;
+        }
         /// <summary>
         /// Every entry point writes a default to the out slot before the call, so native callers
         /// see a defined value even when the call fails, then translate any exception to an HRESULT

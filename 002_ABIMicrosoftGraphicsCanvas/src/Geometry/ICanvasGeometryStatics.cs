@@ -23,6 +23,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         /// Vftable built from the entry points below for native callers.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasGeometryStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasGeometryStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 17);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, float, float*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_ComputeFlatteningTolerance_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, float, global::System.Numerics.Matrix3x2, float*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_ComputeFlatteningTolerance_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_DefaultFlatteningTolerance_16;
+        }
         /// <summary>
         /// Derives a tolerance from dpi and the largest expected zoom; the out slot is zeroed
         /// first, so a failure reports 0.

@@ -7,6 +7,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
     [global::System.Runtime.InteropServices.Guid("BCF5822F-8127-4E5C-96B8-29983B915541")]
     internal interface ICanvasPathBuilder : global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathBuilder, global::System.IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.IID_BCF5822F_8127_4E5C_96B8_29983B915541();
         /// <summary>
         /// Native code calls this directly, so no managed exception may cross back. Every failure
         /// must leave as a nonzero HRESULT, and 0 is success.
@@ -278,9 +279,28 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         }
 
         /// <summary>
-        /// Holds the vtable pointer that native callers see for this interface. It stays zero until
-        /// it is assigned.
+        /// Holds the vtable pointer that native callers see for this interface; the static
+        /// constructor below fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPathBuilder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPathBuilder), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 14);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureFill, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_BeginFigure_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_BeginFigure_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureFill, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_BeginFigure_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_BeginFigure_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, float, float, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasSweepDirection, global::Microsoft.Graphics.Canvas.Geometry.CanvasArcSize, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_AddArc_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, float, float, float, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_AddArc_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_AddCubicBezier_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_AddLine_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, float, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_AddLine_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_AddQuadraticBezier_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFilledRegionDetermination, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_SetFilledRegionDetermination_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureSegmentOptions, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_SetSegmentOptions_11;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureLoop, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_EndFigure_12;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_AddGeometry_13;
+        }
     }
 }

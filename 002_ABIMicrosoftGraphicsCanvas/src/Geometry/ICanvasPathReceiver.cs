@@ -30,9 +30,23 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         void global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiver.EndFigure(global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureLoop figureLoop) => global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiverMethods.EndFigure(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiver).TypeHandle), figureLoop);
 
         /// <summary>
-        /// Vtable pointer handed to native code for managed receivers. It is zero until assigned.
+        /// Vtable pointer handed to native code for managed receivers; the static constructor below
+        /// fills it from the Do_Abi_* methods, each in the slot its number gives.
         /// </summary>
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPathReceiver()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPathReceiver), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureFill, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_BeginFigure_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, float, float, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasSweepDirection, global::Microsoft.Graphics.Canvas.Geometry.CanvasArcSize, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_AddArc_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_AddCubicBezier_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_AddLine_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_AddQuadraticBezier_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFilledRegionDetermination, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SetFilledRegionDetermination_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureSegmentOptions, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_SetSegmentOptions_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFigureLoop, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_EndFigure_7;
+        }
         /// <summary>
         /// Slot numbers here start again at 0 and are unrelated to the builder's slots. The
         /// receiver has no float-pair overloads and no AddGeometry.

@@ -7,11 +7,34 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
     [global::System.Runtime.InteropServices.Guid("FD3E1CD2-6019-40A1-B315-267EEF6C2AEB")]
     internal interface ICanvasStrokeStyle : global::Microsoft.Graphics.Canvas.Geometry.ICanvasStrokeStyle, global::System.IDisposable
     {
+        public static global::System.ReadOnlySpan<byte> IID => InterfaceIds.IID_FD3E1CD2_6019_40A1_B315_267EEF6C2AEB();
         /// <summary>
         /// Holds the vtable that native callers invoke through; the Do_Abi_ methods below are the
         /// slots behind it, so their signatures and order must match the ABI layout exactly.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasStrokeStyle()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasStrokeStyle), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 18);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_StartCap_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_StartCap_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_EndCap_2;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_EndCap_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_DashCap_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_DashCap_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasLineJoin*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_LineJoin_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasLineJoin, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_LineJoin_7;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_MiterLimit_8;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_MiterLimit_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasDashStyle*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_DashStyle_10;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasDashStyle, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_DashStyle_11;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_DashOffset_12;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_DashOffset_13;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_CustomDashStyle_15;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeTransformBehavior*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_TransformBehavior_16;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeTransformBehavior, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_TransformBehavior_17;
+        }
 
         /// <summary>
         /// Native callers invoke this with stdcall through the vtable, so it must never let an

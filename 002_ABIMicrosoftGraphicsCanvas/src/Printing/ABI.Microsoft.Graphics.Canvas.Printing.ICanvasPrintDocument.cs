@@ -20,7 +20,19 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
     [global::System.Runtime.InteropServices.Guid("0A99CDEE-BF11-49D0-AA34-3BA5C32C51A5")]
     internal partial interface ICanvasPrintDocument : global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::System.IDisposable, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator, global::Windows.Graphics.Printing.IPrintDocumentSource
     {
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIds.IID_0A99CDEE_BF11_49D0_AA34_3BA5C32C51A5());
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPrintDocument()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPrintDocument), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_PrintTaskOptionsChanged_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_Preview_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_Print_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_InvalidatePreview_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_SetPageCount_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SetIntermediatePageCount_8;
+        }
 
         /// <summary>
         /// Called from native code through the vtable, so no exception may escape: the catch turns

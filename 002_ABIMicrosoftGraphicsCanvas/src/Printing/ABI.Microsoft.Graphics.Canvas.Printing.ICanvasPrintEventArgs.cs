@@ -16,7 +16,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
     [global::System.Runtime.InteropServices.Guid("0C6148C4-0216-4561-A817-34C8942AAC8B")]
     internal interface ICanvasPrintEventArgs : global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs
     {
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIds.IID_0C6148C4_0216_4561_A817_34C8942AAC8B());
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPrintEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPrintEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Dpi_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Dpi_2;
+        }
 
         /// <summary>
         /// Native setter entry point; the float is passed on unchanged, and any validation happens

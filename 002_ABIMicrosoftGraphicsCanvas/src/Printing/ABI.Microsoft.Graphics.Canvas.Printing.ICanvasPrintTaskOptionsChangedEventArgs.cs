@@ -16,7 +16,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
     [global::System.Runtime.InteropServices.Guid("F92089BA-6C99-4CAC-B28A-B5DCEC7A310D")]
     internal interface ICanvasPrintTaskOptionsChangedEventArgs : global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs
     {
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIds.IID_F92089BA_6C99_4CAC_B28A_B5DCEC7A310D());
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPrintTaskOptionsChangedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPrintTaskOptionsChangedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CurrentPreviewPageNumber_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_NewPreviewPageNumber_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_NewPreviewPageNumber_2;
+        }
 
         /// <summary>
         /// Out-parameter getter: the slot is zeroed first and written only once the managed read

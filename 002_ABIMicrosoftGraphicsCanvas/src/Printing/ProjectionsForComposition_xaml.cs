@@ -10,6 +10,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing {
     interface ICanvasPreviewEventArgs : global::Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs
     {
         static new IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPreviewEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPreviewEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PageNumber_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_PageNumber_0(IntPtr thisPtr, uint* value)
@@ -48,6 +54,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing {
     interface ICanvasPrintDeferral : global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral
     {
         static new IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasPrintDeferral()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasPrintDeferral), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Complete_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Complete_0(IntPtr thisPtr)
@@ -88,7 +100,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing {
         /// ICanvasPrintDocument interface, so the pointer handed to native code is that interface,
         /// not bare IUnknown.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument obj) => (obj is not null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument obj) => (obj is not null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument.IID) : null;
         /// <summary>
         /// A null marshaler gives IntPtr.Zero, which passes a null interface pointer to native
         /// code.
@@ -117,7 +129,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing {
         /// Null maps to a null reference. A non-null object is exposed to native code through the
         /// ICanvasPrintEventArgs interface.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs obj) => (obj is not null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs obj) => (obj is not null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs.IID) : null;
         public static IntPtr GetAbi(IObjectReference value) => (value is not null) ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs.FromAbi(thisPtr);
         /// <summary>
@@ -142,7 +154,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing {
         /// Null maps to a null reference. A non-null object is exposed through the
         /// ICanvasPrintTaskOptionsChangedEventArgs interface.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs obj) => (obj is not null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs obj) => (obj is not null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs.IID) : null;
         public static IntPtr GetAbi(IObjectReference value) => (value is not null) ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs.FromAbi(thisPtr);
         /// <summary>

@@ -6,6 +6,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     internal interface ICanvasSvgDocument : global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgDocument, global::System.IDisposable
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgDocument()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgDocument), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_Root_3;
+        }
 
         /// <summary>
         /// Entry point that native callers use to set Root. An exception must never cross this

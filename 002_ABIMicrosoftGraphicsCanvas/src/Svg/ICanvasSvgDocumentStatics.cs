@@ -6,6 +6,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     internal interface ICanvasSvgDocumentStatics : global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgDocumentStatics
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgDocumentStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgDocumentStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_IsSupported_2;
+        }
 
         /// <summary>
         /// Native entry for IsSupported. The result goes back through a byte pointer as 1 or 0.

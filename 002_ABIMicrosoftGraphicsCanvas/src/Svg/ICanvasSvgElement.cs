@@ -11,6 +11,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     internal interface ICanvasSvgElement : global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgElement, global::System.IDisposable
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgElement()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgElement), sizeof(global::WinRT.IInspectable.Vftbl) + 0);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        }
         /// <summary>
         /// The containing document is fetched from the native side on every read.
         /// </summary>

@@ -22,6 +22,47 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
         /// slot its number gives. Reordering the slots sends calls to the wrong method.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgNamedElement()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgNamedElement), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 50);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AppendChild_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_HasChildren_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_InsertChildBefore_10;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_IsAttributeSpecified_11;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, byte*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_IsAttributeSpecified_12;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_RemoveAttribute_13;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_RemoveChild_14;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_ReplaceChild_15;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_SetStringAttribute_16;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_SetAttribute_18;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_SetIdAttribute_20;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_SetFloatAttribute_22;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_GetFloatAttribute_23;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_SetColorAttribute_24;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFilledRegionDetermination, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_SetFilledRegionDeterminationAttribute_26;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasFilledRegionDetermination*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_GetFilledRegionDeterminationAttribute_27;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDisplay, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_SetDisplayAttribute_28;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDisplay*, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_GetDisplayAttribute_29;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgOverflow, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_SetOverflowAttribute_30;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgOverflow*, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_GetOverflowAttribute_31;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_SetCapStyleAttribute_32;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasCapStyle*, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_GetCapStyleAttribute_33;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasLineJoin, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_SetLineJoinAttribute_34;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Geometry.CanvasLineJoin*, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_GetLineJoinAttribute_35;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgVisibility, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_SetVisibilityAttribute_36;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgVisibility*, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_GetVisibilityAttribute_37;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.Numerics.Matrix3x2, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_SetTransformAttribute_38;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgUnits, int>*)AbiToProjectionVftablePtr)[46] = &Do_Abi_SetUnitsAttribute_40;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgUnits*, int>*)AbiToProjectionVftablePtr)[47] = &Do_Abi_GetUnitsAttribute_41;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, int>*)AbiToProjectionVftablePtr)[48] = &Do_Abi_SetEdgeBehaviorAttribute_42;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior*, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_GetEdgeBehaviorAttribute_43;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[50] = &Do_Abi_SetRectangleAttribute_44;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, float, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits, int>*)AbiToProjectionVftablePtr)[52] = &Do_Abi_SetLengthAttribute_46;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits*, float*, int>*)AbiToProjectionVftablePtr)[53] = &Do_Abi_GetLengthAttribute_47;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectAlignment, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling, int>*)AbiToProjectionVftablePtr)[54] = &Do_Abi_SetAspectRatioAttribute_48;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling*, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectAlignment*, int>*)AbiToProjectionVftablePtr)[55] = &Do_Abi_GetAspectRatioAttribute_49;
+        }
         /// <summary>
         /// These methods can only be called from native code through a function pointer, using the
         /// stdcall convention. An exception that leaves such a method cannot be handled by the

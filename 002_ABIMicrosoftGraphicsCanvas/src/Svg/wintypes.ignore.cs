@@ -20,6 +20,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     {
         // Abi Helper
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgPaintAttribute()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgPaintAttribute), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPaintType, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_put_PaintType_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPaintType*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PaintType_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, MicrosoftGraphicsCanvasSvgColor, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Color_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_Id_4;
+        }
 
         /// <summary>
         /// Native Windows Runtime callers reach this method through the interface's vtable, so it
@@ -134,6 +143,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     {
         // Abi Helper
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgPathAttribute()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgPathAttribute), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 10);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_RemoveCommandsAtEnd_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_RemoveSegmentDataAtEnd_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SetCommands_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_SetSegmentData_9;
+        }
 
         /// <summary>
         /// The count arrives unchecked from native code. Any range check is left to the managed
@@ -238,6 +256,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     {
         // Abi Helper
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgPointsAttribute()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgPointsAttribute), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_RemovePointsAtEnd_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetPoints_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::System.Int32 Do_Abi_RemovePointsAtEnd_2(global::System.IntPtr thisPtr, global::System.Int32 pointCount)
@@ -297,6 +322,15 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     {
         // Abi Helper
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgStrokeDashArrayAttribute()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgStrokeDashArrayAttribute), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_RemoveDashesAtEnd_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetDashes_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int, global::System.IntPtr, global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetDashes_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Int32, int, global::System.IntPtr, int, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SetDashes_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::System.Int32 Do_Abi_RemoveDashesAtEnd_2(global::System.IntPtr thisPtr, global::System.Int32 dashCount)
@@ -396,6 +430,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     {
         // Abi Helper
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSvgTextElement()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgTextElement), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_put_Text_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::System.Int32 Do_Abi_put_Text_0(global::System.IntPtr thisPtr, global::System.IntPtr value)

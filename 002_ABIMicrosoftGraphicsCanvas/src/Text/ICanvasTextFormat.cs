@@ -11,7 +11,6 @@ using MicrosoftGraphicsDevice = global::Microsoft.Graphics.Canvas;
 using MicrosoftGraphicsEffects = global::Microsoft.Graphics.Canvas.Effects;
 using WindowsDevicesChange = global::Windows.Devices;
 using WindowsStorageIo = global::Windows.Storage;
-using WindowsStorageIoFileAccess = global::Windows.Storage.FileAccess;
 using WindowsUIColor = global::Windows.UI;
 using WindowsUIColorText = global::Windows.UI.Text;
 namespace ABI.Microsoft.Graphics.Canvas.Text
@@ -29,6 +28,52 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         /// order of the methods in this file.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasTextFormat()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextFormat), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 46);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Direction_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Direction_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_put_FontFamily_3;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_FontSize_4;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_FontSize_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStretch*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_FontStretch_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStretch, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_put_FontStretch_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStyle*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_FontStyle_8;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStyle, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_put_FontStyle_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontWeight, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_FontWeight_11;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_IncrementalTabStop_12;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_IncrementalTabStop_13;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_LineSpacing_14;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_LineSpacing_15;
+            ((delegate* unmanaged[Stdcall]<nint, float*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_LineSpacingBaseline_16;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_LineSpacingBaseline_17;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_LocaleName_19;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_VerticalAlignment_20;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_VerticalAlignment_21;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment*, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_get_HorizontalAlignment_22;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_put_HorizontalAlignment_23;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_get_TrimmingGranularity_24;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextTrimmingGranularity, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_put_TrimmingGranularity_25;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_put_TrimmingDelimiter_27;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_get_TrimmingDelimiterCount_28;
+            ((delegate* unmanaged[Stdcall]<nint, int, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_put_TrimmingDelimiterCount_29;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_get_WordWrapping_30;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_put_WordWrapping_31;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions*, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_get_Options_32;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasDrawTextOptions, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_put_Options_33;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation*, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_get_VerticalGlyphOrientation_34;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_put_VerticalGlyphOrientation_35;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment*, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_get_OpticalAlignment_36;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_put_OpticalAlignment_37;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_get_LastLineWrapping_38;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[45] = &Do_Abi_put_LastLineWrapping_39;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode*, int>*)AbiToProjectionVftablePtr)[46] = &Do_Abi_get_LineSpacingMode_40;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasLineSpacingMode, int>*)AbiToProjectionVftablePtr)[47] = &Do_Abi_put_LineSpacingMode_41;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign*, int>*)AbiToProjectionVftablePtr)[48] = &Do_Abi_get_TrimmingSign_42;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTrimmingSign, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_put_TrimmingSign_43;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[51] = &Do_Abi_put_CustomTrimmingSign_45;
+        }
 
         /// <summary>
         /// Stdcall is fixed by the ABI, and UnmanagedCallersOnly means managed code cannot call

@@ -19,6 +19,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         /// stubs below fill its slots.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasTextRenderer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextRenderer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, IntPtr, float, int, IntPtr, byte, uint, IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, IntPtr, IntPtr, int, IntPtr, uint, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_DrawGlyphRun_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, float, float, float, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_DrawStrikethrough_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, float, float, float, float, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_DrawUnderline_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, IntPtr, byte, byte, IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_DrawInlineObject_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_PixelSnappingDisabled_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_Dpi_6;
+        }
 
         /// <summary>
         /// Native code calls this stub. No exception may escape an UnmanagedCallersOnly method, so
@@ -203,6 +214,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     internal interface ICanvasTextRenderingParameters : global::Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParameters
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasTextRenderingParameters()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextRenderingParameters), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_RenderingMode_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_GridFit_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_get_RenderingMode_0(IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode* value)
@@ -251,6 +269,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     internal interface ICanvasTypography : global::Microsoft.Graphics.Canvas.Text.ICanvasTypography, global::System.IDisposable
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasTypography()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTypography), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTypographyFeature, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddFeature_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.Text.CanvasTypographyFeatureName, uint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_AddFeature_1;
+        }
 
         /// <summary>
         /// Overload that takes a whole feature value.

@@ -47,6 +47,13 @@ namespace ABI.Microsoft.Graphics.Canvas.UI
     internal interface ICanvasCreateResourcesEventArgs : global::Microsoft.Graphics.Canvas.UI.ICanvasCreateResourcesEventArgs
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ICanvasCreateResourcesEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasCreateResourcesEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesReason*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Reason_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TrackAsyncAction_1;
+        }
 
         /// <summary>
         /// The incoming IAsyncAction pointer is wrapped as a projection before it is passed to

@@ -5,10 +5,8 @@ using System.Linq;
 using Windows.Data.Json;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using EvdeNix.ControlData;
 using EvdeNix.EventData;
 using EvdeNix.Interface;
-using MsgListenerMessages_Json;
 
 namespace EvdeNix.Helpers
 {

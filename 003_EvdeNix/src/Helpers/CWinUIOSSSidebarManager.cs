@@ -5,7 +5,6 @@ using System.Linq;
 using Windows.Data.Json;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using EvdeNix.ControlData;
 using EvdeNix.EventData;
 namespace EvdeNix.Helpers
 {
@@ -24,13 +23,36 @@ namespace EvdeNix.Helpers
 
 		// ----------------------------------------
 		// member vars...
-		protected override string TagPrefix { get; set; }
+		protected override string TagPrefix { get; set; } = "sboss_";
 
-		private readonly List<String> mExpectedAliasList;
+		private readonly List<String> mExpectedAliasList = new()
+		{
+			"@osssidebar",
+			"@ossgridpanelgrouplist",
+			"@ossgridpanelistitem",
+			"@ossradialmenugrouplist",
+			"@ossradialmenulistitem",
+			"@osspengesturegrouplist",
+			"@osspengesturelistitem",
+			"@ossnewbuttonlist",
+			"@osssidebaractionpopup",
+			"@osssidebaractionpopuprenamedialog",
+			"@osssidebaractionpopupdeletedialog"
+		};
 		private readonly OSSActionPopupRenameDialog mOSSActionPopupRenameDialog;
 		private readonly OSSActionPopupDeleteDialog mOSSActionPopupDeleteDialog;
 
 		internal JsonObject CachedActionPopupTargetData { get; set; }
+
+		// ----------------------------------------
+		// Both dialogs are created once here and reused, so their IsOpen state carries over
+		// between show events.
+		internal CWinUIOSSSidebarManager(NavigationView navView_I, TrulyObservableCollection<CNavViewItem> sidebarItems_I) :
+			base(navView_I, sidebarItems_I)
+		{
+			mOSSActionPopupRenameDialog = new OSSActionPopupRenameDialog();
+			mOSSActionPopupDeleteDialog = new OSSActionPopupDeleteDialog();
+		}
 
 		internal int NumDevices { get => NumToplevelItems; }
 

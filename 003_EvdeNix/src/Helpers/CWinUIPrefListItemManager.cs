@@ -2,10 +2,8 @@ using System;
 using Windows.Data.Json;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using EvdeNix.ControlData;
 using EvdeNix.EventData;
 using EvdeNix.Interface;
-using MsgListenerMessages_Json;
 
 namespace EvdeNix.Helpers
 {

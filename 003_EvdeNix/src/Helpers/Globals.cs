@@ -67,7 +67,13 @@ internal enum EButtonPairRegion
 	eLeft,
 	eMiddle,
 	eRight,
-	eInvalid
+	eInvalid,
+
+	// names of the legacy version still used by the pages; they lie in the regions above
+	kERegionLeft = eLeft,
+	kERegionRight = eRight,
+	ETopLeft = eLeft,
+	ETopRight = eRight
 }
 
 /// <summary>

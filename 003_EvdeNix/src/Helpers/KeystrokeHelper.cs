@@ -24,6 +24,33 @@ namespace EvdeNix.Helpers
         [DllImport("user32.dll", CharSet = CharSet.Unicode)]
         internal static extern int ToUnicode(uint virtualKeyCode, uint scanCode, byte[] keyboardState, [Out][MarshalAs(UnmanagedType.LPWStr)] StringBuilder receivingBuffer, int bufferSize, uint flags);
 
+        private static class ExtendedVirtualKey
+        {
+            /// <summary>
+            /// These are raw Windows virtual-key codes cast into VirtualKey so they can sit in the same
+            /// table.
+            /// </summary>
+            public const VirtualKey OemNecEqual        = (VirtualKey)146;
+            public const VirtualKey VolumeMute         = (VirtualKey)173;
+            public const VirtualKey VolumeDown         = (VirtualKey)174;
+            public const VirtualKey VolumeUp           = (VirtualKey)175;
+            public const VirtualKey MediaNextTrack     = (VirtualKey)176;
+            public const VirtualKey MediaPrevTrack     = (VirtualKey)177;
+            public const VirtualKey MediaStop          = (VirtualKey)178;
+            public const VirtualKey MediaPlayPause     = (VirtualKey)179;
+            public const VirtualKey Semicolon          = (VirtualKey)186;
+            public const VirtualKey Equal              = (VirtualKey)187;
+            public const VirtualKey Comma              = (VirtualKey)188;
+            public const VirtualKey Minus              = (VirtualKey)189;
+            public const VirtualKey Period             = (VirtualKey)190;
+            public const VirtualKey Slash              = (VirtualKey)191;
+            public const VirtualKey GraveAccent        = (VirtualKey)192;
+            public const VirtualKey LeftSquareBracket  = (VirtualKey)219;
+            public const VirtualKey BackSlash          = (VirtualKey)220;
+            public const VirtualKey RightSquareBracket = (VirtualKey)221;
+            public const VirtualKey Apostrophe         = (VirtualKey)222;
+        }
+
         //
         // Class
         //
@@ -250,7 +277,7 @@ namespace EvdeNix.Helpers
             /*0x87*/        KeyMapElement.Create(VirtualKey.F24,                    "VK_F24", "&f24;"),
             /*0x90*/        KeyMapElement.Create(VirtualKey.NumberKeyLock,          "VK_NumberKeyLock", "&numlock;"),
             /*0x91*/        KeyMapElement.Create(VirtualKey.Scroll,                 "VK_Scroll", "&scrlock;"),
-            /*0x92*/        KeyMapElement.Create(VirtualKey.NEC_Equal,              "VK_OEM_NEC_EQUAL", "&kp=;"),
+            /*0x92*/        KeyMapElement.Create(ExtendedVirtualKey.OemNecEqual,              "VK_OEM_NEC_EQUAL", "&kp=;"),
             //              WPF Key has no mapping for VK_NumberPadClear, customhid does not have a mapping for it
             //              kpclear
 
@@ -272,13 +299,13 @@ namespace EvdeNix.Helpers
             //
             // Multimedia VKEYs
             //
-            /*0xAD*/        KeyMapElement.Create(VirtualKey.VolumeMute,             "VK_Mute", "&mute;"),
-            /*0xAE*/        KeyMapElement.Create(VirtualKey.VolumeDown,             "VK_VolDown", "&voldown;"),
-            /*0xAF*/        KeyMapElement.Create(VirtualKey.VolumeUp,               "VK_VolUp", "&volup;"),
-            /*0xB0*/        KeyMapElement.Create(VirtualKey.NextTrack,              "VK_NextTrack", "&nexttrack;"),
-            /*0xB1*/        KeyMapElement.Create(VirtualKey.PreviousTrack,          "VK_PrevTrack", "&prevtrack;"),
-            /*0xB2*/        KeyMapElement.Create(VirtualKey.MediaStop,              "VK_Stop", "&stop;"),
-            /*0xB3*/        KeyMapElement.Create(VirtualKey.MediaPlayPause,         "VK_PlayPause", "&playpause;"),
+            /*0xAD*/        KeyMapElement.Create(ExtendedVirtualKey.VolumeMute,             "VK_Mute", "&mute;"),
+            /*0xAE*/        KeyMapElement.Create(ExtendedVirtualKey.VolumeDown,             "VK_VolDown", "&voldown;"),
+            /*0xAF*/        KeyMapElement.Create(ExtendedVirtualKey.VolumeUp,               "VK_VolUp", "&volup;"),
+            /*0xB0*/        KeyMapElement.Create(ExtendedVirtualKey.MediaNextTrack,              "VK_NextTrack", "&nexttrack;"),
+            /*0xB1*/        KeyMapElement.Create(ExtendedVirtualKey.MediaPrevTrack,          "VK_PrevTrack", "&prevtrack;"),
+            /*0xB2*/        KeyMapElement.Create(ExtendedVirtualKey.MediaStop,              "VK_Stop", "&stop;"),
+            /*0xB3*/        KeyMapElement.Create(ExtendedVirtualKey.MediaPlayPause,         "VK_PlayPause", "&playpause;"),
             //              Key.LaunchMail,         EDSTnum[VK_Mail]            ? mail; in customhid but no win32 VK available
             //              Key.SelectMedia,        EDSTnum[VK_Play]            ? play; in customhid but no win32 VK available
             //              Key.LaunchApplication1, EDSTnum[VK_LaunchMedia]     ? LaunchMedia; in customhid but no win32 VK available   (MacMap: ln_music)
@@ -288,27 +315,27 @@ namespace EvdeNix.Helpers
             // Symbols mapping for OEM VKs on the assumption of SCP keyboards
             //
 
-            /*0xBA*/        KeyMapElement.Create(VirtualKey.Semicolon,              ';'),     // OEM_1    semicolon       versus WPF Key.Oem1
+            /*0xBA*/        KeyMapElement.Create(ExtendedVirtualKey.Semicolon,              ';'),     // OEM_1    semicolon       versus WPF Key.Oem1
                             
-            /*0xBB*/        KeyMapElement.Create(VirtualKey.Equal,                  '='),     // OEM_PLUS equal           versus WPF Key.OemPlus
+            /*0xBB*/        KeyMapElement.Create(ExtendedVirtualKey.Equal,                  '='),     // OEM_PLUS equal           versus WPF Key.OemPlus
 
-            /*0xBC*/        KeyMapElement.Create(VirtualKey.Comma,                  ','),     // OEM_COMMA         versus WPF Key.OemComma
+            /*0xBC*/        KeyMapElement.Create(ExtendedVirtualKey.Comma,                  ','),     // OEM_COMMA         versus WPF Key.OemComma
 
-            /*0xBD*/        KeyMapElement.Create(VirtualKey.Minus,                  '-'),     // OEM_MINUS  versus WPF Key.OemMinus
+            /*0xBD*/        KeyMapElement.Create(ExtendedVirtualKey.Minus,                  '-'),     // OEM_MINUS  versus WPF Key.OemMinus
 
-            /*0xBE*/        KeyMapElement.Create(VirtualKey.Period,                 '.'),     // OEM_PERIOD        versus WPF Key.OemPeriod
+            /*0xBE*/        KeyMapElement.Create(ExtendedVirtualKey.Period,                 '.'),     // OEM_PERIOD        versus WPF Key.OemPeriod
 
-            /*0xBF*/        KeyMapElement.Create(VirtualKey.Slash,                  '/'),     // OEM_2             versus WPF Key.Oem2
+            /*0xBF*/        KeyMapElement.Create(ExtendedVirtualKey.Slash,                  '/'),     // OEM_2             versus WPF Key.Oem2
 
-            /*0xC0*/        KeyMapElement.Create(VirtualKey.GraveAccent,            '`'),     // OEM_3             versus WPF Key.Oem3
+            /*0xC0*/        KeyMapElement.Create(ExtendedVirtualKey.GraveAccent,            '`'),     // OEM_3             versus WPF Key.Oem3
 
-            /*0xDB*/        KeyMapElement.Create(VirtualKey.LeftBracket,            '['),     // OEM_4             versus WPF Key.Oem4
+            /*0xDB*/        KeyMapElement.Create(ExtendedVirtualKey.LeftSquareBracket,            '['),     // OEM_4             versus WPF Key.Oem4
 
-            /*0xDC*/        KeyMapElement.Create(VirtualKey.Backslash,              '\\'),    // OEM_5             versus WPF Key.Oem5
+            /*0xDC*/        KeyMapElement.Create(ExtendedVirtualKey.BackSlash,              '\\'),    // OEM_5             versus WPF Key.Oem5
                             
-            /*0xDD*/        KeyMapElement.Create(VirtualKey.RightBracket,           ']'),     // OEM_6             versus WPF Key.Oem6
+            /*0xDD*/        KeyMapElement.Create(ExtendedVirtualKey.RightSquareBracket,           ']'),     // OEM_6             versus WPF Key.Oem6
                             
-            /*0xDE*/        KeyMapElement.Create(VirtualKey.Apostrophe,             '\''),    // OEM_7             versus WPF Key.Oem7
+            /*0xDE*/        KeyMapElement.Create(ExtendedVirtualKey.Apostrophe,             '\''),    // OEM_7             versus WPF Key.Oem7
         };
 
         /// <summary>

@@ -6,7 +6,6 @@ using Microsoft.UI.Xaml.Controls;
 using Windows.Data.Json;
 
 using EvdeNix.EventData;
-using EvdeNix.Examples;
 using EvdeNix.Helpers;
 
 

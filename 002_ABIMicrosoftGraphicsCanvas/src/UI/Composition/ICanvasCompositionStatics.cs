@@ -16,6 +16,13 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Composition
     internal interface ICanvasCompositionStatics : global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasCompositionStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasCompositionStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetCanvasDevice_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_Resize_6;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         unsafe private static int Do_Abi_SetCanvasDevice_2(IntPtr thisPtr, IntPtr graphicsDevice, IntPtr canvasDevice)

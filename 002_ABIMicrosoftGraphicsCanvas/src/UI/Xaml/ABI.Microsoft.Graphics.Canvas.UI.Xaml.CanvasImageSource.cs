@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             // The object reference is narrowed to the CanvasImageSource interface by its IID, so
             // native code receives that interface and not just IUnknown. Null input yields null
             // without creating a marshaler.
-            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIids.GetCanvasImageSourceIid())) : null;
+            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.GetCanvasImageSourceIid())) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
         {

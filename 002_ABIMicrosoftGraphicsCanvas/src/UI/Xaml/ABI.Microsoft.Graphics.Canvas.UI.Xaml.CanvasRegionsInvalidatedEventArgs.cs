@@ -16,7 +16,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             // The reference is narrowed to the event-args interface through its IID. A null
             // argument returns null and skips any interop call.
-            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIids.GetCanvasRegionsInvalidatedEventArgsIid())) : null;
+            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.GetCanvasRegionsInvalidatedEventArgsIid())) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
         {

@@ -15,7 +15,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             // The As call, with the swap-chain panel IID, makes the pointer expose that interface.
             // Null input returns null rather than a marshaler.
-            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasSwapChainPanel>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIids.GetCanvasSwapChainPanelIid())) : null;
+            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasSwapChainPanel>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.GetCanvasSwapChainPanelIid())) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
         {

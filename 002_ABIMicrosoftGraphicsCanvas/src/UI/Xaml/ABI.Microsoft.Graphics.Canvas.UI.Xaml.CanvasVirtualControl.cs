@@ -15,7 +15,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             // The reference is queried for the virtual control interface by its IID. Null
             // short-circuits to null.
-            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIids.GetCanvasVirtualControlIid())) : null;
+            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.GetCanvasVirtualControlIid())) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
         {

@@ -15,7 +15,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             // Narrowing by the CanvasVirtualImageSource IID makes sure native code receives that
             // interface. Null input returns null without touching interop.
-            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIids.GetCanvasVirtualImageSourceIid())) : null;
+            return (obj is not null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(InterfaceIds.GetCanvasVirtualImageSourceIid())) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
         {

@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 {
+    using Microsoft = global::Microsoft;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;
@@ -55,10 +56,29 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     internal partial interface ICanvasControl : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
         /// <summary>
-        /// Pointer to the vtable that native callers use to reach these Do_Abi_ entry points. It
-        /// stays zero until something outside this type fills it.
+        /// Pointer to the vtable that native callers use to reach these Do_Abi_ entry points; the
+        /// static constructor below fills it from the Do_Abi_* methods, each in the slot its number
+        /// gives.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasControl()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasControl), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 18);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_CreateResources_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ReadyToDraw_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_Draw_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_ClearColor_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_Invalidate_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_RemoveFromVisualTree_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_UseSharedDevice_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_put_UseSharedDevice_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_ForceSoftwareRenderer_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_ForceSoftwareRenderer_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_CustomDevice_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_DpiScale_16;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_DpiScale_17;
+        }
         /// <summary>
         /// Every entry point here is called from native code with stdcall. No exception may cross
         /// that boundary, so each body catches everything and returns an HRESULT instead.

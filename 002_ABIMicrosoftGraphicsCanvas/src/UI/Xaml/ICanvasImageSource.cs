@@ -13,7 +13,15 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     [Guid("3C35E87A-E881-4F44-B0D1-551413AEC66D")]
     internal interface ICanvasImageSource : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasImageSource, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
+        public static global::System.Guid IID => new global::System.Guid(InterfaceIds.IID_3C35E87A_E881_4F44_B0D1_551413AEC66D());
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasImageSource()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasImageSource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Recreate_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_AlphaMode_5;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_Recreate_2(IntPtr thisPtr, IntPtr value)
         {

@@ -14,6 +14,13 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     internal interface ICanvasSwapChainPanel : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasSwapChainPanel
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasSwapChainPanel()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSwapChainPanel), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_put_SwapChain_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_RemoveFromVisualTree_2;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private unsafe static int Do_Abi_RemoveFromVisualTree_2(IntPtr thisPtr)
         {

@@ -47,6 +47,22 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     internal partial interface ICanvasVirtualImageSource : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasVirtualImageSource()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasVirtualImageSource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 16);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SuspendDrawingSession_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_ResumeDrawingSession_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Invalidate_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Invalidate_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_RaiseRegionsInvalidatedIfAny_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_remove_RegionsInvalidated_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Size, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_Resize_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, float, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_Resize_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, float, float, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_Resize_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_Recreate_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_get_AlphaMode_15;
+        }
 
         /// <summary>
         /// Entry point called from native code through the vtable. It must not let a managed

@@ -74,6 +74,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 }
 namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.Guid("3C2B5177-7C61-41D2-95AE-FCFC92FD617A")]
     internal partial interface ICanvasVirtualControl : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
@@ -83,6 +84,27 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         /// each method is its slot.
         /// </summary>
         public static IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICanvasVirtualControl()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasVirtualControl), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 22);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_remove_CreateResources_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ReadyToDraw_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_remove_RegionsInvalidated_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_put_ClearColor_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SuspendDrawingSession_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_ResumeDrawingSession_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_Invalidate_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_Invalidate_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_RemoveFromVisualTree_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_UseSharedDevice_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_UseSharedDevice_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_get_ForceSoftwareRenderer_16;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_put_ForceSoftwareRenderer_17;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_put_CustomDevice_19;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_DpiScale_20;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_DpiScale_21;
+        }
         /// <summary>
         /// Every native entry point follows one pattern. It resolves the managed object from
         /// thisPtr, makes the call, and turns any exception into a returned HRESULT with error info

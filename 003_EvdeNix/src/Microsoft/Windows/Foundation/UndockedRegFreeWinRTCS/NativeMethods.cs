@@ -9,8 +9,8 @@ internal static class NativeMethods
 	/// ExactSpelling stops the runtime from searching for A/W-suffixed entry names; the int result
 	/// is returned as is, without a check.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImport(
+	[global::System.Runtime.InteropServices.DllImport(
 		"Microsoft.WindowsAppRuntime.dll",
-		CharSet = System.Runtime.InteropServices.CharSet.Unicode, ExactSpelling = true)]
+		CharSet = global::System.Runtime.InteropServices.CharSet.Unicode, ExactSpelling = true)]
 	internal static extern int WindowsAppRuntime_EnsureIsLoaded();
 }
