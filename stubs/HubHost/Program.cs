@@ -127,14 +127,14 @@ namespace HubHost
             {
                 case "OpenDialog":              Notify("Settings", "DialogToOpen", param1_I, "[Office][2024-02-01 09:30][Home][2024-03-05 18:12]"); break;
                 case "CloudBackupUserSettings":
-                case "CloudRestoreUserSettings":
                 case "CloudRenameUserSettings":
                 case "CloudDeleteUserSettings": Notify("Settings", id_I, status_I: "200"); break;
+                case "CloudRestoreUserSettings":Notify("Settings", id_I, status_I: "200"); Notify("Device", "ResyncTablets"); break;
                 case "LocalBackupUserSettings": Notify("Settings", id_I, status_I: "768"); break;   // ePrefSuccess
                 case "LocalRestoreUserSettings":
                 case "LocalRemoveUserSettings": Notify("Settings", id_I, status_I: "0"); Notify("Device", "ResyncTablets"); break;
                 case "CloudLogout":             Notify("Cloud"); break;
-                case "Check":                   Notify("Check", state_I: param1_I == "Show" ? "Intro" : "Success"); break;
+                case "Check":                   if (param1_I != "Support") Notify("Check", state_I: param1_I == "Show" ? "Intro" : "Success"); break;
                 case "Logging":                 if (param1_I == "Show") Notify("Logging", param1_I: "False", state_I: "Intro"); break;
                 case "Update":                  if (param1_I != "Inkspace" && !param1_I.StartsWith("Start") && param1_I != "StopUpdateDownload")
                                                 {
