@@ -13,6 +13,7 @@ namespace ABI.Microsoft.Graphics.Canvas
     using System = global::System;
     internal static partial class ICanvasDeviceMethods
     {
+        private static ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>>> _DeviceLost_;
         /// <summary>
         /// CompareExchange installs the table only if none exists yet; when two threads race, both
         /// return the one instance that won.
@@ -35,6 +36,20 @@ namespace ABI.Microsoft.Graphics.Canvas
             // only as long as that object; repeated calls reuse it.
             var _eventSource = _DeviceLost.GetValue(_thisObj, (key) => new global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object>>(_obj, new _EventSource_DeviceLost(_obj), key));
             return (_eventSource.Subscribe, _eventSource.Unsubscribe);
+        }
+        /// <summary>
+        /// Stands for the add_DeviceLost slot of the device's ICanvasDevice interface, which the event
+        /// source takes as its vtable index. ICanvasDevice's layout is declared nowhere in this
+        /// projection (no ABI interface, no Do_Abi_ methods), so the slot is not known here and asking
+        /// for it fails instead of calling an arbitrary slot.
+        /// </summary>
+        private sealed class _EventSource_DeviceLost
+        {
+            public _EventSource_DeviceLost(global::WinRT.IObjectReference _obj)
+            {
+            }
+
+            public static implicit operator int(_EventSource_DeviceLost source) => throw new global::System.NotSupportedException("The add_DeviceLost slot of ICanvasDevice is not declared in this projection.");
         }
     }
 }

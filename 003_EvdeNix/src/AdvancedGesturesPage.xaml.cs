@@ -22,7 +22,7 @@ namespace EvdeNix
     {
 
         // Tracing state.
-        static readonly bool TraceActive = JalleRaState.AdvancedGesturesPage;
+        static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(AdvancedGesturesPage));
 
         internal CBindableValue<Visibility> DragBehaviorVisibility { get; set; } = new(Visibility.Collapsed);
         internal CBindableValue<Visibility> AdvancedGesturesVisibility { get; set; } = new(Visibility.Collapsed);

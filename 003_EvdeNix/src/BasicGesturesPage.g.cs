@@ -1,8 +1,6 @@
 #pragma warning disable CS0169
 namespace EvdeNix
 {
-    [WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [WinRT.WinRTExposedTypeAttribute(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     internal sealed class BasicGesturesPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         private static readonly bool TraceActive = false;
@@ -495,7 +493,6 @@ namespace EvdeNix
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         [global::System.Diagnostics.DebuggerNonUserCode]
         [WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [WinRT.WinRTExposedTypeAttribute(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         private class BasicGesturesPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IBasicGesturesPage_Bindings
         {
             private BasicGesturesPage dataRoot;

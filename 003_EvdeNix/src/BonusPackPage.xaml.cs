@@ -4,7 +4,7 @@ namespace EvdeNix
 {
   internal sealed partial class BonusPackPage : Microsoft.UI.Xaml.Controls.Page
   {
-    private static readonly bool TraceActive = EvdeNix.Helpers.DravabexTrace.TraceActive<BonusPackPage>();
+    private static readonly bool TraceActive = EvdeNix.Helpers.JalleRa.IsTraceActive(typeof(BonusPackPage));
 
     private string URL { get; set; }
 

@@ -34,7 +34,8 @@ namespace EvdeNix
         internal const string CDAlias_ModifierDialog_CancelButton = "@modifierdialogcancelbutton";
 
         /// <summary>
-        /// Navigation bar aliases and the tags of their entries (see CWinUINavigationBarManager).
+        /// Navigation bar aliases and the tags of their entries (see CWinUINavigationBarManager), and the
+        /// wheel modifiers dialog's checkboxes, whose aliases name the dialog (WheelModifiersDialog).
         /// </summary>
         private static readonly (string Alias, string ElementID)[] kNavBindings =
         {
@@ -49,6 +50,44 @@ namespace EvdeNix
             ("@helpbutton", "helpButton"),
             ("@backbutton", "backButton"),
             ("@forwardbutton", "forwardButton"),
+            ("@wheelmodifiersshift", "ShiftCheckbox"),
+            ("@wheelmodifierscontrol", "ControlCheckbox"),
+            ("@wheelmodifiersalt", "AltCheckbox"),
+            ("@wheelmodifiersspace", "SpaceCheckbox"),
+            ("@wheelmodifiersreverse", "ReverseCheckbox"),
+            ("@wheelmodifiershorizontal", "HorizontalCheckbox"),
+            // StylusSettingsPage elements whose aliases name the pen part or setting they stand for
+            // (the aliases StylusSettingsPage.ProcessEvent receives for them)
+            ("@pensettingseraserbutton", "eraserFunctionButton"),
+            ("@pensettingsupperpenbutton", "upperFunctionButton"),
+            ("@pensettingslowerpenbutton", "lowerFunctionButton"),
+            ("@pensettingsbottompenbutton", "bottomFunctionButton"),
+            ("@pensettingspentipbutton", "tipFunctionButton"),
+            ("@pensettingstipsensitivity", "tipSensitivitySlider"),
+            ("@pensettingserasersensitivity", "eraserSensitivitySlider"),
+            ("@pensettingscalibratepenbutton", "alignmentButton"),
+            // BasicGesturesPage checkboxes, whose aliases name the gesture they enable (the aliases
+            // BasicGesturesPage.ProcessEvent receives for them)
+            ("@basicenable1ftap", "Basic1FTap"),
+            ("@basicenable1fdrag", "Basic1FDrag"),
+            ("@basicenable1fedgeswipes", "Basic1FEdgeSwipe"),
+            ("@basicenableaddtaptoclick", "Basic2FAddTap"),
+            ("@basicenabletaprightclick", "Basic2FTap"),
+            ("@basicenablescroll", "Basic2FScroll"),
+            ("@basicenableswipe", "Basic2FSwipeLR"),
+            ("@basicenablezoom", "Basic2FZoom"),
+            ("@basicenablerotate", "Basic2FRotate"),
+            // FTEDialog items; "{0}" is the name of the FTE page that shows them (Welcome, S1C, S3C)
+            ("@ftetitle", "{0}Title"),
+            ("@ftetext", "{0}Text"),
+            ("@fteimage", "{0}Image"),
+            ("@ftevideo", "{0}Image"),
+            ("@fteskipbutton", "{0}SkipButton"),
+            ("@ftenextbutton", "{0}NextButton"),
+            ("@ftebackbutton", "BackButton"),
+            ("@fteleftbutton", "LeftButton"),
+            ("@fterightbutton", "RightButton"),
+            ("@fteprogress", "Progress"),
         };
 
         /// <summary>
@@ -124,6 +163,7 @@ namespace EvdeNix
             "UnsupportedTabletInfoIcon", "UseInsetInfoDialog", "VideoRow", "WarningText", "WarningTextBlock", "wcLogo",
             "WebView", "Welcome", "WelcomeNextButton", "WelcomeSkipButton", "WheelCheckBox", "WheelModifiersDialog",
             "WSCreateWorkflowDialog",
+            "OSSPenGestureLayoutPage", "OSSSidebarActionPopup", "OSSSidebarActionPopupRenameDialog", "OSSSidebarActionPopupDeleteDialog",
         };
 
 

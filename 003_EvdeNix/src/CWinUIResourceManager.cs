@@ -92,7 +92,7 @@ namespace EvdeNix.Helpers
 
   static class CWinUIImageResourceHelper
   {
-    public static string DefaultImageAssetPath { get; private set; } = @"ms-appx:///Assets/CommonIcons/LightMode/MrHappy.png";
+    public static string DefaultImageAssetPath { get; private set; } = @"Assets/CommonIcons/LightMode/MrHappy.png";
 
     /// <summary>
     /// Returns the path stored under the resource ID in the "ImageResources" table. When the ID is
@@ -145,15 +145,14 @@ namespace EvdeNix.Helpers
         return DefaultString;
       }
 
-      if (loader == null)
-      {
-        // The loader is created on first use and cached. This first call is outside the try block,
-        // so a failure here goes up to the caller.
-        loader = Windows.ApplicationModel.Resources.ResourceLoader.GetForViewIndependentUse("Resources");
-      }
-
       try
       {
+        if (loader == null)
+        {
+          // The loader is created on first use and cached; a failure to create it returns the ID like any other failed lookup.
+          loader = Windows.ApplicationModel.Resources.ResourceLoader.GetForViewIndependentUse("Resources");
+        }
+
         string ret = loader.GetString(resourceId_I);
 
         if (!string.IsNullOrEmpty(ret))

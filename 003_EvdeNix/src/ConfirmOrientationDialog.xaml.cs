@@ -8,7 +8,7 @@ namespace EvdeNix
 {
   internal sealed partial class ConfirmOrientationDialog : ContentDialog
   {
-    private static readonly bool TraceActive = EvdeNix.Helpers.DravabexTrace.TraceActive<ConfirmOrientationDialog>();
+    private static readonly bool TraceActive = EvdeNix.Helpers.JalleRa.IsTraceActive(typeof(ConfirmOrientationDialog));
 
     private enum ETabletOrientation : int
     {

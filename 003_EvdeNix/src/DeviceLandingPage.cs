@@ -60,7 +60,7 @@ namespace EvdeNix
                         string propName = e.PropertyName;
                         // A sender that is not a CElementData gives null here, and every branch
                         // below then skips its update.
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // A null or empty property name means every property may have changed, so
                         // both bound values are re-read.
                         if (string.IsNullOrEmpty(propName))
@@ -138,7 +138,7 @@ namespace EvdeNix
                     {
                         string propName = e.PropertyName;
                         // Any sender that is not the Visibility wrapper results in no update.
-                        Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                        global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                         // A null or empty property name re-reads Value, the only bound property.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -199,7 +199,7 @@ namespace EvdeNix
                         string propName = e.PropertyName;
                         // The cast expects a string wrapper. A wrapper of any other type is
                         // ignored.
-                        Platform.CBindableValue<string> castObj = sender as Platform.CBindableValue<string>;
+                        global::EvdeNix.CBindableValue<string> castObj = sender as global::EvdeNix.CBindableValue<string>;
                         // A null or empty property name refreshes the icon value.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -257,7 +257,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Even when every property is reported as changed, only ElementVisibility
                         // is re-read, because nothing else of this object is bound.
                         if (string.IsNullOrEmpty(propName))
@@ -315,7 +315,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Both bound values are re-read when the property name is null or empty.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -383,7 +383,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Visibility and image path are both refreshed when no single property
                         // name is given.
                         if (string.IsNullOrEmpty(propName))
@@ -450,7 +450,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // A null or empty property name re-reads both visibility and text.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -515,7 +515,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Both bound values are refreshed when no single property name is given.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -579,7 +579,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                        global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                         // A null or empty property name re-reads Value.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -635,7 +635,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                        global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                         // A null or empty property name re-reads Value.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -692,7 +692,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Only ElementVisibility is re-read, even when every property is reported
                         // as changed.
                         if (string.IsNullOrEmpty(propName))
@@ -750,7 +750,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Both bound values are refreshed when the property name is null or empty.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -816,7 +816,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Text and visibility are both re-read when no single property name is
                         // given.
                         if (string.IsNullOrEmpty(propName))
@@ -882,7 +882,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as Platform.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                        global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> castObj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
                         // A null or empty property name re-reads Value.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -939,7 +939,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Both bound values are refreshed when the property name is null or empty.
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -1004,7 +1004,7 @@ namespace EvdeNix
                     if (TryGetBindingObject() is DeviceLandingPage_obj1_Bindings bindingObj)
                     {
                         string propName = e.PropertyName;
-                        Platform.CElementData castObj = sender as Platform.CElementData;
+                        global::EvdeNix.CElementData castObj = sender as global::EvdeNix.CElementData;
                         // Both bound values are refreshed when no single property name is given.
                         if (string.IsNullOrEmpty(propName))
                         {

@@ -13,18 +13,10 @@ using Windows.Foundation.Collections;
 
 namespace EvdeNix
 {
-    [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_ModifiersDialogWinRTTypeDetails))]
     sealed partial class DiagnosticsDialog : global::Microsoft.UI.Xaml.Controls.ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
-        [System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         private partial class DiagnosticsDialog_obj1_Bindings:global::Microsoft.UI.Xaml.Markup.IComponentConnector, IDiagnosticsDialog_Bindings
         {
-            [System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-            [System.Diagnostics.DebuggerNonUserCode]
             private partial class DiagnosticsDialog_obj1_BindingsTracking
             {
                  public void UpdateChildListeners_TouchPointsOpacity(global::EvdeNix.CBindableValue<double> obj)

@@ -14,7 +14,6 @@ namespace EvdeNix
             private partial class DiagnosticsDialog_obj1_BindingsTracking
             {
 
-                private CBindableValue<double> cache_DeviceEncryptionOpacity;
                 public void UpdateChildListeners_DeviceEncryptionOpacity(CBindableValue<double> obj)
                 {
                     if (obj != cache_DeviceEncryptionOpacity)
@@ -54,7 +53,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<string> cache_DeviceEncryptionText;
                 public void UpdateChildListeners_DeviceEncryptionText(CBindableValue<string> obj)
                 {
                     if (obj != cache_DeviceEncryptionText)
@@ -94,7 +92,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_DeviceEncryptionVisibility;
                 public void UpdateChildListeners_DeviceEncryptionVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_DeviceEncryptionVisibility)
@@ -134,7 +131,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<double> cache_DeviceOrientationOpacity;
                 public void UpdateChildListeners_DeviceOrientationOpacity(CBindableValue<double> obj)
                 {
                     if (obj != cache_DeviceOrientationOpacity)
@@ -174,7 +170,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<string> cache_DeviceOrientationText;
                 public void UpdateChildListeners_DeviceOrientationText(CBindableValue<string> obj)
                 {
                     if (obj != cache_DeviceOrientationText)
@@ -214,7 +209,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_DeviceOrientationVisibility;
                 public void UpdateChildListeners_DeviceOrientationVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_DeviceOrientationVisibility)
@@ -254,7 +248,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<double> cache_DeviceBatteryOpacity;
                 public void UpdateChildListeners_DeviceBatteryOpacity(CBindableValue<double> obj)
                 {
                     if (obj != cache_DeviceBatteryOpacity)
@@ -294,7 +287,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<string> cache_DeviceBatteryText;
                 public void UpdateChildListeners_DeviceBatteryText(CBindableValue<string> obj)
                 {
                     if (obj != cache_DeviceBatteryText)
@@ -334,7 +326,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_DeviceBatteryVisibility;
                 public void UpdateChildListeners_DeviceBatteryVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_DeviceBatteryVisibility)
@@ -374,7 +365,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<double> cache_DeviceUserInkOpacity;
                 public void UpdateChildListeners_DeviceUserInkOpacity(CBindableValue<double> obj)
                 {
                     if (obj != cache_DeviceUserInkOpacity)
@@ -414,7 +404,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<string> cache_DeviceUserInkText;
                 public void UpdateChildListeners_DeviceUserInkText(CBindableValue<string> obj)
                 {
                     if (obj != cache_DeviceUserInkText)
@@ -454,7 +443,6 @@ namespace EvdeNix
                     }
                 }
 
-                private CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_DeviceUserInkVisibility;
                 public void UpdateChildListeners_DeviceUserInkVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj)
                 {
                     if (obj != cache_DeviceUserInkVisibility)

@@ -5,25 +5,13 @@ namespace EvdeNix
     /// <summary>
     /// DiagnosticsDialog.
     /// </summary>
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_ModifiersDialogWinRTTypeDetails))]
-    [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
     internal sealed partial class DiagnosticsDialog : global::Microsoft.UI.Xaml.Controls.ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
-        [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
         private partial class DiagnosticsDialog_obj1_Bindings :
             global::Microsoft.UI.Xaml.Markup.IComponentConnector,
             IDiagnosticsDialog_Bindings
         {
-            private global::EvdeNix.DiagnosticsDialog dataRoot;
-            private bool initialized = false;
-            private const int NOT_PHASED = (1 << 31);
-            
-            private global::Microsoft.UI.Xaml.Controls.TextBlock obj2;private global::Microsoft.UI.Xaml.Controls.TextBlock obj3;private global::Microsoft.UI.Xaml.Controls.TextBlock obj4;private global::Microsoft.UI.Xaml.Controls.TextBlock obj5;private global::Microsoft.UI.Xaml.Controls.TextBlock obj6;private global::Microsoft.UI.Xaml.Controls.TextBlock obj7;private global::Microsoft.UI.Xaml.Controls.TextBlock obj8;private global::Microsoft.UI.Xaml.Controls.TextBlock obj9;private global::Microsoft.UI.Xaml.Controls.TextBlock obj10;private global::Microsoft.UI.Xaml.Controls.TextBlock obj11;private global::Microsoft.UI.Xaml.Controls.TextBlock obj12;private global::Microsoft.UI.Xaml.Controls.TextBlock obj13;private global::Microsoft.UI.Xaml.Controls.TextBlock obj14;private global::Microsoft.UI.Xaml.Controls.TextBlock obj15;private global::Microsoft.UI.Xaml.Controls.TextBlock obj16;private global::Microsoft.UI.Xaml.Controls.TextBlock obj17;private global::Microsoft.UI.Xaml.Controls.TextBlock obj18;private global::Microsoft.UI.Xaml.Controls.TextBlock obj19;private global::Microsoft.UI.Xaml.Controls.TextBlock obj20;private global::Microsoft.UI.Xaml.Controls.TextBlock obj21;private global::Microsoft.UI.Xaml.Controls.TextBlock obj22;private global::Microsoft.UI.Xaml.Controls.TextBlock obj23;
-            private DiagnosticsDialog_obj1_BindingsTracking bindingsTracking;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -3,13 +3,11 @@
 namespace EvdeNix
 {
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_ModifiersDialogWinRTTypeDetails))]
     internal sealed partial class DialKeyboardDialog : global::Microsoft.UI.Xaml.Controls.ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         private partial class DialKeyboardDialog_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IDialKeyboardDialog_Bindings
         {
             /// <summary>

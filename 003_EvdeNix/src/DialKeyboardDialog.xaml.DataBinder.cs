@@ -60,10 +60,6 @@ namespace EvdeNix
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         private partial class DialKeyboardDialog_obj1_Bindings :
             global::Microsoft.UI.Xaml.Markup.IComponentConnector,
             IDialKeyboardDialog_Bindings
@@ -181,27 +177,6 @@ namespace EvdeNix
             private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj220;
             private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj221;
             private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj222;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj223;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj224;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj225;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj226;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj227;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj228;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj229;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj230;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj231;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj232;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj233;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj234;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj235;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj236;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj237;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj238;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj239;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj240;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj241;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj242;
-            private global::Microsoft.UI.Xaml.Controls.BitmapIcon obj243;
 
             private DialKeyboardDialog_obj1_BindingsTracking bindingsTracking; 
 

@@ -10,14 +10,10 @@ namespace EvdeNix
       Microsoft.UI.Xaml.Controls.ContentDialog,
       Microsoft.UI.Xaml.Markup.IComponentConnector
     {
-        [GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [DebuggerNonUserCode]
         private partial class DialKeyboardDialog_obj1_Bindings : 
           Microsoft.UI.Xaml.Markup.IComponentConnector,
           IDialKeyboardDialog_Bindings
         {
-            [GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-            [DebuggerNonUserCode]
             private partial class DialKeyboardDialog_obj1_BindingsTracking
             {
                 public void PropertyChanged_Icon0600(object sender, PropertyChangedEventArgs e)

@@ -1,14 +1,12 @@
 namespace EvdeNix
 {
     // DialSettingsPage
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
     #nullable enable
     internal sealed partial class DialSettingsPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector 
     {
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
         [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
         private partial class DialSettingsPage_obj1_Bindings: global::Microsoft.UI.Xaml.Markup.IComponentConnector, IDialSettingsPage_Bindings
         {
@@ -84,12 +82,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// Holds the subscribed source. The source's event in turn holds a reference to
-                 /// this tracking object, so both stay reachable while the subscription lasts.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<string> cache_InfoIconSource;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for InfoBoxText
                  /// </summary>
                  public void PropertyChanged_InfoBoxText(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -146,12 +138,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// Strong reference to the subscribed source. The next UpdateChildListeners call
-                 /// unhooks through it.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<string> cache_InfoBoxText;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for RightGroupVisibility
                  /// </summary>
                  public void PropertyChanged_RightGroupVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -207,11 +193,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The source currently holding PropertyChanged_RightGroupVisibility.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_RightGroupVisibility;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for PSGRightLinkButtonVisibility
                  /// </summary>
                  public void PropertyChanged_PSGRightLinkButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -264,11 +245,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The source currently holding PropertyChanged_PSGRightLinkButtonVisibility.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightLinkButtonVisibility;
-                 
                  /// <summary>
                  /// Generated binding tracking support methods for RightMode1Data
                  /// </summary>
@@ -324,11 +300,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_RightMode1Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_RightMode1Data;
-         
-                 /// <summary>
                  /// Generated binding tracking support methods for RightMode2Data
                  /// </summary>
                  public void PropertyChanged_RightMode2Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -379,11 +350,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_RightMode2Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_RightMode2Data;
-         
                  /// <summary>
                  /// Generated binding tracking support methods for RightMode3Data
                  /// </summary>
@@ -437,11 +403,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_RightMode3Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_RightMode3Data;
-         
-                 /// <summary>
                  /// Generated binding tracking support methods for RightMode4Data
                  /// </summary>
                  public void PropertyChanged_RightMode4Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -492,11 +453,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_RightMode4Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_RightMode4Data;
-                 
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightUndoButtonEnabled
                  /// </summary>
@@ -553,11 +509,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The source currently holding PropertyChanged_PSGRightUndoButtonEnabled.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<bool> cache_PSGRightUndoButtonEnabled;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for PSGRightUndoButtonVisibility
                  /// </summary>
                  public void PropertyChanged_PSGRightUndoButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -609,11 +560,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The source currently holding PropertyChanged_PSGRightUndoButtonVisibility.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGRightUndoButtonVisibility;
-                 
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightUndoButtonImagePath
                  /// </summary>
@@ -668,11 +614,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The source currently holding PropertyChanged_PSGRightUndoButtonImagePath.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<string> cache_PSGRightUndoButtonImagePath;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for PSGLinkButtonImagePath
                  /// </summary>
                  public void PropertyChanged_PSGLinkButtonImagePath(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -723,11 +664,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The source currently holding PropertyChanged_PSGLinkButtonImagePath.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<string> cache_PSGLinkButtonImagePath;
-                 
                  /// <summary>
                  /// Generated binding tracking support methods for PSGRightLinkName
                  /// </summary>
@@ -781,11 +717,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The source currently holding PropertyChanged_PSGRightLinkName.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<string> cache_PSGRightLinkName;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for PSGLeftLinkButtonVisibility
                  /// </summary>
                  public void PropertyChanged_PSGLeftLinkButtonVisibility(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -838,11 +769,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The source currently holding PropertyChanged_PSGLeftLinkButtonVisibility.
-                 /// </summary>
-                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_PSGLeftLinkButtonVisibility;
-                 
-                 /// <summary>
                  /// Generated binding tracking support methods for NoneMode1Data
                  /// </summary>
                  public void PropertyChanged_NoneMode1Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -872,11 +798,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_NoneMode1Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_NoneMode1Data;
-         
-                 /// <summary>
                  /// Generated binding tracking support methods for NoneMode2Data
                  /// </summary>
                  public void PropertyChanged_NoneMode2Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -904,11 +825,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_NoneMode2Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_NoneMode2Data;
-         
                  /// <summary>
                  /// Generated binding tracking support methods for NoneMode3Data
                  /// </summary>
@@ -938,11 +854,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_NoneMode3Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_NoneMode3Data;
-         
-                 /// <summary>
                  /// Generated binding tracking support methods for NoneMode4Data
                  /// </summary>
                  public void PropertyChanged_NoneMode4Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -970,11 +881,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_NoneMode4Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_NoneMode4Data;
-                 
                  /// <summary>
                  /// Generated binding tracking support methods for LeftMode1Data
                  /// </summary>
@@ -1028,11 +934,6 @@ namespace EvdeNix
                      }
                  }
                  /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_LeftMode1Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_LeftMode1Data;
-         
-                 /// <summary>
                  /// Generated binding tracking support methods for LeftMode2Data
                  /// </summary>
                  public void PropertyChanged_LeftMode2Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
@@ -1083,11 +984,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_LeftMode2Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_LeftMode2Data;
-         
                  /// <summary>
                  /// Generated binding tracking support methods for LeftMode3Data
                  /// </summary>
@@ -1140,10 +1036,6 @@ namespace EvdeNix
                    
                      }
                  }
-                 /// <summary>
-                 /// The CDialModeData currently holding PropertyChanged_LeftMode3Data.
-                 /// </summary>
-                 private global::EvdeNix.CDialModeData cache_LeftMode3Data;
              }
         }
     }

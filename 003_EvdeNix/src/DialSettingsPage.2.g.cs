@@ -85,11 +85,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element65 = this.obj65;
+                        global::Microsoft.UI.Xaml.Controls.Border element65 = this.obj65;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element65, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element66 = this.obj66;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element66 = this.obj66;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element66, obj);
                     }
                     {
@@ -97,7 +97,7 @@ namespace EvdeNix
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element87, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element88 = this.obj88;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element88 = this.obj88;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element88, obj);
                     }
                     {
@@ -111,11 +111,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element67 = this.obj67;
+                        global::Microsoft.UI.Xaml.Controls.Border element67 = this.obj67;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element67, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element68 = this.obj68;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element68 = this.obj68;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element68, obj);
                     }
                     {
@@ -129,11 +129,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element69 = this.obj69;
+                        global::Microsoft.UI.Xaml.Controls.Border element69 = this.obj69;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element69, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element70 = this.obj70;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element70 = this.obj70;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element70, obj);
                     }
                     {
@@ -147,11 +147,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element71 = this.obj71;
+                        global::Microsoft.UI.Xaml.Controls.Border element71 = this.obj71;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element71, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element72 = this.obj72;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element72 = this.obj72;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element72, obj);
                     }
                     {
@@ -165,11 +165,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element73 = this.obj73;
+                        global::Microsoft.UI.Xaml.Controls.Border element73 = this.obj73;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element73, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element74 = this.obj74;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element74 = this.obj74;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element74, obj);
                     }
                     {
@@ -177,7 +177,7 @@ namespace EvdeNix
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element81, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element82 = this.obj82;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element82 = this.obj82;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element82, obj);
                     }
                     {
@@ -191,11 +191,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element75 = this.obj75;
+                        global::Microsoft.UI.Xaml.Controls.Border element75 = this.obj75;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element75, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element76 = this.obj76;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element76 = this.obj76;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element76, obj);
                     }
                     {
@@ -209,11 +209,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element77 = this.obj77;
+                        global::Microsoft.UI.Xaml.Controls.Border element77 = this.obj77;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element77, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element78 = this.obj78;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element78 = this.obj78;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element78, obj);
                     }
                     {
@@ -227,11 +227,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element79 = this.obj79;
+                        global::Microsoft.UI.Xaml.Controls.Border element79 = this.obj79;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element79, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element80 = this.obj80;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element80 = this.obj80;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(element80, obj);
                     }
                     {
@@ -327,7 +327,7 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element82 = this.obj82;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element82 = this.obj82;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Canvas_Left(element82, obj);
                     }
                 }
@@ -345,11 +345,11 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element82 = this.obj82;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element82 = this.obj82;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Canvas_Top(element82, obj);
                     }
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element88 = this.obj88;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element88 = this.obj88;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Canvas_Top(element88, obj);
                     }
                 }
@@ -523,7 +523,7 @@ namespace EvdeNix
                 if ((phase & (NOT_PHASED | DATA_CHANGED | 1)) != 0)
                 {
                     {
-                        global::Microsoft.UI.Xaml.Shapes.Line element88 = this.obj88;
+                        global::Microsoft.UI.Xaml.Shapes.Ellipse element88 = this.obj88;
                         DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Canvas_Left(element88, obj);
                     }
                 }
@@ -648,8 +648,6 @@ namespace EvdeNix
                     }
                 }
             }
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             private partial class DialSettingsPage_obj1_BindingsTracking
             {
                 private global::System.WeakReference<global::EvdeNix.DialSettingsPage.DialSettingsPage_obj1_Bindings> weakRefToBindingObj; 

@@ -66,6 +66,113 @@ namespace EvdeNix
         private static Boolean sliderValChanged = false;
         private static String tabletID = String.Empty;
 
+        internal CBindableValue<Visibility> InfoVisibility = new CBindableValue<Visibility>(Visibility.Collapsed);
+        internal CBindableValue<string> PSGLinkButtonImagePath = new CBindableValue<string>(string.Empty);
+        internal CBindableValue<Visibility> PSGLeftLinkButtonVisibility = new CBindableValue<Visibility>(Visibility.Collapsed);
+        internal CBindableValue<string> PSGLeftLinkName = new CBindableValue<string>(string.Empty);
+        internal CBindableValue<Visibility> PSGRightLinkButtonVisibility = new CBindableValue<Visibility>(Visibility.Collapsed);
+        internal CBindableValue<string> PSGRightLinkName = new CBindableValue<string>(string.Empty);
+        internal CBindableValue<Visibility> PSGLeftUndoButtonVisibility = new CBindableValue<Visibility>(Visibility.Collapsed);
+        internal CBindableValue<Visibility> PSGRightUndoButtonVisibility = new CBindableValue<Visibility>(Visibility.Collapsed);
+        internal CBindableValue<bool> PSGLeftUndoButtonEnabled = new CBindableValue<bool>(false);
+        internal CBindableValue<bool> PSGRightUndoButtonEnabled = new CBindableValue<bool>(false);
+        internal CBindableValue<string> PSGLeftUndoButtonImagePath = new CBindableValue<string>(string.Empty);
+        internal CBindableValue<string> PSGRightUndoButtonImagePath = new CBindableValue<string>(string.Empty);
+        /// <summary>
+        /// Set while the page is narrower than the connecting lines need (Page_SizeChanged).
+        /// </summary>
+        internal CBindableValue<bool> TriggerState = new CBindableValue<bool>(false);
+        internal bool SizeTrigger = false;
+        internal double windowWidth = 0;
+
+        // The data behind the bindings is kept in the static fields above, so a page built again
+        // shows the same data; these give the bindings and the handlers their names.
+        internal CBindableValue<string> DeviceImageSource { get => mDeviceImageSource; set => mDeviceImageSource = value; }
+        internal CBindableValue<string> InfoIconSource { get => mInfoIconSource; set => mInfoIconSource = value; }
+        internal CBindableValue<string> InfoBoxText { get => mInfoBoxText; set => mInfoBoxText = value; }
+        internal CBindableValue<Visibility> RightGroupVisibility { get => mRightGroupVisibility; set => mRightGroupVisibility = value; }
+        internal CBindableValue<double> LeftLineX2 { get => mLeftLineX2; set => mLeftLineX2 = value; }
+        internal CBindableValue<double> RightLineX1 { get => mRightLineX1; set => mRightLineX1 = value; }
+        internal CBindableValue<double> RightLineX2 { get => mRightLineX2; set => mRightLineX2 = value; }
+        internal CBindableValue<double> LineY { get => mLineY; set => mLineY = value; }
+        internal CBindableValue<double> VerticalLineSeg1Y1 { get => mVerticalLineSeg1Y1; set => mVerticalLineSeg1Y1 = value; }
+        internal CBindableValue<double> VerticalLineSeg2Y2 { get => mVerticalLineSeg2Y2; set => mVerticalLineSeg2Y2 = value; }
+        internal CBindableValue<double> VerticalLineSeg3Y2 { get => mVerticalLineSeg3Y2; set => mVerticalLineSeg3Y2 = value; }
+        internal CBindableValue<double> VerticalLineSeg4Y2 { get => mVerticalLineSeg4Y2; set => mVerticalLineSeg4Y2 = value; }
+        internal CBindableValue<double> EllipseLeftX { get => mEllipseLeftX; set => mEllipseLeftX = value; }
+        internal CBindableValue<double> EllipseRightX { get => mEllipseRightX; set => mEllipseRightX = value; }
+        internal CBindableValue<double> EllipseY { get => mEllipseY; set => mEllipseY = value; }
+        internal CDialModeData NoneMode1Data { get => mNoneMode1Data; set => mNoneMode1Data = value; }
+        internal CDialModeData NoneMode2Data { get => mNoneMode2Data; set => mNoneMode2Data = value; }
+        internal CDialModeData NoneMode3Data { get => mNoneMode3Data; set => mNoneMode3Data = value; }
+        internal CDialModeData NoneMode4Data { get => mNoneMode4Data; set => mNoneMode4Data = value; }
+        internal CDialModeData LeftMode1Data { get => mLeftMode1Data; set => mLeftMode1Data = value; }
+        internal CDialModeData LeftMode2Data { get => mLeftMode2Data; set => mLeftMode2Data = value; }
+        internal CDialModeData LeftMode3Data { get => mLeftMode3Data; set => mLeftMode3Data = value; }
+        internal CDialModeData LeftMode4Data { get => mLeftMode4Data; set => mLeftMode4Data = value; }
+        internal CDialModeData RightMode1Data { get => mRightMode1Data; set => mRightMode1Data = value; }
+        internal CDialModeData RightMode2Data { get => mRightMode2Data; set => mRightMode2Data = value; }
+        internal CDialModeData RightMode3Data { get => mRightMode3Data; set => mRightMode3Data = value; }
+        internal CDialModeData RightMode4Data { get => mRightMode4Data; set => mRightMode4Data = value; }
+
+        internal DialSettingsPage()
+        {
+            InitializeComponent();
+            // Registered under the name ProcessedByPage routes, as the sibling pages do.
+            Interface.CWinUIElementController.AddPage("DialSettingsPage", this);
+            InitializeElements();
+        }
+
+        /// <summary>
+        /// Data that does not exist yet is created; data kept from an earlier page stays. Each
+        /// mode is named by its alias, which its clicks and its events use.
+        /// </summary>
+        private void InitializeElements()
+        {
+            mDeviceImageSource ??= new CBindableValue<string>(CWinUIResourceManager.GetImageAssetPath("NoImage"));
+            mInfoIconSource ??= new CBindableValue<string>(CWinUIResourceManager.GetImageAssetPath("InfoPrompt"));
+            mInfoBoxText ??= new CBindableValue<string>(string.Empty);
+            mRightGroupVisibility ??= new CBindableValue<Visibility>(Visibility.Collapsed);
+            mLeftLineX2 ??= new CBindableValue<double>(0);
+            mRightLineX1 ??= new CBindableValue<double>(0);
+            mRightLineX2 ??= new CBindableValue<double>(0);
+            mLineY ??= new CBindableValue<double>(0);
+            mVerticalLineSeg1Y1 ??= new CBindableValue<double>(0);
+            mVerticalLineSeg2Y2 ??= new CBindableValue<double>(0);
+            mVerticalLineSeg3Y2 ??= new CBindableValue<double>(0);
+            mVerticalLineSeg4Y2 ??= new CBindableValue<double>(0);
+            mEllipseLeftX ??= new CBindableValue<double>(0);
+            mEllipseRightX ??= new CBindableValue<double>(0);
+            mEllipseY ??= new CBindableValue<double>(0);
+
+            mNoneMode1Data ??= new CDialModeData("@dialsettingsnonemode1");
+            mNoneMode2Data ??= new CDialModeData("@dialsettingsnonemode2");
+            mNoneMode3Data ??= new CDialModeData("@dialsettingsnonemode3");
+            mNoneMode4Data ??= new CDialModeData("@dialsettingsnonemode4");
+            mLeftMode1Data ??= new CDialModeData("@dialsettingsleftmode1");
+            mLeftMode2Data ??= new CDialModeData("@dialsettingsleftmode2");
+            mLeftMode3Data ??= new CDialModeData("@dialsettingsleftmode3");
+            mLeftMode4Data ??= new CDialModeData("@dialsettingsleftmode4");
+            mRightMode1Data ??= new CDialModeData("@dialsettingsrightmode1");
+            mRightMode2Data ??= new CDialModeData("@dialsettingsrightmode2");
+            mRightMode3Data ??= new CDialModeData("@dialsettingsrightmode3");
+            mRightMode4Data ??= new CDialModeData("@dialsettingsrightmode4");
+
+            PSGLinkButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("PSG_LinkButton");
+            // Both undo buttons start with the disabled image, matching their Enabled value of false.
+            PSGLeftUndoButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("Undo_Disabled");
+            PSGRightUndoButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("Undo_Disabled");
+
+            // The main window keeps this page as its dial page (DSRevert when a sidebar closes).
+            App.MainWin.DSPage = this;
+        }
+
+        /// <summary>
+        /// The page's events have the page, one of its groups, modes or keystroke popovers as
+        /// parent; all of these aliases begin with "@dialsettings".
+        /// </summary>
+        private bool IsMyEvent(CJEventDataHelper event_I) { return event_I.ParentAlias.StartsWith("@dialsettings"); }
+
         private static readonly Dictionary<string, double[]> ImageLinePairs = new()
         {
             //2D pads
@@ -92,12 +199,12 @@ namespace EvdeNix
             { "Tablet_0358", [188.0, 0.0, 175.0] },    //Intuos Pro Medium (Wired)
             { "Tablet_0361", [188.0, 0.0, 175.0] },    //Intuos Pro Medium (Wireless)
 
-            { "Tablet_034d", [207.0, 0.0, 175.0] },    //Intuos Pro Large (I/S)
+            { "Tablet_034D", [207.0, 0.0, 175.0] },    //Intuos Pro Large (I/S)
             { "Tablet_0398", [207.0, 0.0, 175.0] },    //Intuos Pro Large (Bluetooth)
-            { "Tablet_034e", [207.0, 0.0, 175.0] },    //Intuos Pro Large (Wired)
-            { "Tablet_03aa", [207.0, 0.0, 175.0] },    //Intuos Pro Paper (Wired)
+            { "Tablet_034E", [207.0, 0.0, 175.0] },    //Intuos Pro Large (Wired)
+            { "Tablet_03AA", [207.0, 0.0, 175.0] },    //Intuos Pro Paper (Wired)
             { "Tablet_0399", [207.0, 0.0, 175.0] },    //Intuos Pro Large (Wireless)
-          { "Tablet_ec01", [188.0, 0.0, 175.0] },    //MovinkPad Pro 14
+          { "Tablet_EC01", [188.0, 0.0, 175.0] },    //MovinkPad Pro 14
         };
 
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
@@ -593,7 +700,6 @@ namespace EvdeNix
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         [System.Diagnostics.DebuggerNonUserCode]
         [WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IDataTemplateExtension")]
-        [WinRT.WinRTExposedType(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_MainWindow_MainWindow_obj23_BindingsWinRTTypeDetails))]
         private partial class DialSettingsPage_obj3_Bindings: global::Microsoft.UI.Xaml.IDataTemplateExtension, global::Microsoft.UI.Xaml.Markup.IDataTemplateComponent, global::Microsoft.UI.Xaml.Markup.IComponentConnector, IDialSettingsPage_Bindings
         {
             // Data bound root object

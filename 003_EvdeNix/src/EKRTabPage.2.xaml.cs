@@ -23,14 +23,9 @@ internal sealed partial class EKRTabPage : Page
 {
 
     /// <summary>
-    /// The view model is created after the page's components are set up.
+    /// The view model is created after the page's components are set up (in the constructor).
     /// </summary>
     private CEKRFuncKeys viewModel;
-    public EKRTabPage ()
-    {
-        this.InitializeComponent();
-        viewModel = new CEKRFuncKeys();
-    }
 
 	private partial class EKRTabPage_obj10_Bindings: global::Microsoft.UI.Xaml.IDataTemplateExtension, global::Microsoft.UI.Xaml.Markup.IDataTemplateComponent, global::Microsoft.UI.Xaml.Markup.IComponentConnector, EKRTabPage.IEKRTabPage_Bindings
 	{
@@ -149,7 +144,6 @@ internal sealed partial class EKRTabPage : Page
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-	[global::WinRT.WinRTExposedType(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
 	private partial class EKRTabPage_obj1_Bindings: global::Microsoft.UI.Xaml.Markup.IComponentConnector, EKRTabPage.IEKRTabPage_Bindings
 	{
 		/// <summary>

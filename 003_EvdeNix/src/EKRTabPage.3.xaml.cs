@@ -10,14 +10,8 @@ using System;
 using Windows.Foundation.Metadata;
 namespace EvdeNix;
 
-[global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
-[global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
 sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
-    [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
     private partial class EKRTabPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, global::EvdeNix.EKRTabPage.IEKRTabPage_Bindings
     {
         /// <summary>

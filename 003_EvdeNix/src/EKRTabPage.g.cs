@@ -7,7 +7,6 @@ using WinRT;
 namespace EvdeNix
 {
     [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [WinRT.WinRTExposedType(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     internal sealed partial class EKRTabPage : Microsoft.UI.Xaml.Controls.Page, Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         private static readonly bool TraceActive;
@@ -44,6 +43,7 @@ namespace EvdeNix
         public EKRTabPage()
         {
             InitializeComponent();
+            viewModel = new CEKRFuncKeys();
             Interface.CWinUIElementController.AddPage("EKRTabPage", this);
             InitializeElements();
         }
@@ -157,7 +157,7 @@ namespace EvdeNix
         private void Express_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
             Helpers.CWinUIActionSidebarManager.DismissSidebar();
-            CWinUIPSGSidebarManager.DismissSidebar();
+            Helpers.CWinUIPSGSidebarManager.DismissSidebar();
             // Update size and position of KR
             ExpressKeyImage_LayoutUpdated(null, null);
         }
@@ -285,6 +285,41 @@ namespace EvdeNix
     public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
     {
         global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+        switch (connectionId)
+        {
+            case 1:
+                {
+                    global::Microsoft.UI.Xaml.Controls.Page element1 = (global::Microsoft.UI.Xaml.Controls.Page)target;
+                    EKRTabPage_obj1_Bindings bindings = new EKRTabPage_obj1_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(this);
+                    this.Bindings = bindings;
+                    element1.Loading += bindings.Loading;
+                }
+                break;
+            case 3:
+                {
+                    global::Microsoft.UI.Xaml.Controls.Canvas element3 = (global::Microsoft.UI.Xaml.Controls.Canvas)target;
+                    EKRTabPage_obj3_Bindings bindings = new EKRTabPage_obj3_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(element3.DataContext);
+                    element3.DataContextChanged += bindings.DataContextChangedHandler;
+                    global::Microsoft.UI.Xaml.DataTemplate.SetExtensionInstance(element3, bindings);
+                    global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.SetDataTemplateComponent(element3, bindings);
+                }
+                break;
+            case 10:
+                {
+                    global::Microsoft.UI.Xaml.Controls.StackPanel element10 = (global::Microsoft.UI.Xaml.Controls.StackPanel)target;
+                    EKRTabPage_obj10_Bindings bindings = new EKRTabPage_obj10_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(element10.DataContext);
+                    element10.DataContextChanged += bindings.DataContextChangedHandler;
+                    global::Microsoft.UI.Xaml.DataTemplate.SetExtensionInstance(element10, bindings);
+                    global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.SetDataTemplateComponent(element10, bindings);
+                }
+                break;
+        }
         return returnValue;
     }
 }

@@ -326,6 +326,72 @@ namespace EvdeNix
             return "@expresskeysleftbuttons";
         }
 
+        #region IProcessEvent
+        /// <summary>
+        /// Handles one model event for this page and returns true when it was this page's. The
+        /// events of a key go to its data. The device image's update names the tablet, whose
+        /// product ID chooses the picture and the layout of the keys. Show, hide, disable and
+        /// name updates of the more-info button and of the PSG link and undo buttons go to their
+        /// bound values, as on the dial page.
+        /// </summary>
+        internal bool ProcessEvent(CWCtrJEvent event_I)
+        {
+            CJEventDataHelper eventDataHelper = new(event_I);
+
+            // IsMyEvent compares the parent alias, so an event without one is rejected first.
+            if (eventDataHelper.ParentAlias is null)
+            {
+                JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                return false;
+            }
+            if (!IsMyEvent(eventDataHelper))
+            {
+                return false;
+            }
+
+            foreach (CEKData data in AllKeyData())
+            {
+                if (data.ProcessEvent(event_I))
+                {
+                    return true;
+                }
+            }
+
+            switch (eventDataHelper.EventID)
+            {
+                case EWEventID.EShow:
+                case EWEventID.EHide:
+                    return UpdateVisibility(eventDataHelper.TargetAlias, eventDataHelper.EventID.Equals(EWEventID.EShow));
+                case EWEventID.EUpdate:
+                    switch (eventDataHelper.TargetAlias)
+                    {
+                        case "@expresskeysdeviceimage":
+                            // As on the dial page, the low 16 bits of the number are the product ID,
+                            // whose four hex digits name the picture: 960 gives "Tablet_03C0".
+                            currentProductID = (ushort)eventDataHelper.ItemDataNumber;
+                            DeviceImagePath.Value = CWinUIResourceManager.GetImageAssetPath($"Tablet_{currentProductID:X4}");
+                            UpdateTabletLayout();
+                            return true;
+                        case "@moreinfobutton":
+                            MoreInfoButtonText.Value = eventDataHelper.ItemDataString;
+                            return true;
+                        case "@psgleftlinkexpresskeysbuttonpsgname":
+                        case "@psgrightlinkexpresskeysbuttonpsgname":
+                            SetPSGLinkName(eventDataHelper.TargetAlias, eventDataHelper.ItemDataString);
+                            return true;
+                    }
+                    break;
+                case EWEventID.EDisable:
+                    return SetPSGUndoButtonDisabled(eventDataHelper.TargetAlias);
+                default:
+                    break;
+            }
+
+            JalleRa.Warning(TraceActive, $"ExpressKeysSettingsPage.ProcessEvent - event not handled: {eventDataHelper.EventID}, target: {eventDataHelper.TargetAlias}");
+            return false;
+        }
+        #endregion
+
         #region WinUI element event handlers
 
         private void Page_PreviewKeyDown(object sender, KeyRoutedEventArgs e)
@@ -427,6 +493,33 @@ namespace EvdeNix
             MCAShiftLeft(data.Region == EButtonPairRegion.eRight);
         }
         #endregion
+
+        /// <summary>
+        /// The PSG link and undo buttons report their click. A link button opens the PSG sidebar,
+        /// so the content moves aside as for a key on the same side, and the opening event is kept
+        /// on the main window as the dial page does.
+        /// </summary>
+        private void psgButton_Click(object sender, RoutedEventArgs e)
+        {
+            string name = ((Button)sender).Name;
+            CWCtrJEvent clickEvent = new CWCtrJEvent(EWEventID.EClick, 0ul, "@expresskeyssettingspage", 0ul, ButtonNameToAlias(name), new JsonObject());
+            CWinUIElementController.NotifyModel(clickEvent);
+
+            if (name.Equals("psgLeftLinkButton") || name.Equals("psgRightLinkButton"))
+            {
+                MCAShiftLeft(name.Equals("psgRightLinkButton"));
+                App.MainWin.PsgSBOpenEvt = clickEvent;
+            }
+        }
+
+        /// <summary>
+        /// The model answers the click by showing the ExpressKeys more-info dialog.
+        /// </summary>
+        private void MoreInfoButton_Click(object sender, RoutedEventArgs e)
+        {
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0ul, "@expresskeyssettingspage", 0ul, "@moreinfobutton", new JsonObject()));
+        }
+
         /// <summary>
         /// Pressing anywhere outside the keys closes both sidebars and puts the content back to its
         /// unshifted margin.
@@ -440,6 +533,103 @@ namespace EvdeNix
         #endregion
 
         #region Helper functions
+        private CEKData[] AllKeyData()
+        {
+            return new CEKData[] { LeftEK1Data, LeftEK2Data, LeftEK3Data, LeftEK4Data, LeftEK5Data, LeftEK6Data, LeftEK7Data, LeftEK8Data, LeftEK9Data,
+                RightEK1Data, RightEK2Data, RightEK3Data, RightEK4Data, RightEK5Data, RightEK6Data, RightEK7Data, RightEK8Data, RightEK9Data };
+        }
+
+        /// <summary>
+        /// Chooses the button list of the current product and gives each key its pair from it; a
+        /// key the list does not name (or a product without a list) gets none and is not shown.
+        /// </summary>
+        private void UpdateTabletLayout()
+        {
+            mButtonList = mButtonMap.ContainsKey(currentProductID) ? mButtonMap[currentProductID] : null;
+            foreach (CEKData data in AllKeyData())
+            {
+                data.ProcessTabletChange(GetFunctionButtonPair(data.FunctionAlias));
+            }
+        }
+
+        private bool UpdateVisibility(string targetAlias_I, bool show_I)
+        {
+            Visibility visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+            switch (targetAlias_I)
+            {
+                case "@moreinfobutton":
+                    MoreInfoButtonVisibility.Value = visibility;
+                    break;
+                case "@psgleftlinkexpresskeysbutton":
+                    PSGLeftLinkButtonVisibility.Value = visibility;
+                    break;
+                case "@psgrightlinkexpresskeysbutton":
+                    PSGRightLinkButtonVisibility.Value = visibility;
+                    break;
+                case "@psgleftexpresskeysundobutton":
+                    PSGLeftUndoButtonVisibility.Value = visibility;
+                    // Showing restores the enabled state and image an earlier disable changed.
+                    if (show_I)
+                    {
+                        PSGLeftUndoButtonEnabled.Value = true;
+                        PSGLeftUndoButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("Undo");
+                    }
+                    break;
+                case "@psgrightexpresskeysundobutton":
+                    PSGRightUndoButtonVisibility.Value = visibility;
+                    if (show_I)
+                    {
+                        PSGRightUndoButtonEnabled.Value = true;
+                        PSGRightUndoButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("Undo");
+                    }
+                    break;
+                default:
+                    JalleRa.Warning(TraceActive, $"ExpressKeysSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled: {targetAlias_I}");
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A disabled undo button stays on screen, greyed out.
+        /// </summary>
+        private bool SetPSGUndoButtonDisabled(string targetAlias_I)
+        {
+            switch (targetAlias_I)
+            {
+                case "@psgleftexpresskeysundobutton":
+                    PSGLeftUndoButtonVisibility.Value = Visibility.Visible;
+                    PSGLeftUndoButtonEnabled.Value = false;
+                    PSGLeftUndoButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("Undo_Disabled");
+                    return true;
+                case "@psgrightexpresskeysundobutton":
+                    PSGRightUndoButtonVisibility.Value = Visibility.Visible;
+                    PSGRightUndoButtonEnabled.Value = false;
+                    PSGRightUndoButtonImagePath.Value = CWinUIResourceManager.GetImageAssetPath("Undo_Disabled");
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
+        /// The link button's label: the translated header, then the group's name, or the
+        /// translated "custom" label when the name is empty.
+        /// </summary>
+        private void SetPSGLinkName(string targetAlias_I, string name_I)
+        {
+            string label = CWinUIResourceManager.GetStringTranslation("PSG_PresetLinkButtonHeader") + " ";
+            label += string.IsNullOrEmpty(name_I) ? CWinUIResourceManager.GetStringTranslation("PSG_PresetLinkButtonCustom") : name_I;
+            if (targetAlias_I.Equals("@psgleftlinkexpresskeysbuttonpsgname"))
+            {
+                PSGLeftLinkName.Value = label;
+            }
+            else
+            {
+                PSGRightLinkName.Value = label;
+            }
+        }
+
         /// <summary>
         /// An event belongs to this page when its parent is the page itself or either key group.
         /// </summary>
@@ -481,7 +671,7 @@ namespace EvdeNix
         }
 
         /// <summary>
-        /// Only the two link buttons have aliases. Any other name gives an empty string.
+        /// Only the PSG link and undo buttons have aliases. Any other name gives an empty string.
         /// </summary>
         private string ButtonNameToAlias(string name_I)
         {
@@ -494,6 +684,12 @@ namespace EvdeNix
                     break;
                 case "psgRightLinkButton":
                     alias = "@psgrightlinkexpresskeysbutton";
+                    break;
+                case "psgLeftUndoButton":
+                    alias = "@psgleftexpresskeysundobutton";
+                    break;
+                case "psgRightUndoButton":
+                    alias = "@psgrightexpresskeysundobutton";
                     break;
                 default:
                     alias = string.Empty;

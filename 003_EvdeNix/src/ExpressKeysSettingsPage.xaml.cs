@@ -16,7 +16,6 @@ using WinRT;
 
 namespace EvdeNix
 {
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IUIElementOverrides")]
     internal sealed partial class ExpressKeysSettingsPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
@@ -26,7 +25,6 @@ namespace EvdeNix
             {
             }
         }
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_MainWindow_MainWindow_obj23_BindingsWinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IDataTemplateExtension")]
         [GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
         [DebuggerNonUserCode]
@@ -415,7 +413,6 @@ namespace EvdeNix
             }
         }
 
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_MainWindow_MainWindow_obj23_BindingsWinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.IDataTemplateExtension")]
         [GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
         [DebuggerNonUserCode]

@@ -9,12 +9,8 @@ namespace EvdeNix
         global::Microsoft.UI.Xaml.Controls.Page, 
         global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private partial class ExpressKeysSettingsPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IExpressKeysSettingsPage_Bindings
         {
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private partial class ExpressKeysSettingsPage_obj1_BindingsTracking
             {
                 public void PropertyChanged_LeftEK4Data(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)

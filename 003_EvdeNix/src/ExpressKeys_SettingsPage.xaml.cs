@@ -20,8 +20,6 @@ namespace EvdeNix;
                 }
             }
 
-            [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private partial class ExpressKeysSettingsPage_obj1_BindingsTracking
             {
                 private global::System.WeakReference<ExpressKeysSettingsPage.ExpressKeysSettingsPage_obj1_Bindings> weakRefToBindingObj; 

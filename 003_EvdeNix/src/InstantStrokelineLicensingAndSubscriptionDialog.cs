@@ -37,12 +37,22 @@ namespace EvdeNix
 		}
 		internal bool ProcessEvent(CWCtrJEvent event_I)
 		{
-			// Returns true for this dialog's alias even though no event is acted on, which marks
-			// the event as consumed; every other alias gets false.
+			// The model shows and hides the dialog through its alias; every other alias gets false.
 			if (event_I.TargetAlias.Equals("@instantstrokelinelicensingandsubscriptiondialog"))
 			{
 				JalleRa.Debug(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog -> " + event_I.EventID);
-				JalleRa.Warning(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog: Unhandled");
+				switch (event_I.EventID)
+				{
+					case EWEventID.EShow:
+						ShowDialog();
+						break;
+					case EWEventID.EHide:
+						App.MainWin.HideContentDialog(this);
+						break;
+					default:
+						JalleRa.Warning(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog: Unhandled");
+						break;
+				}
 				return true;
 			}
 			return false;

@@ -12,11 +12,5 @@ namespace EvdeNix
             Idle = 0,
             WaitForChar = 1
         }
-
-        private enum ESelState
-        {
-            Idle = 0,
-            Changing = 1
-        }
     }
 }

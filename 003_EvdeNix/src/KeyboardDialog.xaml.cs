@@ -33,11 +33,6 @@ namespace EvdeNix
             private set;
         } = new CIconData();
 
-        internal KeyboardDialog()
-        {
-            this.InitializeComponent();
-        }
-
         /// <summary>
         /// The TextBox mirrors mKeyManager, so enablement depends only on the manager's text and
         /// selection. Delete needs text plus a selection start above 0 or a non-zero selection

@@ -5,10 +5,13 @@ using System.Text.Json;
 using Microsoft.UI.Xaml;
 using Microsoft.Web.WebView2.Core;
 using Windows.Data.Json;
+using EvdeNix.EventData;
+using EvdeNix.Helpers;
+using EvdeNix.Interface;
 
 namespace EvdeNix
 {
-    public sealed partial class LearningPage
+    internal sealed partial class LearningPage
     {
         /// <summary>
         /// Registers this page under "LearningPage" with the element controller so model events can
@@ -30,9 +33,9 @@ namespace EvdeNix
 
             // Events without a parent alias cannot be matched to this page and are rejected before
             // any routing.
-            if (dataHelper.ParentIDAlias == null)
+            if (dataHelper.ParentAlias == null)
             {
-                JalleRa.Error("LegacyDeviceLandingPage.ProcessEvent - ERROR - ParentIDAlias is null!");
+                JalleRa.Error("LegacyDeviceLandingPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -62,7 +65,7 @@ namespace EvdeNix
         }
         private bool IsMyEvent(CJEventDataHelper dataHelper_I)
         {
-            if (dataHelper_I.ParentIDAlias == "@learningpage")
+            if (dataHelper_I.ParentAlias == "@learningpage")
             {
                 return true;
             }
@@ -75,7 +78,7 @@ namespace EvdeNix
         {
             foreach(CJEventDataHelper iter in mCachedEvents.ToList())
             {
-                if(iter.TargetIDAlias == targetAlias_I)
+                if(iter.TargetAlias == targetAlias_I)
                 {
                     return iter;
                 }
@@ -98,6 +101,8 @@ namespace EvdeNix
         }
         private void WebView_WebMessageReceived(Microsoft.UI.Xaml.Controls.WebView2 sender, CoreWebView2WebMessageReceivedEventArgs args)
         {
+            // Notify Model from "OPEN IN WEB BROWSER" button
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0ul, "@learningpage", 0ul, "@opendefaultwebbrowserbutton", JsonObject.Parse(args.TryGetWebMessageAsString())));
         }
 
         private void WebView_PointerEntered(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)

@@ -13,6 +13,525 @@ namespace EvdeNix
     internal sealed partial class MainWindow : Window
     {
         /// ///////////////////////////////////////////////////////////////////////////
+        /// The window: the managers the controller routes to, the frame that shows the pages,
+        /// the panels the managers show and hide
+        /// ///////////////////////////////////////////////////////////////////////////
+
+        private static readonly bool TraceActive = false;
+
+        internal enum EWorkflowMenuItemTags
+        {
+            Launch = 0,         // CWorkflowItemData.LaunchItemTag
+            NewWorkflow = 1     // CWorkflowItemData.NewItemTag
+        }
+
+        // The managers ProcessedByManager routes to; all of them exist once the window does.
+        internal static CWinUINavigationBarManager NavbarMgr { get; private set; }
+        internal static CWinUIDeviceSidebarManager DevSidebarMgr { get; private set; }
+        internal static CWinUIOSSSidebarManager OssSidebarMgr { get; private set; }
+        internal static CWinUIQuickHelpBarManager QuickHelpbarMgr { get; private set; }
+        internal static CWinUIActionSidebarManager AsbSidebarMgr { get; private set; }
+        internal static CWinUIAppSettingsManager AppSettingsMgr { get; private set; }
+        internal static CWinUIDialogManager DialogMgr { get; private set; }
+        internal static CWinUIPSGSidebarManager PsgSidebarMgr { get; private set; }
+
+        private readonly TrulyObservableCollection<CNavViewItem> mDevSidebarItems = new TrulyObservableCollection<CNavViewItem>();
+        private readonly TrulyObservableCollection<CNavViewItem> mOssSidebarItems = new TrulyObservableCollection<CNavViewItem>();
+        private readonly TrulyObservableCollection<CNavViewItem> mAsbSidebarItems = new TrulyObservableCollection<CNavViewItem>();
+        private readonly TrulyObservableCollection<CNavViewItem> mPsgSidebarItems = new TrulyObservableCollection<CNavViewItem>();
+
+        /// <summary>
+        /// One instance per page type: pages register themselves with the controller once, in
+        /// their constructor, so the page shown must stay the one that was registered.
+        /// </summary>
+        private readonly System.Collections.Generic.Dictionary<Type, Page> mPageCache = new System.Collections.Generic.Dictionary<Type, Page>();
+
+        /// <summary>
+        /// The one content dialog that is open; WinUI allows one at a time per window.
+        /// </summary>
+        private ContentDialog mOpenContentDialog = null;
+
+        internal CAppSettingsBarListData AppSettingsList { get; } = new CAppSettingsBarListData();
+        internal int CurWorkflowListItemTag { get; set; } = -1;
+        internal CBindableValue<string> HoverAppName = new CBindableValue<string>(string.Empty);
+        internal CBindableValue<string> HoverAppTag = new CBindableValue<string>(string.Empty);
+
+        // Sidebar width: NewWindowWidth (star) is the sidebar column, DoubleWindowWidth (star) the
+        // content column, so the sidebar keeps 1/4.9 of the width.
+        internal CBindableValue<double> DoubleWindowWidth = new CBindableValue<double>(3.9);
+        internal CBindableValue<GridLength> NewWindowWidth = new CBindableValue<GridLength>(new GridLength(1, GridUnitType.Star));
+        private GridLength lastRecordedWidth = new GridLength(1, GridUnitType.Star);
+        private readonly GridLength SidebarFullClosed = new GridLength(0);
+        private string currentPage = string.Empty;
+
+        // Pages the action sidebar and the dialogs reset when a remap is dismissed; each page sets
+        // its own entry.
+        internal ExpressKeysSettingsPage EKPage { get; set; } = null;
+        internal DialSettingsPage DSPage { get; set; } = null;
+        internal OSSRadialMenuDefinitionPage RadialPage { get; set; } = null;
+
+        internal bool isActionSidebarVisible = false;
+
+        // Pen setting groups: the event that last opened the PSG sidebar, and whether the sidebar
+        // may show (off while the create dialog is up).
+        internal CWCtrJEvent PsgSBOpenEvt { get; set; } = null;
+        internal bool PsgSetVisEnabled { get; set; } = true;
+
+        internal MainWindow()
+        {
+            this.InitializeComponent();
+
+            // Every manager exists before ConnectIF lets the backend's first event in.
+            NavbarMgr = new CWinUINavigationBarManager();
+            DevSidebarMgr = new CWinUIDeviceSidebarManager(DevSidebarNavView, mDevSidebarItems);
+            OssSidebarMgr = new CWinUIOSSSidebarManager(OssSidebarNavView, mOssSidebarItems);
+            QuickHelpbarMgr = new CWinUIQuickHelpBarManager();
+            AsbSidebarMgr = new CWinUIActionSidebarManager(ActionSidebarNavView, mAsbSidebarItems);
+            AppSettingsMgr = new CWinUIAppSettingsManager();
+            DialogMgr = new CWinUIDialogManager();
+            PsgSidebarMgr = new CWinUIPSGSidebarManager(PsgSidebarNavView, mPsgSidebarItems);
+
+            DevSidebarNavView.MenuItemsSource = mDevSidebarItems;
+            OssSidebarNavView.MenuItemsSource = mOssSidebarItems;
+            ActionSidebarNavView.MenuItemsSource = mAsbSidebarItems;
+            PsgSidebarNavView.MenuItemsSource = mPsgSidebarItems;
+
+            AppSettingsBarListItems.ItemsSource = AppSettingsList.ContentList;
+            AppSettingsList.SelectedUIIndex.PropertyChanged += (_, _) => AppSettingsBarListItems.SelectedIndex = AppSettingsList.SelectedUIIndex.Value;
+            AppSettingsList.IsEnabled.PropertyChanged += (_, _) => AppSettingsBarAddButton.IsEnabled = AppSettingsList.IsEnabled.Value;
+
+            NewWindowWidth.PropertyChanged += (_, _) => sideBarColumn.Width = NewWindowWidth.Value;
+            DoubleWindowWidth.PropertyChanged += (_, _) => contentColumn.Width = new GridLength(DoubleWindowWidth.Value, GridUnitType.Star);
+
+            HelpMenuTip.Target = helpButton;
+            OssActionPopupTip.Target = OssSidebarNavView;
+            OssThreeDotPopupTip.Target = OssSidebarNavView;
+
+            this.SizeChanged += Window_SizeChanged;
+        }
+
+        // ----------------------------------------
+        // Dialogs and navigation
+
+        internal async void ShowContentDialog(ContentDialog dialog_I)
+        {
+            if (ReferenceEquals(mOpenContentDialog, dialog_I))
+                return;
+
+            mOpenContentDialog?.Hide();
+
+            mOpenContentDialog = dialog_I;
+            dialog_I.XamlRoot = this.Content.XamlRoot;
+            await dialog_I.ShowAsync();
+
+            // ShowAsync returns once the dialog has closed, by HideContentDialog or by its buttons.
+            if (ReferenceEquals(mOpenContentDialog, dialog_I))
+                mOpenContentDialog = null;
+        }
+
+        internal void HideContentDialog(ContentDialog dialog_I)
+        {
+            dialog_I.Hide();
+
+            if (ReferenceEquals(mOpenContentDialog, dialog_I))
+                mOpenContentDialog = null;
+        }
+
+        /// <summary>
+        /// The tag is a navigation bar tag, a device or OSS sidebar tag, or a page name; the
+        /// managers know which page each stands for.
+        /// </summary>
+        internal void NavigateToPage(string tag_I)
+        {
+            Type pageType = NavbarMgr.GetPageClassType(tag_I) ?? DevSidebarMgr.GetPageClassType(tag_I) ?? OssSidebarMgr.GetPageClassType(tag_I);
+            if (pageType == null)
+            {
+                JalleRa.Warning(TraceActive, $"MainWindow.NavigateToPage - no page for tag: {tag_I}");
+                return;
+            }
+
+            currentPage = tag_I;
+
+            if (!mPageCache.TryGetValue(pageType, out Page page))
+            {
+                page = (Page)Activator.CreateInstance(pageType, true);
+                mPageCache.Add(pageType, page);
+            }
+            if (!ReferenceEquals(ContentFrame.Content, page))
+                ContentFrame.Content = page;
+
+            // The bonus pack, settings and profile pages use the whole width (see Window_SizeChanged).
+            if (currentPage == "BonusPackPage" || currentPage == "settingsButton" || currentPage == "profileButton")
+                sideBarColumn.Width = SidebarFullClosed;
+            else
+                sideBarColumn.Width = lastRecordedWidth;
+        }
+
+        internal void NotifyGoToNextPage(EOssNextPageType nextPage_I)
+        {
+            string tag = nextPage_I switch
+            {
+                EOssNextPageType.EHomePage => "OSSLandingPage",
+                EOssNextPageType.EGridPanelLayoutPage => "OSSGridPanelLayoutPage",
+                EOssNextPageType.ERadialMenuLayoutPage => "OSSRadialMenuLayoutPage",
+                EOssNextPageType.EPenGestureLayoutPage => "OSSPenGestureLayoutPage",
+                EOssNextPageType.EGridPanelDefinitionPage => "OSSGridPanelDefinitionPage",
+                EOssNextPageType.ERadialMenuDefinitionPage => "OSSRadialMenuDefinitionPage",
+                EOssNextPageType.EPenGestureDefinitionPage => "OSSPenGestureDefinitionPage",
+                _ => string.Empty
+            };
+
+            if (string.IsNullOrEmpty(tag))
+                JalleRa.Warning(TraceActive, $"MainWindow.NotifyGoToNextPage - no page for {nextPage_I}");
+            else
+                NavigateToPage(tag);
+        }
+
+        // ----------------------------------------
+        // Navigation bar and help menu
+
+        internal void SetSettingsAlert(bool show_I)
+        {
+            settingsButtonAlert.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        internal void SetProfileAlert(bool show_I)
+        {
+            profileButtonAlert.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        internal void ShowProfileButton(bool show_I)
+        {
+            profileButton.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        internal void SetBonusPackVisibility(Visibility visibility_I)
+        {
+            bonusPackTab.Visibility = visibility_I;
+        }
+
+        internal void SetInstantStrokelineVisibility(Visibility visibility_I)
+        {
+            instantStrokelineTab.Visibility = visibility_I;
+        }
+
+        internal void SetInstantStrokelineVisibility2(Visibility visibility_I)
+        {
+            instantStrokeline2Tab.Visibility = visibility_I;
+        }
+
+        internal void ShowHideHelpMenu(bool show_I)
+        {
+            HelpMenuTip.IsOpen = show_I;
+        }
+
+        /// <summary>
+        /// The alias is "@" + the lower-case name of the help menu element.
+        /// </summary>
+        internal void SetHelpMenuElementShowHide(string alias_I, bool show_I)
+        {
+            foreach (UIElement child in HelpMenuPanel.Children)
+            {
+                if (child is FrameworkElement element && CUIAlias.ElementIDToAlias(element.Name).Equals(alias_I))
+                {
+                    element.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+                    return;
+                }
+            }
+            JalleRa.Warning(TraceActive, $"MainWindow.SetHelpMenuElementShowHide - no element for {alias_I}");
+        }
+
+        /// <summary>
+        /// Social media buttons, by network name: "facebook" is HelpMenuFacebookButton.
+        /// </summary>
+        internal void SetSoMeElementShowHide(string name_I, bool show_I)
+        {
+            foreach (UIElement child in HelpMenuSoMePanel.Children)
+            {
+                if (child is FrameworkElement element && element.Name.Equals($"helpmenu{name_I}button", StringComparison.OrdinalIgnoreCase))
+                {
+                    element.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+                    return;
+                }
+            }
+            JalleRa.Warning(TraceActive, $"MainWindow.SetSoMeElementShowHide - no element for {name_I}");
+        }
+
+        private void NavbarView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
+        {
+            if (args.InvokedItemContainer?.Tag != null)
+                NavbarMgr.NotifyModelItemClick(args.InvokedItemContainer.Tag.ToString());
+        }
+
+        private void HelpMenuElement_Click(object sender, RoutedEventArgs e)
+        {
+            HelpMenuTip.IsOpen = false;
+            NavbarMgr.NotifyModelHelpMenuEvent(((FrameworkElement)sender).Name, EWEventID.EClick);
+        }
+
+        // ----------------------------------------
+        // Quick help bar
+
+        internal void UpdateQHBText(string text_I)
+        {
+            QuickHelpBarText.Text = text_I;
+        }
+
+        /// <summary>
+        /// Hover on the navigation bar entries, the help menu and the application settings bar:
+        /// the model answers with the text for the quick help bar.
+        /// </summary>
+        private void QHBElement_PointerEntered(object sender, PointerRoutedEventArgs e)
+        {
+            SendQHBElementNotify((FrameworkElement)sender, EWEventID.EEnter);
+        }
+
+        private void QHBElement_PointerExited(object sender, PointerRoutedEventArgs e)
+        {
+            SendQHBElementNotify((FrameworkElement)sender, EWEventID.EExit);
+        }
+
+        private void SendQHBElementNotify(FrameworkElement element_I, EWEventID event_I)
+        {
+            if (element_I is NavigationViewItem)
+                CWinUIElementController.SendQHBNotify(event_I, "@navbar", CUIAlias.ElementIDToAlias(element_I.Tag.ToString()));
+            else if (element_I.Name.StartsWith("HelpMenu"))
+                CWinUIElementController.SendQHBNotify(event_I, "@helpmenu", CUIAlias.ElementIDToAlias(element_I.Name));
+            else
+                CWinUIElementController.SendQHBNotify(event_I, "@appsettingsbar", CUIAlias.ElementIDToAlias(element_I.Name));
+        }
+
+        // ----------------------------------------
+        // Panels: device, OSS, action and PSG sidebars, application settings bar
+
+        internal void SetDeviceSidebarVisibility(bool show_I)
+        {
+            DevSidebarNavView.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        internal void SetOssSidebarVisibility(bool show_I)
+        {
+            OssSidebarPanel.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+            // the OSS sidebar takes the device sidebar's place
+            DevSidebarNavView.Visibility = show_I ? Visibility.Collapsed : Visibility.Visible;
+        }
+
+        internal void SetAsbSidebarVisibility(bool show_I)
+        {
+            isActionSidebarVisible = show_I;
+            sideBar.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        /// <summary>
+        /// While PsgSetVisEnabled is off (the PSG create dialog is up) the sidebar is not shown.
+        /// </summary>
+        internal void SetPSGSidebarVisibility(bool show_I)
+        {
+            if (show_I && !PsgSetVisEnabled)
+                return;
+
+            PsgSideBar.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        /// <summary>
+        /// Sends the event that last opened the PSG sidebar again, so the model reopens it once
+        /// the create dialog is gone.
+        /// </summary>
+        internal void PsgSendLastSBOpenEvent()
+        {
+            PsgSetVisEnabled = true;
+
+            if (PsgSBOpenEvt != null)
+                CWinUIElementController.NotifyModel(PsgSBOpenEvt);
+        }
+
+        internal void SetAppSettingsVisibility(bool show_I)
+        {
+            AppSettingsBar.Visibility = show_I ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        internal void SetAppRemoveEnabled(bool enable_I)
+        {
+            AppSettingsBarRemoveButton.IsEnabled = enable_I;
+        }
+
+        internal void SetAppSettingsCurrentPageName(string pageName_I)
+        {
+            AppSettingsMgr.CurrentSettingPageName = pageName_I;
+        }
+
+        private void DevSidebarNavView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
+        {
+            if (args.InvokedItemContainer?.Tag != null)
+                DevSidebarMgr.NotifyModelItemClick(args.InvokedItemContainer.Tag.ToString());
+        }
+
+        private void OssSidebarNavView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
+        {
+            if (args.InvokedItemContainer?.Tag != null)
+                OssSidebarMgr.NotifyModelItemClick(args.InvokedItemContainer.Tag.ToString());
+        }
+
+        private void ActionSidebarNavView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
+        {
+            if (args.InvokedItemContainer?.Tag != null)
+                AsbSidebarMgr.NotifyModelControlEvent(args.InvokedItemContainer.Tag.ToString(), EWEventID.ESet);
+        }
+
+        private void PsgSidebarNavView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
+        {
+            if (args.InvokedItemContainer?.Tag != null)
+                PsgSidebarMgr.NotifyModelItemClick(args.InvokedItemContainer.Tag.ToString());
+        }
+
+        // action sidebar entries: the item's own handlers
+        private void ActionSidebarItem_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((sender as FrameworkElement)?.DataContext as CNavViewItem)?.OnNavViewItem_Loaded(sender, e);
+        }
+
+        private void ActionSidebarItem_PointerEntered(object sender, PointerRoutedEventArgs e)
+        {
+            ((sender as FrameworkElement)?.DataContext as CNavViewItem)?.OnNavViewItem_PointerEntered(sender, e);
+        }
+
+        private void ActionSidebarItem_PointerExited(object sender, PointerRoutedEventArgs e)
+        {
+            ((sender as FrameworkElement)?.DataContext as CNavViewItem)?.OnNavViewItem_PointerExited(sender, e);
+        }
+
+        // ----------------------------------------
+        // OSS sidebar: home button and pop-ups
+
+        internal void HomeButtonSelected(bool selected_I)
+        {
+            OssHomeButton.IsChecked = selected_I;
+        }
+
+        internal void OssShowHideActionPopup(bool show_I)
+        {
+            OssActionPopupTip.IsOpen = show_I;
+        }
+
+        internal void OssShowHideThreeDotPopup(bool show_I)
+        {
+            OssThreeDotPopupTip.IsOpen = show_I;
+        }
+
+        private void OssHomeButton_Click(object sender, RoutedEventArgs e)
+        {
+            OssSidebarMgr.NotifyModelItemClick("@osshomebuttonlistitem");
+        }
+
+        private void OssThreeDotButton_Click(object sender, RoutedEventArgs e)
+        {
+            OssShowHideThreeDotPopup(false);
+            OssSidebarMgr.NotifyModelItemClick("@ossthreedotindicator");
+        }
+
+        /// <summary>
+        /// Rename or delete for the item the popup was shown for: the popup's data (with its
+        /// wctrviewid_map) goes back with the click.
+        /// </summary>
+        private void OssActionPopupButton_Click(object sender, RoutedEventArgs e)
+        {
+            OssShowHideActionPopup(false);
+            JsonObject jobj = OssSidebarMgr.CachedActionPopupTargetData ?? new JsonObject();
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@osssidebaractionpopup",
+                0, CUIAlias.ElementIDToAlias(((FrameworkElement)sender).Name), jobj));
+        }
+
+        // ----------------------------------------
+        // Application settings bar and workflows
+
+        private void AppSettingsBarListItems_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (e.ClickedItem is CAppSettingsBarEntry entry)
+                SelectWorkflowByUniqueID(entry.ParentID, entry.TargetID);
+        }
+
+        private void AppSettingsItem_PointerEntered(object sender, PointerRoutedEventArgs e)
+        {
+            if ((sender as FrameworkElement)?.DataContext is CAppSettingsBarEntry entry)
+                SetHoverApp(entry.Tag.Value);
+        }
+
+        private void AppSettingsBarButton_Click(object sender, RoutedEventArgs e)
+        {
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@appsettingsbar",
+                0, CUIAlias.ElementIDToAlias(((FrameworkElement)sender).Name), new JsonObject()));
+        }
+
+        private void AppSettingsBarDefaultButton_Click(object sender, RoutedEventArgs e)
+        {
+            AppSettingsMgr.SendAppSettingsBarDefaultEvent();
+        }
+
+        /// <summary>
+        /// Selects the application settings bar entry (one application with one workflow) by the
+        /// IDs the model gave it; the model answers with the selection.
+        /// </summary>
+        private void SelectWorkflowByUniqueID(ulong parentID_I, ulong targetID_I)
+        {
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, parentID_I, "@appsettingsbar",
+                targetID_I, "@appsettingsbarlistitem", new JsonObject()));
+        }
+
+        /// <summary>
+        /// Asks the model for the workflow list of the application; it answers with
+        /// @wsworkflowitemslist.
+        /// </summary>
+        internal void SendNotifyForWorkflowListPopupButton(uint appID_I)
+        {
+            JsonObject jitemData = new JsonObject { { "ws_workflowitem_associatedappid", JsonValue.CreateNumberValue(appID_I) } };
+            SendWorkflowItemEventToCC("@wsworkflowlistpopupbutton", EWEventID.EClick, new JsonObject { { "item_data", jitemData } });
+        }
+
+        private void WorkflowListFlyout_Opening(object sender, object e)
+        {
+            int selIndx = AppSettingsList.SelectedUIIndex.Value;
+            if ((selIndx < 0) || (selIndx >= AppSettingsList.ContentList.Count))
+                return;
+
+            CAppSettingsBarEntry appEntry = AppSettingsList.ContentList[selIndx];
+            WorkflowListItems.ItemsSource = appEntry.WorkflowItemList;
+            SendNotifyForWorkflowListPopupButton(appEntry.AppID);
+        }
+
+        /// <summary>
+        /// Launch and new have buttons of their own in the model; a defined workflow becomes the
+        /// workflow of the selected application.
+        /// </summary>
+        private void WorkflowMenuItemButton_Click(object sender, RoutedEventArgs e)
+        {
+            int curTag = Convert.ToInt32(((FrameworkElement)sender).Tag.ToString());
+            switch (curTag)
+            {
+                case (int)EWorkflowMenuItemTags.Launch:
+                    SendWorkflowItemEventToCC("@wsworkflowlistlaunchbutton", EWEventID.EClick, new JsonObject());
+                    break;
+                case (int)EWorkflowMenuItemTags.NewWorkflow:
+                    SendWorkflowItemEventToCC("@wsworkflowlistnewbutton", EWEventID.EClick, new JsonObject());
+                    break;
+                default:
+                    {
+                        CAppSettingsBarEntry appEntry = AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value];
+                        foreach (CWorkflowItemData wflItem in appEntry.WorkflowItemList.ToList())
+                        {
+                            if ((curTag == (long)wflItem.Tag.Value) && wflItem.Defined.Value)
+                            {
+                                SetWorkflowForApp(appEntry.AppID, wflItem.WorkflowID.Value);
+                                break;
+                            }
+                        }
+                    }
+                    break;
+            }
+            WorkflowListFlyout.Hide();
+        }
+
+
+        /// ///////////////////////////////////////////////////////////////////////////
         /// Workflow-related methods
         /// ///////////////////////////////////////////////////////////////////////////
         public void SetWorkflowForApp(uint appID_I, uint workflowID_I) {

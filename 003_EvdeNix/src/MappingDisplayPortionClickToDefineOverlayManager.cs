@@ -4,6 +4,7 @@ using Windows.Foundation;
 
 using EvdeNix.Helpers;
 using EvdeNix.EventData;
+using CIxnetecCenterLibraryUtilFunc = IxnetecCenterLibrary.Util.CIxnetecCenterLibraryUtilFunc;
 
 namespace EvdeNix
 {

@@ -537,7 +537,7 @@ namespace EvdeNix
             // with a corner resize.
             if (ScreenImageBBox.SelectedGrabber.Equals(EBoxCorner.Invalid))
             {
-                (sender as DravabexCanvas).ChangeCursor(InputSystemCursor.Create(InputSystemCursorShape.SizeAll));
+                (sender as WacCanvas).ChangeCursor(InputSystemCursor.Create(InputSystemCursorShape.SizeAll));
                 // Cleared here so the next move takes its first point fresh, giving a zero offset.
                 DraggingCanvasLastPoint = null;
                 DraggingCanvas = true;
@@ -547,7 +547,7 @@ namespace EvdeNix
         {
             if (ScreenImageBBox.SelectedGrabber.Equals(EBoxCorner.Invalid))
             {
-                (sender as DravabexCanvas).ChangeCursor(InputSystemCursor.Create(InputSystemCursorShape.Arrow));
+                (sender as WacCanvas).ChangeCursor(InputSystemCursor.Create(InputSystemCursorShape.Arrow));
                 DraggingCanvas = false;
             }
         }

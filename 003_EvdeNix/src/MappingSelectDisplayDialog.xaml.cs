@@ -26,20 +26,19 @@ using Windows.Storage;
 using Windows.Storage.Streams;
 using Windows.Web.Http;
 
-using static CIxnetecCenterLibraryUtilFunc;
+using static IxnetecCenterLibrary.Util.CIxnetecCenterLibraryUtilFunc;
 
 namespace EvdeNix
 {
     // To learn more about WinUI, the WinUI project structure,
     // and more about our project templates, see: http://aka.ms/winui-project-info.
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_ModifiersDialogWinRTTypeDetails))]
     internal sealed partial class MappingSelectDisplayDialog : ContentDialog
     {
         /// <summary>
         /// Trace output is on only when the dialog's bit is set in the global debug mask; every
         /// JalleRa call here passes this flag.
         /// </summary>
-        private static readonly bool TraceActive = (CWinUIConstants.DBGPF & CWinUIConstants.MODIFIERSDIALOG_PF) != 0;
+        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(MappingSelectDisplayDialog));
         private CDisplayItemData mSelectedItem = null;
 
         /// <summary>
@@ -191,7 +190,7 @@ namespace EvdeNix
                 {
                     JalleRa.Debug(TraceActive, $"  {di.DisplayNumber}, {di.MonInfo.monitor.Left}");
                 }
-                JalleRa.Debug(TraceActive, "Primary monitor is: " + CScreenCaptureHelper.GetPrimaryMonitor().name);
+                JalleRa.Debug(TraceActive, "Primary monitor is: " + ((MonitorInfo)CScreenCaptureHelper.GetPrimaryMonitor()).name);
             }
            
 
@@ -207,6 +206,9 @@ namespace EvdeNix
                     break;
                 }
             }
+
+            // The list is a new collection on every load; hand it and its selection to the list box.
+            this.Bindings.Update();
 
             // look, if the desktop mode was set to EScreen or EMonitor before the dialog was opened, then I need to set DisplayItemListBox.SelectedItem
             // to null here to make sure that its unset upon init-screen-shot rendered. if it was set to either of those modes, then this if-clause will be skipped

@@ -1,4 +1,3 @@
-using Microsoft.Graphics.Canvas;
 using Microsoft.UI;
 using Microsoft.UI.Input;
 using Microsoft.UI.Xaml;
@@ -34,7 +33,7 @@ using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;
 
-using CWUtilFunc = CIxnetecCenterLibraryUtilFunc;
+using CWUtilFunc = IxnetecCenterLibrary.Util.CIxnetecCenterLibraryUtilFunc;
 using Image = Microsoft.UI.Xaml.Controls.Image;
 using Popup = Microsoft.UI.Xaml.Controls.Primitives.Popup;
 using TranslateTransform = Microsoft.UI.Xaml.Media.TranslateTransform;
@@ -453,7 +452,7 @@ internal sealed partial class MappingSettingsPage : Page
       PrevDisplayAreaType = CurrentDisplayAreaType;
       CurrentDisplayAreaType = (EDisplayAreaType)selType;
 
-      if (selType.Equals((int)EDisplayAreaType.EDisplayMapToOneDisplay) || selType.Equals((int)EDisplayAreaType.EDisplayMapToFullDisplay))
+      if (selType.Equals((int)EDisplayAreaType.SelectMonitor) || selType.Equals((int)EDisplayAreaType.MapToFullDisplay))
       {
         data.SetNamedValue("item_data", JsonValue.CreateNumberValue(selType));
         CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@mappingmodepengroup", 0, "@mappingscreenarea", data));

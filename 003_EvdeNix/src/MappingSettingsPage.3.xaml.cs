@@ -22,7 +22,6 @@ namespace EvdeNix
 		[GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		[WinRTRuntimeClassName("Microsoft.UI.Xaml.IDataTemplateExtension")]
-		[WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_MainWindow_MainWindow_obj23_BindingsWinRTTypeDetails))]
 		private class MappingSettingsPage_obj3_Bindings : IDataTemplateExtension, IDataTemplateComponent, IComponentConnector, IMappingSettingsPage_Bindings
 		{
 			private CMappingSettingsPageData dataRoot;
@@ -377,7 +376,6 @@ namespace EvdeNix
 		[GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		[WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-		[WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
 		private partial class MappingSettingsPage_obj1_Bindings : IComponentConnector, IMappingSettingsPage_Bindings
 		{
 			private global::EvdeNix.MappingSettingsPage dataRoot;

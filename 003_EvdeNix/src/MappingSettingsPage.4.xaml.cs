@@ -1,16 +1,10 @@
 namespace EvdeNix
 {
-    [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     internal sealed partial class MappingSettingsPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         /// <summary>
         /// MappingSettingsPage_obj1_Bindings implements the generated functionality for compiled binding.
         /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         private partial class MappingSettingsPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IMappingSettingsPage_Bindings
         {
             /// <summary>

@@ -429,9 +429,7 @@ namespace EvdeNix
         /// </summary>
         private void Update_MappingSettingsPageData_BottomScreenImageRect_Height(double obj, int phase)
         {
-            // The setter runs only when the phase argument shares a bit with NOT_PHASED. Any other
-            // phase leaves the control unchanged.
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_FrameworkElement_Height( obj65, obj);
             }
@@ -439,7 +437,7 @@ namespace EvdeNix
         // Update path for MappingSettingsPageData.BottomScreenBitmapImage
         private void Update_MappingSettingsPageData_BottomScreenBitmapImage(global::Microsoft.UI.Xaml.Media.Imaging.BitmapImage obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 // A null bitmap is passed through unchanged, so the image element's source is set
                 // to null rather than skipped.
@@ -457,7 +455,7 @@ namespace EvdeNix
             // geometry they last received.
             if (obj != null)
             {
-                if ((phase & (NOT_PHASED )) != 0)
+                if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                            {
                     // Sides go top, right, bottom, left. Each side feeds its own Path element, so
                     // the order matters only for the sequence of visual updates, not for the
@@ -472,7 +470,7 @@ namespace EvdeNix
         // Update path for BBoxTop.TopSide
         private void Update_BBoxTop_TopSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 // The side is held as a path-markup string and parsed into a Geometry when it is
                 // set. For example, "M 0,0 L 100,0" becomes one horizontal segment 100 units long.
@@ -483,7 +481,7 @@ namespace EvdeNix
         // Update path for BBoxTop.RightSide
         private void Update_BBoxTop_RightSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj67, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -491,7 +489,7 @@ namespace EvdeNix
         // Update path for BBoxTop.BottomSide
         private void Update_BBoxTop_BottomSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj68, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -499,7 +497,7 @@ namespace EvdeNix
         // Update path for BBoxTop.LeftSide
         private void Update_BBoxTop_LeftSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj69, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -513,7 +511,7 @@ namespace EvdeNix
             bindingsTracking.UpdateChildListeners_BBoxBottom(obj);
             if (obj != null)
             {
-                if ((phase & (NOT_PHASED )) != 0)
+                if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                            {
                     // Same side order as the top box, writing to a separate set of Path elements.
                     this.Update_BBoxBottom_TopSide( obj.TopSide, phase);
@@ -526,7 +524,7 @@ namespace EvdeNix
         // Update path for BBoxBottom.TopSide
         private void Update_BBoxBottom_TopSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj70, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -534,7 +532,7 @@ namespace EvdeNix
         // Update path for BBoxBottom.RightSide
         private void Update_BBoxBottom_RightSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj71, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -542,7 +540,7 @@ namespace EvdeNix
         // Update path for BBoxBottom.BottomSide
         private void Update_BBoxBottom_BottomSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj72, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -550,7 +548,7 @@ namespace EvdeNix
         // Update path for BBoxBottom.LeftSide
         private void Update_BBoxBottom_LeftSide(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj73, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -560,7 +558,7 @@ namespace EvdeNix
         {
             // Each of the four corner attachments is an independent path string on the page data.
             // Changing one corner reparses only that corner's geometry.
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj74, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -568,7 +566,7 @@ namespace EvdeNix
         // Update path for MappingSettingsPageData.BBTopRightAttach
         private void Update_MappingSettingsPageData_BBTopRightAttach(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj75, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -576,7 +574,7 @@ namespace EvdeNix
         // Update path for MappingSettingsPageData.BBBottomRightAttach
         private void Update_MappingSettingsPageData_BBBottomRightAttach(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj76, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }
@@ -584,7 +582,7 @@ namespace EvdeNix
         // Update path for MappingSettingsPageData.BBBottomLeftAttach
         private void Update_MappingSettingsPageData_BBBottomLeftAttach(string obj, int phase)
         {
-            if ((phase & (NOT_PHASED )) != 0)
+            if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                        {
                 XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Path_Data( obj77, (global::Microsoft.UI.Xaml.Media.Geometry)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Geometry), obj), null);
             }

@@ -22,7 +22,7 @@ namespace EvdeNix
                         string propName = e.PropertyName;
                         // The sender is cast rather than assumed. A sender of any other type
                         // leaves src null, and every branch below then skips its update.
-                        var src = sender as global::EvdeNix.Appearance.Settings.MappingSettingsObj.CMappingSettingsAdvancedData;
+                        var src = sender as global::EvdeNix.CMappingSettingsAdvancedData;
 
                         // A null or empty property name means any property may have changed, so
                         // every tracked value is re-read and pushed in one pass.
@@ -145,7 +145,7 @@ namespace EvdeNix
                 /// Keeps exactly one subscription, on the object currently bound. Passing the same
                 /// instance again does nothing, so repeated calls never attach a second handler.
                 /// </summary>
-                public void UpdateChildListeners_MappingSettingsAdvancedData(global::EvdeNix.Appearance.Settings.MappingSettingsObj.CMappingSettingsAdvancedData obj)
+                public void UpdateChildListeners_MappingSettingsAdvancedData(global::EvdeNix.CMappingSettingsAdvancedData obj)
                 {
                     if (obj != cache_MappingSettingsAdvancedData)
                     {
@@ -176,7 +176,7 @@ namespace EvdeNix
                     if ((bindings = TryGetBindingObject()) != null)
                     {
                         string propName = e.PropertyName;
-                        var src = sender as global::EvdeNix.Canvas.CCanvasBoundingBox;
+                        var src = sender as global::EvdeNix.CCanvasBoundingBox;
 
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -224,7 +224,7 @@ namespace EvdeNix
                 /// The top and bottom boxes share a type but have separate caches and handlers. A
                 /// change on one box therefore updates only the controls bound to that box.
                 /// </summary>
-                public void UpdateChildListeners_BBoxTop(global::EvdeNix.Canvas.CCanvasBoundingBox obj)
+                public void UpdateChildListeners_BBoxTop(global::EvdeNix.CCanvasBoundingBox obj)
                 {
                     if (obj != cache_BBoxTop)
                     {
@@ -250,7 +250,7 @@ namespace EvdeNix
                     if ((bindings = TryGetBindingObject()) != null)
                     {
                         string propName = e.PropertyName;
-                        var src = sender as global::EvdeNix.Canvas.CCanvasBoundingBox;
+                        var src = sender as global::EvdeNix.CCanvasBoundingBox;
 
                         if (string.IsNullOrEmpty(propName))
                         {
@@ -297,7 +297,7 @@ namespace EvdeNix
                 /// <summary>
                 /// Same single-subscription rule as for the top box, kept in its own cache.
                 /// </summary>
-                public void UpdateChildListeners_BBoxBottom(global::EvdeNix.Canvas.CCanvasBoundingBox obj)
+                public void UpdateChildListeners_BBoxBottom(global::EvdeNix.CCanvasBoundingBox obj)
                 {
                     if (obj != cache_BBoxBottom)
                     {

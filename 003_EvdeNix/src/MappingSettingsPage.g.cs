@@ -6,11 +6,129 @@ namespace EvdeNix
     /// MappingSettingsPage
     /// </summary>
     [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     internal sealed partial class MappingSettingsPage : 
         global::Microsoft.UI.Xaml.Controls.Page, 
         global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Grid PageGrid;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ColumnDefinition VerticalDividerLineCol;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ColumnDefinition AdvancedSettingsButtonCol;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RowDefinition SettingsRow;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button advancedSettingsButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Shapes.Rectangle VerticalDivider;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.StackPanel AdvancedSettingsOptionsStackPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock AdvancedSettingsLabelTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Shapes.Rectangle HorizontalDivider;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ContentControl MouseHeightContentControl;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ContentControl MouseAccelerationContentControl;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ContentControl MouseSpeedContentControl;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RelativePanel MouseSpeedRelativePanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock MouseSpeedPromptTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Slider MouseSpeedSlider;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RelativePanel MouseAccelerationRelativePanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock MouseAccelerationPromptTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Slider MouseAccelerationSlider;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RelativePanel MouseHeightRelativePanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock MouseHeightPromptTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Slider MouseHeightSlider;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock StylusModePromptTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButtons StylusModeRadioButtons;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton PenModeRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton MouseModeRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock ShowAdvancedOptionsPromptTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ToggleSwitch ShowAdvancedOptionsToggleSwitch;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.StackPanel MappingOptionsStackPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ContentControl DisplayMappingContentControl;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ContentControl ForceProportionsContentControl;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ContentControl TabletMappingContentControl;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button DisplayToggleRecommendedButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.StackPanel TabletMappingStackPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock TabletMappingAreaLabelTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButtons TabletMappingRadioButtons;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton TabletMappingUseFullAreaRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton TabletMappingUseCustomAreaRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.StackPanel ForceProportionsStackPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button ForceProportionsButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.ToggleSwitch ForceProportionsToggleSwitch;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.StackPanel DisplayMappingStackPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock DisplayMappingLabelTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButtons MapToDisplayRadioButtons;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton MapToFullOrDisplayAllRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton SelectOneDisplayRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RadioButton SelectDisplayPortionRadioButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Canvas MappingCanvas;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Canvas MouseModePromptCanvas;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button InactiveAreaDetectedButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Image MoreInfoButtonIcon;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock InactiveAreaDetectedTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Image MouseModePromptIcon;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock MouseModePromptTextBlock;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Image TopScreenImage;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Image DeviceImage;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Shapes.Rectangle UnmappedOverlayRectangle;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Image BottomScreenImage;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private bool _contentLoaded;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private IMappingSettingsPage_Bindings Bindings;
 
         private static readonly bool TraceActive = false;
 

@@ -13,6 +13,7 @@ using WinRT.Interop;
 using EvdeNix.Helpers;
 using EvdeNix.EventData;
 using EvdeNix.Interface;
+using CIxnetecCenterLibraryUtilFunc = IxnetecCenterLibrary.Util.CIxnetecCenterLibraryUtilFunc;
 
 namespace EvdeNix
 {

@@ -1,3 +1,4 @@
+using System;
 using EvdeNix.EventData;
 using EvdeNix.Helpers;
 using EvdeNix.Interface;

@@ -12,7 +12,7 @@ namespace EvdeNix;
 /// </summary>
 internal sealed partial class NewsDialog : ContentDialog
 {
-    private static readonly bool TraceActive = CTraceSwitches.CompareTraceSwitch("NEWS_DIALOG_TRACE");
+    private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(NewsDialog));
 
     /// <summary>
     ///     The URL to display data from

@@ -23,7 +23,7 @@ internal sealed partial class NoDeviceInfoDialog : ContentDialog
     /// Error logging from SetDialogText and supportButton_Click is written only when this switch is
     /// on.
     /// </summary>
-    private static readonly bool TraceActive = CTraceSwitches.CompareTraceSwitch("WINUIELEMENT_NODEVICEINFODIALOG_TRACE_SWITCH");
+    private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(NoDeviceInfoDialog));
 
     /// <summary>
     /// Items are keyed by ItemId and only the first item with a given ID is kept.

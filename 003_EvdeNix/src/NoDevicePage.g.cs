@@ -17,7 +17,18 @@ namespace EvdeNix
         
         private readonly List<string> mExpectedAliasList;
 
-        private string TagPrefix { get; set; }
+        private string TagPrefix { get; set; } = "ndp_";
+
+        internal NoDevicePage()
+        {
+            this.InitializeComponent();
+
+            mCachedItemsList = new Dictionary<ulong, CNavViewItem>();
+            // The page's own alias; its more-info button arrives as a child of it.
+            mExpectedAliasList = new List<string> { "@nodeviceattached" };
+
+            EvdeNix.Interface.CWinUIElementController.AddPage("NoDevicePage", this);
+        }
 
         private bool IsMyEvent(CJEventDataHelper dataHelper_I)
         {

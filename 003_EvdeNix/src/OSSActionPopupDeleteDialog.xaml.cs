@@ -23,6 +23,25 @@ namespace EvdeNix
         private readonly List<string> mExpectedAliasList;
         internal COSSActionPopupDeleteDialogData DialogData;
 
+        internal OSSActionPopupDeleteDialog()
+        {
+            TagPrefix = "ossapdd_";
+            mCachedItemsList = new Dictionary<UInt64, CNavViewItem>();
+            mExpectedAliasList = new List<string>
+            {
+                "@osssidebaractionpopupdeletedialogshortcutname",
+                "@osssidebaractionpopupdeletedialogokbutton",
+                "@osssidebaractionpopupdeletedialogcancelbutton"
+            };
+            // The buttons show these texts; a ContentDialog hides a button whose text is empty.
+            DialogData = new COSSActionPopupDeleteDialogData
+            {
+                DeletePrompt = CWinUIResourceManager.GetStringTranslation("Common_OK"),
+                CancelPrompt = CWinUIResourceManager.GetStringTranslation("Common_Cancel")
+            };
+            this.InitializeComponent();
+            CWinUIElementController.AddDialog("OSSActionPopupDeleteDialog", this);
+        }
 
         // Invokers
         internal void ShowDialog()
@@ -161,7 +180,7 @@ namespace EvdeNix
         {
             // Cancel tells the model first and then hides the dialog. The primary button relies on
             // the dialog's default close behavior.
-            NotifyModelControlEvent("@osssidebaractionpopuprenamedialogcancelbutton", EWEventID.EClick);
+            NotifyModelControlEvent("@osssidebaractionpopupdeletedialogcancelbutton", EWEventID.EClick);
             App.MainWin.HideContentDialog(this);
         }
 

@@ -3,7 +3,7 @@ using System.Threading;
 
 using EvdeNix.Helpers;
 using static EvdeNix.EventData.CWCtrJEvent;
-using EventData = EvdeNix.EventData.CWCtrJEvent;
+using CWCtrJEvent = EvdeNix.EventData.CWCtrJEvent;
 using ModelEventDelegate = EvdeNix.Interface.CWinUIElementController;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -23,7 +23,7 @@ namespace EvdeNix
         /// </summary>
         private class CJEventDataHelper : CJEventDataHelperBase
         {
-            public CJEventDataHelper(EventData event_I) : base(event_I) { }
+            public CJEventDataHelper(CWCtrJEvent event_I) : base(event_I) { }
         }
         private static readonly bool TraceActive = JalleRa.AppGetTraceActiveState();
 
@@ -35,7 +35,7 @@ namespace EvdeNix
 
         internal COSSReadOnlyPenGestureData ReadOnlyPenGestureData { get; set; } = new COSSReadOnlyPenGestureData();
 
-        private readonly Dictionary<ulong, EventData> mCachedItemsList = new Dictionary<ulong, EventData>();
+        private readonly Dictionary<ulong, CWCtrJEvent> mCachedItemsList = new Dictionary<ulong, CWCtrJEvent>();
         private string mCurrentName = string.Empty;
         /// <summary>
         /// Stays true only until the constructor finishes, so ValueChanged raised during
@@ -60,7 +60,7 @@ namespace EvdeNix
         /// The first event cached for a key is kept; later events with the same key are ignored
         /// rather than replacing it.
         /// </summary>
-        private void AddCachedItem(ulong key_I, EventData event_I)
+        private void AddCachedItem(ulong key_I, CWCtrJEvent event_I)
         {
             if (!mCachedItemsList.ContainsKey(key_I))
             {
@@ -94,7 +94,7 @@ namespace EvdeNix
         /// Returns false when the event is not for this page or has no parent alias, and true once
         /// it has been handled, even if the target or event ID is unknown.
         /// </summary>
-        internal bool ProcessEvent(EventData event_I)
+        internal bool ProcessEvent(CWCtrJEvent event_I)
         {
             CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
 
@@ -223,7 +223,7 @@ namespace EvdeNix
             JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ossSpeedSlider_ValueChanged sending sliderVal: {sliderVal}");
             var data = new JsonObject();
             data.SetNamedValue("item_data", JsonValue.CreateNumberValue(sliderVal));
-            ModelEventDelegate.NotifyModel(new EventData(EWEventID.ESet, 0, "@osspengesturereadonlydefinition", 0, "@osspengesturereadonlyspeed", data));
+            ModelEventDelegate.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@osspengesturereadonlydefinition", 0, "@osspengesturereadonlyspeed", data));
         }
     }
 }

@@ -39,6 +39,21 @@ sealed partial class PSGActionPopupDeleteDialog : ContentDialog
     internal CBindableValue<String> PromptText;
     String TagPrefix { get; set; }
 
+    internal PSGActionPopupDeleteDialog()
+    {
+        TagPrefix = "psgapdd_";
+        mCachedItemsList = new Dictionary<ulong, CNavViewItem>();
+        mExpectedAliasList = new List<string>
+        {
+            "@psgactionpopuppdeletedialogshortcutname",
+            "@psgactionpopuppdeletedialogokbutton",
+            "@psgactionpopuppdeletedialogcancelbutton"
+        };
+        PromptText = new CBindableValue<String>(String.Empty);
+        this.InitializeComponent();
+        CWinUIElementController.AddDialog("PSGActionPopupDeleteDialog", this);
+    }
+
     internal void ShowDialog()
     {
         IsOpen = true;

@@ -26,6 +26,23 @@ namespace EvdeNix
 		private readonly Dictionary<ulong, CNavViewItem> mCachedItemsList;
 		private readonly List<string> mExpectedAliasList;
 
+		internal PSGActionPopupRenameDialog()
+		{
+			DialogData = new CPSGActionPopupRenameDialogData();
+			TagPrefix = "psgaprd_";
+			CurrentName = string.Empty;
+			mCachedItemsList = new Dictionary<ulong, CNavViewItem>();
+			mExpectedAliasList = new List<string>
+			{
+				"@psgsidebaractionpopuprenamedialogshortcutname",
+				"@psgsidebaractionpopuprenamedialogrenamewarning",
+				"@psgsidebaractionpopuprenamedialogokbutton",
+				"@psgsidebaractionpopuprenamedialogcancelbutton"
+			};
+			this.InitializeComponent();
+			CWinUIElementController.AddDialog("PSGActionPopupRenameDialog", this);
+		}
+
 		#region CWinUIElementControllerInternalInterfaceImplementation
 		internal void ShowDialog()
 		{

@@ -199,7 +199,7 @@ namespace EvdeNix
             JsonObject item_data = new JsonObject();
             item_data.SetNamedValue(eITEMDATA, JsonValue.CreateStringValue(text_I));
 
-            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, ePSGCREATEDIALOGALIAS, ePSGCREATEDIALOGPSGNAME, item_data));
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, ePSGCREATEDIALOGALIAS, 0, ePSGCREATEDIALOGPSGNAME, item_data));
         }
 
         #endregion - Public Methods
@@ -236,12 +236,12 @@ namespace EvdeNix
             JsonObject item_data = new JsonObject();
             item_data.SetNamedValue(eITEMDATA, psgData);
 
-            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, ePSGCREATEDIALOGALIAS, ePSGCREATEDIALOGOKBUTTON, item_data));
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, ePSGCREATEDIALOGALIAS, 0, ePSGCREATEDIALOGOKBUTTON, item_data));
         }
 
         private void ContentDialog_SecondaryButtonClick(ContentDialog sender, ContentDialogButtonClickEventArgs e)
         {
-            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, ePSGCREATEDIALOGALIAS, ePSGPSGCREATEDIALOGCANCELBUTTON, new JsonObject()));
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, ePSGCREATEDIALOGALIAS, 0, ePSGPSGCREATEDIALOGCANCELBUTTON, new JsonObject()));
         }
 
         private void PsgNameTextBox_TextChanged(object sender, TextChangedEventArgs e)

@@ -3,7 +3,9 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using System;
 using Windows.Data.Json;
-using static EvdeNix.Helpers.JalleRa;
+using EvdeNix.EventData;
+using EvdeNix.Helpers;
+using EvdeNix.Interface;
 
 // To learn more about WinUI, the WinUI project structure,
 // and more about our project templates, see: http://aka.ms/winui-project-info.
@@ -11,7 +13,7 @@ using static EvdeNix.Helpers.JalleRa;
 namespace EvdeNix
 {
     // To learn how to build a localized product, please see: https://docs.microsoft.com/en-us/windows/uwp/design/globalizing/globalizing-portal
-    public sealed partial class ProfileDeviceEditDialog
+    internal sealed partial class ProfileDeviceEditDialog
     {
         public enum ProductType
         {
@@ -40,10 +42,10 @@ namespace EvdeNix
         /// </summary>
         public bool ProcessEvent(CWCtrJEvent event_I)
         {
-            if (event_I.TargetIDAlias == "@editdevicedialog" || event_I.TargetIDAlias == "@editpendialog")
+            if (event_I.TargetAlias == "@editdevicedialog" || event_I.TargetAlias == "@editpendialog")
                 return HandleDialogEvent(event_I);
 
-            if (event_I.ParentIDAlias == "@editdevicedialog" || event_I.ParentIDAlias == "@editpendialog")
+            if (event_I.ParentAlias == "@editdevicedialog" || event_I.ParentAlias == "@editpendialog")
                 return HandleItemEvent(event_I);
 
             return false;
@@ -56,7 +58,7 @@ namespace EvdeNix
                 case EWEventID.EShow:
                     // Any alias other than "@editdevicedialog" reaching here is treated as the pen
                     // dialog.
-                    mProductType = (event_I.TargetIDAlias == "@editdevicedialog") ? ProductType.Device : ProductType.Pen;
+                    mProductType = (event_I.TargetAlias == "@editdevicedialog") ? ProductType.Device : ProductType.Pen;
                     // Texts must be set before the dialog is shown, so it never opens with the
                     // previous product type's wording.
                     SetStaticText();
@@ -75,22 +77,22 @@ namespace EvdeNix
         }
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug($"ProfileDeviceEditDialog HandleItemEvent: {event_I.ParentIDAlias}, {event_I.TargetIDAlias} -> {event_I.EventID}");
+            JalleRa.Debug($"ProfileDeviceEditDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
             switch (event_I.EventID)
             {
                 case EWEventID.EUpdate:
                     // The device dialog receives the name as a plain string, while the pen dialog
                     // receives an object with "name" and "item_data".
-                    if (event_I.ParentIDAlias == "@editdevicedialog")
+                    if (event_I.ParentAlias == "@editdevicedialog")
                         ProductName.Text = event_I.ItemDataString;
                     else
                     {
-                        var productName = event_I.ItemData.GetNamedString("name");
+                        var productName = event_I.ItemDataObject.GetNamedString("name");
                         // An empty pen name falls back to a translated default, e.g. item_data 5
                         // looks up "TTS_5".
                         if (string.IsNullOrEmpty(productName))
                         {
-                            var productID = (int)event_I.ItemData.GetNamedNumber("item_data");
+                            var productID = (int)event_I.ItemDataObject.GetNamedNumber("item_data");
                             productName = CWinUIResourceManager.GetStringTranslation($"TTS_{productID}");
                         }
                         ProductName.Text = productName;

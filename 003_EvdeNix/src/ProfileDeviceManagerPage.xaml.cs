@@ -11,10 +11,13 @@ using System.Collections.Generic;
 using Windows.UI;
 using Windows.UI.Input.Inking;
 using Windows.Data.Json;
+using EvdeNix.EventData;
+using EvdeNix.Helpers;
+using EvdeNix.Interface;
 
 namespace EvdeNix
 {
-    public sealed partial class ProfileDeviceManagerPage : Page
+    internal sealed partial class ProfileDeviceManagerPage : Page
     {
         public ProfileDeviceManagerPage()
         {
@@ -246,9 +249,9 @@ namespace EvdeNix
         {
             // A null parent alias is rejected before IsMyEvent and reported with an error, kept
             // apart from events that simply belong to another page.
-            if (event_I.ParentIDAlias == null)
+            if (event_I.ParentAlias == null)
             {
-                JalleRa.Error("ProfileDeviceManagerPage.ProcessEvent - ERROR - ParentIDAlias is null!");
+                JalleRa.Error("ProfileDeviceManagerPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -263,7 +266,7 @@ namespace EvdeNix
             // Any alias that is matched returns true from its handler, even when the event id
             // inside it is unhandled or ignored. A false result here means only that the target
             // alias was unknown.
-            switch (event_I.TargetIDAlias)
+            switch (event_I.TargetAlias)
             {
                 case "@profiledevicemanagerpage":
                     return ProcessDevicePageEvent(event_I);
@@ -470,13 +473,13 @@ namespace EvdeNix
             {
                 case EWEventID.EUpdate:
                     {
-                        string name = event_I.ItemData.GetNamedString("name");
+                        string name = event_I.ItemDataObject.GetNamedString("name");
                         if(string.IsNullOrEmpty(name))
                         {
                             // A pen with an empty or missing name gets a translated default looked
                             // up by the key "TTS_" plus the item_data number, for example "TTS_5".
                             // The number is truncated to int before the key is built.
-                            int item_data = (int)event_I.ItemData.GetNamedNumber("item_data");
+                            int item_data = (int)event_I.ItemDataObject.GetNamedNumber("item_data");
                             name = CWinUIResourceManager.GetStringTranslation("TTS_" + item_data.ToString());
                         }
                         SetName(event_I.ParentID, name);
@@ -552,11 +555,11 @@ namespace EvdeNix
         {
             // The accepted parents include "@devicemanagerpenlist", although no target alias in
             // ProcessEvent routes to it by itself.
-            if ((event_I.ParentIDAlias != "@profiledevicemanagerpage") &&
-                (event_I.ParentIDAlias != "@devicemanagerlist") &&
-                (event_I.ParentIDAlias != "@devicemanagerlistitem") &&
-                (event_I.ParentIDAlias != "@devicemanagerpenlist") &&
-                (event_I.ParentIDAlias != "@devicemanagerpenlistitem"))
+            if ((event_I.ParentAlias != "@profiledevicemanagerpage") &&
+                (event_I.ParentAlias != "@devicemanagerlist") &&
+                (event_I.ParentAlias != "@devicemanagerlistitem") &&
+                (event_I.ParentAlias != "@devicemanagerpenlist") &&
+                (event_I.ParentAlias != "@devicemanagerpenlistitem"))
             {
                 return false;
             }

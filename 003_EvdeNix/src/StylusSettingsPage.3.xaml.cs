@@ -2,17 +2,11 @@
 
 namespace EvdeNix
 {
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
-    [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IUIElementOverrides")]
     internal sealed partial class StylusSettingsPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         /// <summary>
         /// StylusSettingsPage_obj1_Bindings
         /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
-        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
         private partial class StylusSettingsPage_obj1_Bindings: global::Microsoft.UI.Xaml.Markup.IComponentConnector, IStylusSettingsPage_Bindings
         {
             private void Update_EraserSensitivityData_SliderMax(int obj, int phase)
@@ -263,8 +257,6 @@ namespace EvdeNix
                     this.dataRoot.EraserSensitivityData.SliderValue = this.obj113.Value;
                 }
             }
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             private partial class StylusSettingsPage_obj1_BindingsTracking
             {
                 /// <summary>
@@ -284,23 +276,12 @@ namespace EvdeNix
                 private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_SimplePanelVisibility;
                 private CSliderData cache_DoubleTapDistanceData;
                 private CRadioButtonsData cache_PenButtonModeData;
-                private global::EvdeNix.TrulyObservableCollection<CRadioButtonListEntry> cache_PenButtonModeData_ItemList;
-                private CSwitchData cache_WindowsInkSwitchData;
-                private CSensitivityGraphData cache_TipSensitivityGraphData;
-                private CSensitivityGraphData cache_EraserSensitivityGraphData;
-                private CSwitchData cache_TipUpAssistSwitchData;
-                private CElementData cache_AdvancedButtonData;
-                private CElementData cache_PenImageData;
-                private CPenButtonManager cache_PenButtonManager;
-                private CPenButtonGeometryData cache_PenButtonManager_EraserData;
                 private CPenButtonGeometryData cache_PenButtonManager_UpperData;
                 private CPenButtonGeometryData cache_PenButtonManager_LowerData;
                 private CPenButtonGeometryData cache_PenButtonManager_BottomData;
                 private CPenButtonGeometryData cache_PenButtonManager_TipData;
                 private CSliderData cache_EraserSensitivityData;
                 private CProgressBarData cache_PressureBarData;
-                private global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility> cache_TestOverlayVisibility;
-                private CSliderData cache_TipSensitivityData;
 
                 /// <summary>
                 /// Only the weak reference is stored here. No listeners exist until the

@@ -14,10 +14,6 @@ using EvdeNix.Helpers;
 
 namespace EvdeNix
 {
-    using Assets = CAssetManager;
-    using CrtPenData = CLanguageHelper.CrtPenData;
-    using Resources = CLanguageHelper.Resources.JResources;
-
     /// <summary> Manages display of pen settings
     /// </summary>
     sealed partial class StylusSettingsPage
@@ -201,6 +197,147 @@ namespace EvdeNix
         private static CBindableValue<Visibility> mTestOverlayVisibility = new CBindableValue<Visibility>(Visibility.Collapsed);
 
         private static string mAssetId = string.Empty;
+
+        internal StylusSettingsPage()
+        {
+            this.InitializeComponent();
+            EvdeNix.Interface.CWinUIElementController.AddPage("StylusSettingsPage", this);
+            CWinUIResourceManager.RegisterThemeChangeCallback(NotifyThemeChanged);
+            InitializeDataElements();
+            InitTimers();
+        }
+
+        internal CElementData PenImageData { get { return mPenImageData; } set { mPenImageData = value; } }
+        internal CPenButtonManager PenButtonManager { get { return mPenButtonManager; } set { mPenButtonManager = value; } }
+        internal CProgressBarData PressureBarData { get { return mPressureBarData; } set { mPressureBarData = value; } }
+        internal CSliderData EraserSensitivityData { get { return mEraserSensitivityData; } set { mEraserSensitivityData = value; } }
+        internal CSliderData TipSensitivityData { get { return mTipSensitivityData; } set { mTipSensitivityData = value; } }
+        internal CElementData AdvancedButtonData { get { return mAdvancedButtonData; } set { mAdvancedButtonData = value; } }
+        internal CElementData AdvancedSettingsPanelData { get { return mAdvancedSettingsPanelData; } set { mAdvancedSettingsPanelData = value; } }
+        internal CSliderData DoubleTapDistanceData { get { return mDoubleTapDistanceData; } set { mDoubleTapDistanceData = value; } }
+        internal CRadioButtonsData PenButtonModeData { get { return mPenButtonModeData; } set { mPenButtonModeData = value; } }
+        internal CSwitchData TipUpAssistSwitchData { get { return mTipUpAssistSwitchData; } set { mTipUpAssistSwitchData = value; } }
+        internal CSwitchData WindowsInkSwitchData { get { return mWindowsInkSwitchData; } set { mWindowsInkSwitchData = value; } }
+        internal CSensitivityGraphData TipSensitivityGraphData { get { return mTipSensitivityGraphData; } set { mTipSensitivityGraphData = value; } }
+        internal CSensitivityGraphData EraserSensitivityGraphData { get { return mEraserSensitivityGraphData; } set { mEraserSensitivityGraphData = value; } }
+        internal CPenAlignmentCanvasManager PenAlignmentCanvasManager { get { return mPenAlignmentCanvasManager; } set { mPenAlignmentCanvasManager = value; } }
+        internal CBindableValue<Visibility> FullPanelVisibility { get { return mFullPanelVisibility; } }
+        internal CBindableValue<Visibility> SimplePanelVisibility { get { return mSimplePanelVisibility; } }
+        internal CBindableValue<Visibility> TestOverlayVisibility { get { return mTestOverlayVisibility; } }
+
+        private string AssetId { get { return mAssetId; } set { mAssetId = value; } }
+
+        /// <summary>
+        /// PressureTimer asks the model for the current pressure while the pen draws in the test
+        /// area; TestAreaClearTimer wipes the test area once the pen has been lifted.
+        /// </summary>
+        private System.Timers.Timer PressureTimer { get; set; }
+        private System.Timers.Timer TestAreaClearTimer { get; set; }
+
+        /// <summary>
+        /// The pressure bar's full scale, which also gives the test stroke its full width.
+        /// </summary>
+        private double PressureBarMax => PressureBarData.Max;
+
+        /// <summary>
+        /// Hotspot outlines (brush text): gray normally, blue while its button is being assigned.
+        /// </summary>
+        private static string Gray { get; } = "Gray";
+        private static string WacBlue { get; } = "#FF0078D4";
+
+        /// <summary>
+        /// Show and hide events by target id, for the events that later reach this page by id only.
+        /// </summary>
+        private readonly Dictionary<ulong, CWCtrJEvent> mCachedItemsList = [];
+
+        /// <summary>
+        /// The data is static, so a page built again finds what the model sent to the first one.
+        /// </summary>
+        private static void InitializeDataElements()
+        {
+            TestAreaLineManager ??= new List<TestAreaLine>();
+
+            mPenImageData ??= new CElementData(CWinUIResourceManager.GetImageAssetPath("NoImage"), string.Empty);
+            mPenButtonManager ??= new CPenButtonManager();
+            mPressureBarData ??= new CProgressBarData(CWinUIResourceManager.GetStringTranslation("PenSettings_CurrentPressure"), string.Empty, string.Empty, 0.0, BezierUpdateGraphMax);
+            mTipSensitivityData ??= new CSliderData(CWinUIResourceManager.GetStringTranslation("PenSettings_TipFeel"), CWinUIResourceManager.GetStringTranslation("PenSettings_Soft"), CWinUIResourceManager.GetStringTranslation("PenSettings_Firm"), 0, 100, 1);
+            mEraserSensitivityData ??= new CSliderData(CWinUIResourceManager.GetStringTranslation("PenSettings_EraserFeel"), CWinUIResourceManager.GetStringTranslation("PenSettings_Soft"), CWinUIResourceManager.GetStringTranslation("PenSettings_Firm"), 0, 100, 1);
+            mAdvancedButtonData ??= new CElementData(CWinUIResourceManager.GetImageAssetPath("ChevronLeft"), CWinUIResourceManager.GetStringTranslation("PenSettings_Advanced"));
+            mAdvancedSettingsPanelData ??= new CElementData(string.Empty, CWinUIResourceManager.GetStringTranslation("PenSettings_AdvancedSettings"));
+            mDoubleTapDistanceData ??= new CSliderData(CWinUIResourceManager.GetStringTranslation("PenSettings_DoubleClickDistance"), CWinUIResourceManager.GetStringTranslation("Common_Off"), CWinUIResourceManager.GetStringTranslation("PenSettings_Large"), 0, 100, 1);
+            if (mPenButtonModeData == null)
+            {
+                mPenButtonModeData = new CRadioButtonsData(CWinUIResourceManager.GetStringTranslation("PenSettings_PenButtonMode"));
+                mPenButtonModeData.ItemList.Add(new CRadioButtonListEntry(CWinUIResourceManager.GetStringTranslation("PenSettings_HoverClick")));
+                mPenButtonModeData.ItemList.Add(new CRadioButtonListEntry(CWinUIResourceManager.GetStringTranslation("PenSettings_ClickAndTap")));
+            }
+            mTipUpAssistSwitchData ??= new CSwitchData(CWinUIResourceManager.GetStringTranslation("PenSettings_TipUpAssist"), CWinUIResourceManager.GetStringTranslation("Common_On"), CWinUIResourceManager.GetStringTranslation("Common_Off"));
+            // Nothing the model sends shows or hides the Windows Ink switch, so it is shown from the start.
+            mWindowsInkSwitchData ??= new CSwitchData(CWinUIResourceManager.GetStringTranslation("PenSettings_WindowsInk"), CWinUIResourceManager.GetStringTranslation("Common_On"), CWinUIResourceManager.GetStringTranslation("Common_Off")) { ElementVisibility = Visibility.Visible };
+            mTipSensitivityGraphData ??= new CSensitivityGraphData(CWinUIResourceManager.GetStringTranslation("PenSettings_TipPressureProfile"), CWinUIResourceManager.GetStringTranslation("PenSettings_Pressure"), CWinUIResourceManager.GetStringTranslation("PenSettings_Output"), 200.0);
+            mEraserSensitivityGraphData ??= new CSensitivityGraphData(CWinUIResourceManager.GetStringTranslation("PenSettings_EraserPressureProfile"), CWinUIResourceManager.GetStringTranslation("PenSettings_Pressure"), CWinUIResourceManager.GetStringTranslation("PenSettings_Output"), 200.0);
+            mPenAlignmentCanvasManager ??= new CPenAlignmentCanvasManager(200.0, 12.0) { ButtonChevron = CWinUIResourceManager.GetImageAssetPath("ChevronUp") };
+        }
+
+        /// <summary>
+        /// Marks a change of a slider's value, which Slider_Click sends to the model once the user
+        /// lets go of the slider.
+        /// </summary>
+        private void Slider_ValueChanged(object sender, RangeBaseValueChangedEventArgs e)
+        {
+            sliderValChanged = true;
+        }
+
+        /// <summary>
+        /// A stroke in the test area polls the pressure (PressureTimer) and draws with a width that
+        /// follows the pressure the model answers; the strokes go half a second after the pen lifts.
+        /// </summary>
+        private void TestArea_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
+        {
+            TestAreaClearTimer.Stop();
+            testArea.CapturePointer(e.Pointer);
+            testAreaNewStroke = true;
+            PressureTimer.Enabled = true;
+        }
+
+        private void TestArea_PointerMoved(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
+        {
+            if (!PressureTimer.Enabled)
+            {
+                return;
+            }
+
+            if (testAreaNewStroke)
+            {
+                TestAreaLineManager.Add(new TestAreaLine());
+                testAreaNewStroke = false;
+            }
+
+            var position_Local = e.GetCurrentPoint(testArea).Position;
+            TestAreaLineManager[TestAreaLineManager.Count - 1].lineCoords.Add(new TestAreaPoint(position_Local.X, position_Local.Y, TestAreaLineThickness));
+            testArea.Invalidate();
+        }
+
+        private void TestArea_PointerReleased(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
+        {
+            PressureTimer.Enabled = false;
+            testArea.ReleasePointerCapture(e.Pointer);
+            TestAreaClearTimer.Start();
+        }
+
+        private void TestArea_Draw(Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl sender, Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs args)
+        {
+            var color_Local = CWinUIResourceManager.IsDarkMode ? Microsoft.UI.Colors.White : Microsoft.UI.Colors.Black;
+            foreach (var line in TestAreaLineManager)
+            {
+                for (int i = 1; i < line.lineCoords.Count; i++)
+                {
+                    var from_Local = line.lineCoords[i - 1];
+                    var to_Local = line.lineCoords[i];
+                    args.DrawingSession.DrawLine((float)from_Local.X, (float)from_Local.Y, (float)to_Local.X, (float)to_Local.Y, color_Local, (float)to_Local.Thickness);
+                }
+            }
+        }
 
         /// <summary>
         /// Each point carries its own thickness, so one stroke can change width along its length.

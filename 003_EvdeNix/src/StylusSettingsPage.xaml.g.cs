@@ -16,13 +16,11 @@ using WinRT;
 namespace EvdeNix
 {
     [WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [WinRT.WinRTExposedTypeAttribute(typeof(WinRT.EvdeNixVtableClasses.EvdeNix_OSSPenGestureLayoutPageWinRTTypeDetails))]
     internal sealed partial class StylusSettingsPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
         private partial class StylusSettingsPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IStylusSettingsPage_Bindings
         {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]

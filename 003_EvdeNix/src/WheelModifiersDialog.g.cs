@@ -6,7 +6,6 @@ namespace EvdeNix
     /// WheelModifiersDialog
     /// </summary>
     [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.IUIElementOverrides")]
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_ModifiersDialogWinRTTypeDetails))]
     
     internal sealed class WheelModifiersDialog : global::Microsoft.UI.Xaml.Controls.ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
@@ -330,7 +329,6 @@ namespace EvdeNix
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-            [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.EvdeNixVtableClasses.EvdeNix_InstantStrokelinePage_InstantStrokelinePage_obj1_BindingsWinRTTypeDetails))]
             private class WheelModifiersDialog_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IWheelModifiersDialog_Bindings
             {
                 private global::EvdeNix.WheelModifiersDialog dataRoot;

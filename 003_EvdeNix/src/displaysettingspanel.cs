@@ -8,7 +8,7 @@ namespace EvdeNix
     partial class CDisplayItemData : global::EvdeNix.BindableBase
     {
         private global::Microsoft.UI.Xaml.Media.Brush mItemBorderBrush;
-        public CDisplayItemData(string displayImagePath_I, string displayName_I, string displayNumber_I, int monID_I, global::EvdeNix.CIxnetecCenterLibraryUtilFunc.MonitorInfo monInfo_I)
+        public CDisplayItemData(string displayImagePath_I, string displayName_I, string displayNumber_I, int monID_I, global::IxnetecCenterLibrary.Util.CIxnetecCenterLibraryUtilFunc.MonitorInfo monInfo_I)
         {
             DisplayImagePath = displayImagePath_I;
             DisplayName = displayName_I;
@@ -34,7 +34,7 @@ namespace EvdeNix
         /// </summary>
         public int MonID { get; set; }
 
-        public global::EvdeNix.CIxnetecCenterLibraryUtilFunc.MonitorInfo MonInfo { get; set; }
+        public global::IxnetecCenterLibrary.Util.CIxnetecCenterLibraryUtilFunc.MonitorInfo MonInfo { get; set; }
 
         public global::Microsoft.UI.Xaml.Media.Brush ItemBorderBrush
         {

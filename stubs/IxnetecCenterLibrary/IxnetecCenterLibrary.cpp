@@ -264,7 +264,10 @@ namespace
             const char* tablets = std::getenv("IXNETEC_STANDIN_TABLETS");
             if (tablets != nullptr && std::strcmp(tablets, "0") == 0)
             {
-                Push(EShow, navbar, Ref("@nodeviceattached", NewID()));
+                std::string noDevice = Ref("@nodeviceattached", NewID());
+                Push(EShow, navbar, noDevice);
+                // The no-device page's more-info button, a child of the page.
+                Push(EShow, noDevice, Ref("@nodeviceinfobutton", NewID()));
                 return;
             }
 

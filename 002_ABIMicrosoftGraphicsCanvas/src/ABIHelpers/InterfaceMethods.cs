@@ -46,10 +46,14 @@ namespace ABI.Microsoft.Graphics.Canvas
     }
 
     /// <summary>
-    /// Device is the only member of ICanvasResourceCreator, so it sits in the first slot.
+    /// Device is the only member of ICanvasResourceCreator, so it sits in the first slot. IID and the
+    /// vtable are the ABI interface's, as the build's generated interface tables ask for them here.
     /// </summary>
     internal static class ICanvasResourceCreatorMethods
     {
+        public static Guid IID => typeof(ICanvasResourceCreator).GUID;
+        public static IntPtr AbiToProjectionVftablePtr => ICanvasResourceCreator.AbiToProjectionVftablePtr;
+
         public static unsafe global::Microsoft.Graphics.Canvas.CanvasDevice get_Device(IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
@@ -72,6 +76,9 @@ namespace ABI.Microsoft.Graphics.Canvas
     /// </summary>
     internal static class ICanvasResourceCreatorWithDpiMethods
     {
+        public static Guid IID => typeof(ICanvasResourceCreatorWithDpi).GUID;
+        public static IntPtr AbiToProjectionVftablePtr => ICanvasResourceCreatorWithDpi.AbiToProjectionVftablePtr;
+
         public static unsafe float get_Dpi(IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;

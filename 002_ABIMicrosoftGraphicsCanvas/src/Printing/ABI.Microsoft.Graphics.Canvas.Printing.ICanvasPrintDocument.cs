@@ -89,6 +89,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             return 0;
         }
 
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable> _Preview_tokenTables;
         /// <summary>
         /// Creates the shared table lazily. CompareExchange publishes only the first instance, so
         /// racing threads all return the same table and none drops another's registrations.
@@ -133,6 +134,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             }
         }
 
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable1> _Print_tokenTables;
         /// <summary>
         /// Same lazy, race-tolerant creation as the Preview table, but holding Print handlers.
         /// </summary>
@@ -164,6 +166,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             }
         }
 
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable2> _PrintTaskOptionsChanged_tokenTables;
         /// <summary>
         /// Same pattern again, for PrintTaskOptionsChanged handlers.
         /// </summary>

@@ -187,6 +187,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing {
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>>> _PrintTaskOptionsChanged_;
 
         /// <summary>
+        /// The add slots of ICanvasPrintDocument: PrintTaskOptionsChanged 0, Preview 2 and Print 4 (vtable
+        /// indexes 6, 8 and 10); each remove slot follows its add slot.
+        /// </summary>
+        private static global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>> CreatePreviewEventSource(global::WinRT.IObjectReference _obj, object key) => new(_obj, 8, key);
+        private static global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>> CreatePrintEventSource(global::WinRT.IObjectReference _obj, object key) => new(_obj, 10, key);
+        private static global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>> CreatePrintTaskOptionsChangedEventSource(global::WinRT.IObjectReference _obj, object key) => new(_obj, 6, key);
+        /// <summary>
         /// Publishes the table at most once. CompareExchange stores the new table only if the field
         /// is still null and returns the previous value. A non-null result means another thread won
         /// the race, and the caller uses that table. A null result means this call's table is now

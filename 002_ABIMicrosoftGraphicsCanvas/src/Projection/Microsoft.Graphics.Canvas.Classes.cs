@@ -1,26 +1,28 @@
-// Projected runtime classes of the 2D drawing library (Microsoft.Graphics.Canvas and its sub-namespaces other than Effects), written from the code: each wraps the native
-// object's reference (_inner) as the projected classes of this project do, and has what the ABI code calls on it: FromAbi,
-// which hands the pointer to WinRT.Runtime (MarshalInspectable), and the constructor taking the reference, which the runtime
-// uses when it creates the wrapper. Its default interface, where the code has one, is named for GUID signatures.
+// Projected runtime classes of the 2D drawing library: namespace Microsoft.Graphics.Canvas and its sub-namespaces but Effects.
+// Written from the code. Each wraps the native object's reference (_inner) as the projected classes of this project do
+// and has what the ABI code calls on it: FromAbi, which hands the pointer to WinRT.Runtime (MarshalInspectable), and the
+// constructor taking the reference, which the runtime calls when it creates the wrapper. A class that is a type argument
+// of an event handler names its default interface, where the code has one, for the handler's GUID signature.
 
 using System;
-using System.Collections.Concurrent;
 using WinRT;
+using InterfaceCache = System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>;
+using TypeDataCache = System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>;
 
 namespace Microsoft.Graphics.Canvas
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasBitmap)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public class CanvasBitmap : IWinRTObject
     {
-        private readonly IObjectReference _inner;
+        private protected readonly IObjectReference _inner;
         internal CanvasBitmap(IObjectReference objRef) => _inner = objRef;
         public static CanvasBitmap FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasBitmap>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasCommandList)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasCommandList : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -28,10 +30,10 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasCommandList FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasCommandList>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasDevice))]
     public sealed class CanvasDevice : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -39,21 +41,27 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasDevice FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasDevice>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasDrawingSession)), ObjectReferenceWrapper(nameof(_inner))]
-    public sealed class CanvasDrawingSession : IWinRTObject
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
+    public sealed unsafe class CanvasDrawingSession : IWinRTObject
     {
         private readonly IObjectReference _inner;
         internal CanvasDrawingSession(IObjectReference objRef) => _inner = objRef;
         public static CanvasDrawingSession FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasDrawingSession>.FromAbi(thisPtr);
+        /// <summary>003's pressure test area draws its strokes with this form: ICanvasDrawingSession slot 29 (Do_Abi_DrawLine_29).</summary>
+        public void DrawLine(float x0, float y0, float x1, float y1, global::Windows.UI.Color color, float strokeWidth)
+        {
+            using IObjectReference session = _inner.As(typeof(ICanvasDrawingSession).GUID);
+            ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, float, float, float, float, global::Windows.UI.Color, float, int>)(*(void***)session.ThisPtr)[6 + 29])(session.ThisPtr, x0, y0, x1, y1, color, strokeWidth));
+        }
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasLock)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasLock : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -61,16 +69,16 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasLock FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasLock>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasRenderTarget : CanvasBitmap
     {
         internal CanvasRenderTarget(IObjectReference objRef) : base(objRef) { }
         public static new CanvasRenderTarget FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasRenderTarget>.FromAbi(thisPtr);
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSpriteBatch)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSpriteBatch : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -78,10 +86,10 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasSpriteBatch FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSpriteBatch>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSwapChain)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSwapChain : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -89,10 +97,10 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasSwapChain FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSwapChain>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasVirtualBitmap)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasVirtualBitmap : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -100,14 +108,14 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasVirtualBitmap FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasVirtualBitmap>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.Brushes
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasImageBrush)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasImageBrush : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -115,10 +123,10 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static CanvasImageBrush FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasImageBrush>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasLinearGradientBrush)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasLinearGradientBrush : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -126,10 +134,10 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static CanvasLinearGradientBrush FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasLinearGradientBrush>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasRadialGradientBrush)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasRadialGradientBrush : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -137,10 +145,10 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static CanvasRadialGradientBrush FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasRadialGradientBrush>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSolidColorBrush)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSolidColorBrush : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -148,14 +156,14 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static CanvasSolidColorBrush FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSolidColorBrush>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.Geometry
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasCachedGeometry)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasCachedGeometry : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -163,10 +171,10 @@ namespace Microsoft.Graphics.Canvas.Geometry
         public static CanvasCachedGeometry FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasCachedGeometry>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasGeometry)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasGeometry : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -174,10 +182,10 @@ namespace Microsoft.Graphics.Canvas.Geometry
         public static CanvasGeometry FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasGeometry>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasGradientMesh)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasGradientMesh : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -185,10 +193,10 @@ namespace Microsoft.Graphics.Canvas.Geometry
         public static CanvasGradientMesh FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasGradientMesh>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPathBuilder)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasPathBuilder : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -196,10 +204,10 @@ namespace Microsoft.Graphics.Canvas.Geometry
         public static CanvasPathBuilder FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasPathBuilder>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasStrokeStyle)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasStrokeStyle : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -207,14 +215,14 @@ namespace Microsoft.Graphics.Canvas.Geometry
         public static CanvasStrokeStyle FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasStrokeStyle>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.Printing
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPreviewEventArgs)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPreviewEventArgs))]
     public sealed class CanvasPreviewEventArgs : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -222,10 +230,10 @@ namespace Microsoft.Graphics.Canvas.Printing
         public static CanvasPreviewEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasPreviewEventArgs>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintDeferral)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasPrintDeferral : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -233,10 +241,10 @@ namespace Microsoft.Graphics.Canvas.Printing
         public static CanvasPrintDeferral FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasPrintDeferral>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintDocument)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintDocument))]
     public sealed class CanvasPrintDocument : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -244,10 +252,10 @@ namespace Microsoft.Graphics.Canvas.Printing
         public static CanvasPrintDocument FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasPrintDocument>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintEventArgs)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintEventArgs))]
     public sealed class CanvasPrintEventArgs : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -255,10 +263,10 @@ namespace Microsoft.Graphics.Canvas.Printing
         public static CanvasPrintEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasPrintEventArgs>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintTaskOptionsChangedEventArgs)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasPrintTaskOptionsChangedEventArgs))]
     public sealed class CanvasPrintTaskOptionsChangedEventArgs : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -266,14 +274,14 @@ namespace Microsoft.Graphics.Canvas.Printing
         public static CanvasPrintTaskOptionsChangedEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasPrintTaskOptionsChangedEventArgs>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.Svg
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgDocument)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgDocument : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -281,10 +289,10 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgDocument FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgDocument>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgNamedElement)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgNamedElement : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -292,10 +300,10 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgNamedElement FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgNamedElement>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgPaintAttribute)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgPaintAttribute : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -303,10 +311,10 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgPaintAttribute FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgPaintAttribute>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgPathAttribute)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgPathAttribute : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -314,10 +322,10 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgPathAttribute FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgPathAttribute>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgPointsAttribute)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgPointsAttribute : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -325,10 +333,10 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgPointsAttribute FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgPointsAttribute>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgStrokeDashArrayAttribute)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgStrokeDashArrayAttribute : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -336,10 +344,10 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgStrokeDashArrayAttribute FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgStrokeDashArrayAttribute>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSvgTextElement)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSvgTextElement : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -347,14 +355,14 @@ namespace Microsoft.Graphics.Canvas.Svg
         public static CanvasSvgTextElement FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSvgTextElement>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.Text
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasFontFace : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -362,10 +370,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasFontFace FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasFontFace>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasFontSet : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -373,10 +381,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasFontSet FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasFontSet>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasNumberSubstitution : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -384,10 +392,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasNumberSubstitution FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasNumberSubstitution>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasScaledFont : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -395,10 +403,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasScaledFont FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasScaledFont>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasTextAnalyzer : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -406,10 +414,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasTextAnalyzer FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasTextAnalyzer>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasTextFormat)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasTextFormat : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -417,10 +425,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasTextFormat FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasTextFormat>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasTextLayout : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -428,10 +436,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasTextLayout FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasTextLayout>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasTextRenderingParameters)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasTextRenderingParameters : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -439,10 +447,10 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasTextRenderingParameters FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasTextRenderingParameters>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasTypography)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasTypography : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -450,14 +458,14 @@ namespace Microsoft.Graphics.Canvas.Text
         public static CanvasTypography FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasTypography>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.UI
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasCreateResourcesEventArgs)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasCreateResourcesEventArgs))]
     public sealed class CanvasCreateResourcesEventArgs : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -465,25 +473,36 @@ namespace Microsoft.Graphics.Canvas.UI
         public static CanvasCreateResourcesEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasCreateResourcesEventArgs>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }
 
 namespace Microsoft.Graphics.Canvas.UI.Xaml
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
-    public sealed class CanvasDrawEventArgs : IWinRTObject
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasDrawEventArgs))]
+    public sealed unsafe class CanvasDrawEventArgs : IWinRTObject
     {
         private readonly IObjectReference _inner;
         internal CanvasDrawEventArgs(IObjectReference objRef) => _inner = objRef;
         public static CanvasDrawEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasDrawEventArgs>.FromAbi(thisPtr);
+        /// <summary>The session to draw with: the one member of the default interface ICanvasDrawEventArgs (slot 0).</summary>
+        public CanvasDrawingSession DrawingSession
+        {
+            get
+            {
+                using IObjectReference args = _inner.As(typeof(ICanvasDrawEventArgs).GUID);
+                IntPtr v;
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)(*(void***)args.ThisPtr)[6])(args.ThisPtr, &v));
+                try { return CanvasDrawingSession.FromAbi(v); } finally { MarshalInspectable<object>.DisposeAbi(v); }
+            }
+        }
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasRegionsInvalidatedEventArgs))]
     public sealed class CanvasRegionsInvalidatedEventArgs : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -491,28 +510,28 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         public static CanvasRegionsInvalidatedEventArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasRegionsInvalidatedEventArgs>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasSwapChainPanel)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CanvasSwapChainPanel : global::Microsoft.UI.Xaml.Controls.SwapChainPanel, IWinRTObject
     {
         private IObjectReference _inner;
         internal CanvasSwapChainPanel(IObjectReference objRef) : base(DerivedComposed.Instance) => _inner = objRef;
-        public static CanvasSwapChainPanel FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSwapChainPanel>.FromAbi(thisPtr);
+        public static new CanvasSwapChainPanel FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasSwapChainPanel>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasVirtualControl)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasVirtualControl))]
     public sealed class CanvasVirtualControl : global::Microsoft.UI.Xaml.Controls.UserControl, IWinRTObject
     {
         private IObjectReference _inner;
         internal CanvasVirtualControl(IObjectReference objRef) : base(DerivedComposed.Instance) => _inner = objRef;
-        public static CanvasVirtualControl FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasVirtualControl>.FromAbi(thisPtr);
+        public static new CanvasVirtualControl FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasVirtualControl>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasVirtualImageSource)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICanvasVirtualImageSource))]
     public sealed class CanvasVirtualImageSource : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -520,7 +539,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         public static CanvasVirtualImageSource FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasVirtualImageSource>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }

@@ -1,15 +1,17 @@
-// Projected runtime classes of the 2D drawing library (Microsoft.Graphics.Canvas.Effects), written from the code: each wraps the native
-// object's reference (_inner) as the projected classes of this project do, and has what the ABI code calls on it: FromAbi,
-// which hands the pointer to WinRT.Runtime (MarshalInspectable), and the constructor taking the reference, which the runtime
-// uses when it creates the wrapper. Its default interface, where the code has one, is named for GUID signatures.
+// Projected runtime classes of the 2D drawing library: namespace Microsoft.Graphics.Canvas.Effects.
+// Written from the code. Each wraps the native object's reference (_inner) as the projected classes of this project do
+// and has what the ABI code calls on it: FromAbi, which hands the pointer to WinRT.Runtime (MarshalInspectable), and the
+// constructor taking the reference, which the runtime calls when it creates the wrapper. A class that is a type argument
+// of an event handler names its default interface, where the code has one, for the handler's GUID signature.
 
 using System;
-using System.Collections.Concurrent;
 using WinRT;
+using InterfaceCache = System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>;
+using TypeDataCache = System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>;
 
 namespace Microsoft.Graphics.Canvas.Effects
 {
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IAlphaMaskEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class AlphaMaskEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -17,10 +19,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static AlphaMaskEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<AlphaMaskEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IArithmeticCompositeEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ArithmeticCompositeEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -28,10 +30,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ArithmeticCompositeEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ArithmeticCompositeEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IAtlasEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class AtlasEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -39,10 +41,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static AtlasEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<AtlasEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IBlendEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class BlendEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -50,10 +52,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static BlendEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<BlendEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IBorderEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class BorderEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -61,10 +63,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static BorderEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<BorderEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IBrightnessEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class BrightnessEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -72,10 +74,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static BrightnessEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<BrightnessEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IChromaKeyEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ChromaKeyEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -83,10 +85,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ChromaKeyEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ChromaKeyEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IColorManagementEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ColorManagementEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -94,10 +96,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ColorManagementEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ColorManagementEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IColorManagementProfile)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ColorManagementProfile : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -105,10 +107,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ColorManagementProfile FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ColorManagementProfile>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IColorMatrixEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ColorMatrixEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -116,10 +118,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ColorMatrixEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ColorMatrixEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IColorSourceEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ColorSourceEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -127,10 +129,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ColorSourceEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ColorSourceEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICompositeEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CompositeEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -138,10 +140,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static CompositeEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CompositeEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ContrastEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -149,10 +151,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ContrastEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ContrastEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ConvolveMatrixEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -160,10 +162,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ConvolveMatrixEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ConvolveMatrixEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICropEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CropEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -171,10 +173,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static CropEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CropEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ICrossFadeEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class CrossFadeEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -182,10 +184,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static CrossFadeEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CrossFadeEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IDirectionalBlurEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class DirectionalBlurEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -193,10 +195,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static DirectionalBlurEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<DirectionalBlurEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IDiscreteTransferEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class DiscreteTransferEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -204,10 +206,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static DiscreteTransferEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<DiscreteTransferEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IDisplacementMapEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class DisplacementMapEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -215,10 +217,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static DisplacementMapEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<DisplacementMapEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IDistantDiffuseEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class DistantDiffuseEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -226,10 +228,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static DistantDiffuseEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<DistantDiffuseEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IDistantSpecularEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class DistantSpecularEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -237,10 +239,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static DistantSpecularEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<DistantSpecularEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IDpiCompensationEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class DpiCompensationEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -248,10 +250,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static DpiCompensationEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<DpiCompensationEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IEdgeDetectionEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class EdgeDetectionEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -259,10 +261,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static EdgeDetectionEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<EdgeDetectionEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IEffectTransferTable3D)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class EffectTransferTable3D : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -270,10 +272,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static EffectTransferTable3D FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<EffectTransferTable3D>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IEmbossEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class EmbossEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -281,10 +283,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static EmbossEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<EmbossEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IExposureEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ExposureEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -292,10 +294,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ExposureEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ExposureEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IGammaTransferEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class GammaTransferEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -303,10 +305,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static GammaTransferEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<GammaTransferEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IGaussianBlurEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class GaussianBlurEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -314,10 +316,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static GaussianBlurEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<GaussianBlurEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IGrayscaleEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class GrayscaleEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -325,10 +327,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static GrayscaleEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<GrayscaleEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IHighlightsAndShadowsEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class HighlightsAndShadowsEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -336,10 +338,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static HighlightsAndShadowsEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<HighlightsAndShadowsEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IHueRotationEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class HueRotationEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -347,10 +349,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static HueRotationEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<HueRotationEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IHueToRgbEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class HueToRgbEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -358,10 +360,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static HueToRgbEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<HueToRgbEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IInvertEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class InvertEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -369,10 +371,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static InvertEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<InvertEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ILinearTransferEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class LinearTransferEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -380,10 +382,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static LinearTransferEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<LinearTransferEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ILuminanceToAlphaEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class LuminanceToAlphaEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -391,10 +393,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static LuminanceToAlphaEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<LuminanceToAlphaEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IMorphologyEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class MorphologyEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -402,10 +404,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static MorphologyEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<MorphologyEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IOpacityEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class OpacityEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -413,10 +415,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static OpacityEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<OpacityEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IOpacityMetadataEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class OpacityMetadataEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -424,10 +426,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static OpacityMetadataEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<OpacityMetadataEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IPixelShaderEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class PixelShaderEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -435,10 +437,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static PixelShaderEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<PixelShaderEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IPointDiffuseEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class PointDiffuseEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -446,10 +448,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static PointDiffuseEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<PointDiffuseEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IPointSpecularEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class PointSpecularEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -457,10 +459,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static PointSpecularEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<PointSpecularEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IPosterizeEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class PosterizeEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -468,10 +470,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static PosterizeEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<PosterizeEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IPremultiplyEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class PremultiplyEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -479,10 +481,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static PremultiplyEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<PremultiplyEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IRgbToHueEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class RgbToHueEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -490,10 +492,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static RgbToHueEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<RgbToHueEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ISaturationEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class SaturationEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -501,10 +503,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static SaturationEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SaturationEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IScaleEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ScaleEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -512,10 +514,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ScaleEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ScaleEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ISepiaEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class SepiaEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -523,10 +525,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static SepiaEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SepiaEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IShadowEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class ShadowEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -534,10 +536,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static ShadowEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<ShadowEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ISharpenEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class SharpenEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -545,10 +547,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static SharpenEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SharpenEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ISpotDiffuseEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class SpotDiffuseEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -556,10 +558,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static SpotDiffuseEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SpotDiffuseEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ISpotSpecularEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class SpotSpecularEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -567,10 +569,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static SpotSpecularEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<SpotSpecularEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IStraightenEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class StraightenEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -578,10 +580,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static StraightenEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<StraightenEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITableTransfer3DEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class TableTransfer3DEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -589,10 +591,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static TableTransfer3DEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<TableTransfer3DEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITableTransferEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class TableTransferEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -600,10 +602,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static TableTransferEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<TableTransferEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITemperatureAndTintEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class TemperatureAndTintEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -611,10 +613,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static TemperatureAndTintEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<TemperatureAndTintEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITileEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class TileEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -622,10 +624,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static TileEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<TileEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITintEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class TintEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -633,10 +635,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static TintEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<TintEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITransform2DEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class Transform2DEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -644,10 +646,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static Transform2DEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<Transform2DEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITransform3DEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class Transform3DEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -655,10 +657,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static Transform3DEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<Transform3DEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(ITurbulenceEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class TurbulenceEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -666,10 +668,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static TurbulenceEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<TurbulenceEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IUnPremultiplyEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class UnPremultiplyEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -677,10 +679,10 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static UnPremultiplyEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<UnPremultiplyEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
-    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), ProjectedRuntimeClass(typeof(IVignetteEffect)), ObjectReferenceWrapper(nameof(_inner))]
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     public sealed class VignetteEffect : IWinRTObject
     {
         private readonly IObjectReference _inner;
@@ -688,7 +690,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         public static VignetteEffect FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<VignetteEffect>.FromAbi(thisPtr);
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
+        InterfaceCache IWinRTObject.QueryInterfaceCache { get; } = new();
+        TypeDataCache IWinRTObject.AdditionalTypeData { get; } = new();
     }
 }

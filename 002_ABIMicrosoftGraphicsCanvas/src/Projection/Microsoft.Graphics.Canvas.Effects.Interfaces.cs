@@ -1,6 +1,7 @@
-// Projected interfaces of the 2D drawing library (Microsoft.Graphics.Canvas.Effects), the public half that the ABI code in this project
-// implements and forwards to. Written from the code: each interface has the members that the ABI interfaces implement
-// explicitly and that the Do_Abi_* entry points call, its [Guid] from the ABI interface, and the ABI interface as its helper type.
+// Projected interfaces of the 2D drawing library: namespace Microsoft.Graphics.Canvas.Effects.
+// The public half that the ABI code of this project implements and forwards to, written from the code. Each interface has
+// the members that the ABI interfaces implement explicitly and that the Do_Abi_* entry points call, its [Guid] from the
+// ABI interface, and the ABI interface as its helper type.
 
 using System;
 using System.Numerics;

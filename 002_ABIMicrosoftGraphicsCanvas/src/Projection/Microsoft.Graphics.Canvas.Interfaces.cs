@@ -1,6 +1,7 @@
-// Projected interfaces of the 2D drawing library (Microsoft.Graphics.Canvas and its sub-namespaces other than Effects), the public half that the ABI code in this project
-// implements and forwards to. Written from the code: each interface has the members that the ABI interfaces implement
-// explicitly and that the Do_Abi_* entry points call, its [Guid] from the ABI interface, and the ABI interface as its helper type.
+// Projected interfaces of the 2D drawing library: namespace Microsoft.Graphics.Canvas and its sub-namespaces but Effects.
+// The public half that the ABI code of this project implements and forwards to, written from the code. Each interface has
+// the members that the ABI interfaces implement explicitly and that the Do_Abi_* entry points call, its [Guid] from the
+// ABI interface, and the ABI interface as its helper type.
 
 using System;
 using System.Numerics;
@@ -16,21 +17,21 @@ namespace Microsoft.Graphics.Canvas
     [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("49ECFC58-5E1C-4EE3-8088-542F94E93C60"), WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.ICanvasActiveLayer))]
     public interface ICanvasActiveLayer : IDisposable { }
     [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("C57532ED-709E-4AC2-86BE-A1EC3A7FA8FE"), WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.ICanvasBitmap))]
-    public interface ICanvasBitmap : ICanvasImage, Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface, ICanvasResourceCreatorWithDpi
+    public interface ICanvasBitmap : ICanvasImage, global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface, ICanvasResourceCreatorWithDpi
     {
         void GetPixelBytes(IBuffer buffer);
         void GetPixelBytes(IBuffer buffer, int left, int top, int width, int height);
-        void SetPixelBytes(byte[] valueElements);
-        void SetPixelBytes(byte[] valueElements, int left, int top, int width, int height);
+        void SetPixelBytes(byte[] value);
+        void SetPixelBytes(byte[] value, int left, int top, int width, int height);
         void SetPixelBytes(IBuffer buffer);
         void SetPixelBytes(IBuffer buffer, int left, int top, int width, int height);
-        void SetPixelColors(Color[] valueElements);
-        void SetPixelColors(Color[] valueElements, int left, int top, int width, int height);
+        void SetPixelColors(Color[] value);
+        void SetPixelColors(Color[] value, int left, int top, int width, int height);
         void CopyPixelsFromBitmap(CanvasBitmap otherBitmap);
         void CopyPixelsFromBitmap(CanvasBitmap otherBitmap, int destX, int destY);
         void CopyPixelsFromBitmap(CanvasBitmap otherBitmap, int destX, int destY, int sourceRectLeft, int sourceRectTop, int sourceRectWidth, int sourceRectHeight);
         CanvasAlphaMode AlphaMode { get; }
-        Windows.Graphics.DirectX.DirectXPixelFormat Format { get; }
+        global::Windows.Graphics.DirectX.DirectXPixelFormat Format { get; }
     }
     [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("F2D0EB0E-16F3-4BCF-B1D1-04834AB97DE4"), WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.ICanvasBitmapFactory))]
     public interface ICanvasBitmapFactory { }
@@ -198,7 +199,7 @@ namespace Microsoft.Graphics.Canvas
         CanvasAntialiasing Antialiasing { get; set; }
         CanvasBlend Blend { get; set; }
         CanvasBufferPrecision? EffectBufferPrecision { set; }
-        Windows.Graphics.Imaging.BitmapSize EffectTileSize { set; }
+        global::Windows.Graphics.Imaging.BitmapSize EffectTileSize { set; }
         Text.CanvasTextAntialiasing TextAntialiasing { get; set; }
         Text.CanvasTextRenderingParameters TextRenderingParameters { set; }
         Matrix3x2 Transform { set; }
@@ -264,11 +265,11 @@ namespace Microsoft.Graphics.Canvas
         void ResizeBuffers(Size newSize);
         void ResizeBuffers(float newWidth, float newHeight);
         void ResizeBuffers(float newWidth, float newHeight, float newDpi);
-        void ResizeBuffers(float newWidth, float newHeight, float newDpi, Windows.Graphics.DirectX.DirectXPixelFormat newFormat, int bufferCount);
+        void ResizeBuffers(float newWidth, float newHeight, float newDpi, global::Windows.Graphics.DirectX.DirectXPixelFormat newFormat, int bufferCount);
         void WaitForVerticalBlank();
         CanvasAlphaMode AlphaMode { get; }
         int BufferCount { get; }
-        Windows.Graphics.DirectX.DirectXPixelFormat Format { get; }
+        global::Windows.Graphics.DirectX.DirectXPixelFormat Format { get; }
         CanvasSwapChainRotation Rotation { get; set; }
         Size SourceSize { set; }
         Matrix3x2 TransformMatrix { set; }
@@ -278,6 +279,9 @@ namespace Microsoft.Graphics.Canvas
     {
         bool IsCachedOnDemand { get; }
     }
+    /// <summary>Default interface of CanvasDevice (identifier from the code), for the GUID signature of its event handlers.</summary>
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("A27F0B5D-EC2C-4D4F-948F-0AA1E95E33E6")]
+    internal interface ICanvasDevice { }
 }
 
 namespace Microsoft.Graphics.Canvas.Brushes
@@ -417,7 +421,7 @@ namespace Microsoft.Graphics.Canvas.Printing
         void Complete();
     }
     [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("0A99CDEE-BF11-49D0-AA34-3BA5C32C51A5"), WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument))]
-    public interface ICanvasPrintDocument : IDisposable, ICanvasResourceCreator, Windows.Graphics.Printing.IPrintDocumentSource
+    public interface ICanvasPrintDocument : IDisposable, ICanvasResourceCreator, global::Windows.Graphics.Printing.IPrintDocumentSource
     {
         void InvalidatePreview();
         void SetPageCount(uint count);
@@ -550,9 +554,9 @@ namespace Microsoft.Graphics.Canvas.Text
         Text.CanvasTextDirection Direction { get; set; }
         string FontFamily { set; }
         float FontSize { get; set; }
-        Text.FontStretch FontStretch { get; set; }
-        Text.FontStyle FontStyle { get; set; }
-        Text.FontWeight FontWeight { set; }
+        global::Windows.UI.Text.FontStretch FontStretch { get; set; }
+        global::Windows.UI.Text.FontStyle FontStyle { get; set; }
+        global::Windows.UI.Text.FontWeight FontWeight { set; }
         Text.CanvasHorizontalAlignment HorizontalAlignment { get; set; }
         float IncrementalTabStop { get; set; }
         bool LastLineWrapping { get; set; }
@@ -677,4 +681,10 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         CanvasAlphaMode AlphaMode { get; }
         event TypedEventHandler<UI.Xaml.CanvasVirtualImageSource, UI.Xaml.CanvasRegionsInvalidatedEventArgs> RegionsInvalidated;
     }
+    /// <summary>Default interface of CanvasDrawEventArgs (identifier from the code), for the GUID signature of its event handlers.</summary>
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("B2F3140D-03EA-4129-8B95-52604A4A385C")]
+    internal interface ICanvasDrawEventArgs { }
+    /// <summary>Default interface of CanvasRegionsInvalidatedEventArgs (identifier from the code), for the GUID signature of its event handlers.</summary>
+    [WindowsRuntimeType("Microsoft.Graphics.Canvas"), Guid("3A21A204-F52F-4E7A-9B3F-94669819D981")]
+    internal interface ICanvasRegionsInvalidatedEventArgs { }
 }

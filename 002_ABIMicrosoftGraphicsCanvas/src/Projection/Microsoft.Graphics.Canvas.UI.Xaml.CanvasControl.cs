@@ -29,7 +29,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
 
         internal CanvasControl(IObjectReference objRef) : base(DerivedComposed.Instance) => _inner = objRef.As(typeof(ICanvasControl).GUID);
 
-        public static CanvasControl FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasControl>.FromAbi(thisPtr);
+        public static new CanvasControl FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasControl>.FromAbi(thisPtr);
 
         /// <summary>Slot index of ICanvasControl in the native vtable; the first 6 slots are IUnknown's and IInspectable's.</summary>
         private void* Slot(int index) => (*(void***)ThisPtr)[6 + index];

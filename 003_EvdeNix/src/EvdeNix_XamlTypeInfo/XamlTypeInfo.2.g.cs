@@ -116,15 +116,6 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
                     ((XamlUserType)xamlType).AddEnumValue("Wrap", Microsoft.UI.Xaml.Controls.PipsPagerWrapMode.Wrap);
                 }
                 break;
-            case 15:
-                {
-                    xamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
-                    ((XamlUserType)xamlType).Activator = Activate_15_ResourcesServices;
-                    ((XamlUserType)xamlType).StaticInitializer = StaticInitializer_15_ResourcesServices;
-                    ((XamlUserType)xamlType).AddMemberName("Resources");
-                    ((XamlUserType)xamlType).SetIsLocalType();
-                }
-                break;
             case 16:
                 {
                     xamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ContentControl"));

@@ -48,7 +48,7 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
 
         private void StaticInitializer_123_DisplayPortionGrid()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::EvdeNix.MappingControls.DisplayPortionGrid).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::EvdeNix.DisplayPortionGrid).TypeHandle);
         }
 
         private void StaticInitializer_125_MappingDisplayAreaWindow()
@@ -58,7 +58,7 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
 
         private void StaticInitializer_126_WacCanvas()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::EvdeNix.MappingControls.WacCanvas).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::EvdeNix.WacCanvas).TypeHandle);
         }
 
         private void StaticInitializer_128_MappingDisplayPortionDialog()

@@ -52,7 +52,9 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
             _typeNameTable[12] = "Microsoft.UI.Xaml.Controls.PipsPagerTemplateSettings";
             _typeNameTable[13] = "Microsoft.UI.Xaml.DependencyObject";
             _typeNameTable[14] = "Microsoft.UI.Xaml.Controls.PipsPagerWrapMode";
-            _typeNameTable[15] = "EvdeNix.ResourcesServices";
+            // Row 15 (EvdeNix.ResourcesServices) is dropped: no such class exists and none is written;
+            // the row stays empty in both tables so the other indices keep their places.
+            _typeNameTable[15] = null;
             _typeNameTable[16] = "Microsoft.UI.Xaml.Controls.NavigationView";
             _typeNameTable[17] = "Microsoft.UI.Xaml.Controls.ContentControl";
             _typeNameTable[18] = "Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible";
@@ -249,7 +251,7 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
             _typeTable[12] = typeof(global::Microsoft.UI.Xaml.Controls.PipsPagerTemplateSettings);
             _typeTable[13] = typeof(global::Microsoft.UI.Xaml.DependencyObject);
             _typeTable[14] = typeof(global::Microsoft.UI.Xaml.Controls.PipsPagerWrapMode);
-            _typeTable[15] = typeof(global::EvdeNix.ResourcesServices);
+            _typeTable[15] = null;
             _typeTable[16] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationView);
             _typeTable[17] = typeof(global::Microsoft.UI.Xaml.Controls.ContentControl);
             _typeTable[18] = typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible);
@@ -442,8 +444,8 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
             for (int i=0; i<_typeNameTable.Length; i++)
             {
                 // Ordinal, case-sensitive comparison. "int32" or "System.Int32" will not match the
-                // "Int32" entry. A null typeName matches nothing, since no entry is null, and ends
-                // in -1.
+                // "Int32" entry. A null typeName matches the empty row 15; the callers stop a null
+                // or empty name before the lookup.
                 if (string.CompareOrdinal(_typeNameTable[i], typeName) == 0)
                 {
                     return i;

@@ -335,6 +335,10 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
         // they do not depend on the item's setting type.
         var itemAlias = CUIAlias.ElementIDToAlias(pageTag_I);
 
+        if (IsLegacyDevice(itemAlias))
+        {
+            return typeof(LegacyDeviceLandingPage);
+        }
         if (IsBridgeDevice(itemAlias))
         {
             return typeof(StratoVirtualTabletPage);
@@ -385,6 +389,11 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
     protected bool IsSupportedDevice(string viewAlias_I)
     {
         return viewAlias_I.Equals("@devtab");
+    }
+
+    protected bool IsLegacyDevice(string viewAlias_I)
+    {
+        return viewAlias_I.Equals("@legacysettingspage");
     }
     
    protected bool IsBridgeDevice(string viewAlias_I)

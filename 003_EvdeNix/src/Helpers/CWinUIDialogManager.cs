@@ -1,4 +1,5 @@
 using EvdeNix.EventData;
+using EvdeNix.Appearance.tabletarea;
 
 namespace EvdeNix.Helpers;
 

@@ -292,6 +292,14 @@ namespace EvdeNix.Helpers
 				{
 					return typeof(NoInternetPage);
 				}
+				case "LearningPage":
+				{
+					return typeof(LearningPage);
+				}
+				case "CreativeRightsInitiativePage":
+				{
+					return typeof(CreativeRightsInitiativePage);
+				}
 				default:
 				{
 					return null;

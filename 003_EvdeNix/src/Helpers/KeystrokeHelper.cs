@@ -352,7 +352,7 @@ namespace EvdeNix.Helpers
         // Parameters: vkey. The vKey of the Key.
         // Parameters: bSecondInstance. Some vkeys are duplicated, have two window keys on 104-key keyboards. This parameter can be used to differentiate.
         //
-        internal static KeyMapElement KeyMapForVKey(VirtualKey vKey_I, bool bSecondInstance_I)
+        internal static KeyMapElement KeyMapForVKey(VirtualKey vKey_I, bool bSecondInstance_I = false)
         {
             // First try to use ToUnicode for desired vkeys (we do this first so that we get different keys for the numpad keys depending on whether shift is down or not)
             //

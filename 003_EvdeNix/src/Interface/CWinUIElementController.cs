@@ -361,6 +361,15 @@ namespace EvdeNix.Interface
                         break;
 
 
+                    case "LegacyDeviceLandingPage":
+                        if (((LegacyDeviceLandingPage)page).ProcessEvent(event_I))
+                        {
+                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            return true;
+                        }
+                        break;
+
+
                     case "DeviceLandingPage":
                         if (((DeviceLandingPage)page).ProcessEvent(event_I))
                         {
@@ -540,6 +549,14 @@ namespace EvdeNix.Interface
                         }
                         break;
 
+                    case "OSSPenGestureLayoutPage":
+                        if (((OSSPenGestureLayoutPage)page).ProcessEvent(event_I))
+                        {
+                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            return true;
+                        }
+                        break;
+
 
 
 
@@ -569,6 +586,15 @@ namespace EvdeNix.Interface
 
                     case "DeviceManagerPage":
                         if (((DeviceManagerPage)page).ProcessEvent(event_I))
+                        {
+                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            return true;
+                        }
+                        break;
+
+
+                    case "ProfileDeviceManagerPage":
+                        if (((ProfileDeviceManagerPage)page).ProcessEvent(event_I))
                         {
                             JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
@@ -663,6 +689,15 @@ namespace EvdeNix.Interface
 
                     case "StratoVirtualTabletPage":
                         if (((StratoVirtualTabletPage)page).ProcessEvent(event_I))
+                        {
+                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            return true;
+                        }
+                        break;
+
+
+                    case "LearningPage":
+                        if (((LearningPage)page).ProcessEvent(event_I))
                         {
                             JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;

@@ -10,6 +10,12 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 
     static partial class ICanvasControlMethods
     {
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources_;
+        /// <summary>
+        /// CreateResources is added through slot 0 of ICanvasControl (vtable index 6), Draw through slot 3
+        /// (index 9); each remove slot follows its add slot.
+        /// </summary>
+        private static EventSource<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>> CreateResourcesEventSource(IObjectReference _obj) => new(_obj, 6);
         private static ConditionalWeakTable<object, EventSource<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> MakeCreateResourcesTable()
         {
             // Lazily creates the table shared by all callers. CompareExchange installs the new
@@ -35,6 +41,8 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return (new Action<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>(table.Subscribe), new Action<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>(table.Unsubscribe));
         }
 
+        private static ConditionalWeakTable<object, EventSource<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>> _Draw_;
+        private static EventSource<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>> DrawEventSource(IObjectReference _obj) => new(_obj, 9);
         private static ConditionalWeakTable<object, EventSource<TypedEventHandler<Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>> MakeDrawTable()
         {
             // Same race-safe lazy creation as the CreateResources table. Only the first table
@@ -268,6 +276,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources_tokenTables;
         private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> MakeCreateResourcesTable()
         {
             // Lazily creates the token tables with the same one-winner CompareExchange pattern.
@@ -307,6 +316,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>> _Draw_tokenTables;
         private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>> MakeDrawTable()
         {
             Interlocked.CompareExchange(ref _Draw_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>>(), null);

@@ -10,6 +10,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 {
     static partial class ICanvasVirtualImageSourceMethods
     {
+    private static ConditionalWeakTable<object, EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_;
     /// <summary>
     /// Publishes the table at most once: if two threads race, CompareExchange keeps the first
     /// instance and the loser reads the stored one, so every caller shares one table.
@@ -46,6 +47,10 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     [Guid("DF342987-4FE6-4BCD-B885-2AD3E6EF9FCE")]
     internal partial interface ICanvasVirtualImageSource : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
+        /// <summary>
+        /// Vtable index of the add_RegionsInvalidated slot (slot 7); remove_RegionsInvalidated follows it.
+        /// </summary>
+        internal const int RegionsInvalidatedEvent = 13;
         public static IntPtr AbiToProjectionVftablePtr;
         static unsafe ICanvasVirtualImageSource()
         {
@@ -238,6 +243,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
+    private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_tokenTables;
     /// <summary>
     /// Same publish-once pattern as the event source table, but keyed on the implementation and
     /// holding the tokens given out to native subscribers.

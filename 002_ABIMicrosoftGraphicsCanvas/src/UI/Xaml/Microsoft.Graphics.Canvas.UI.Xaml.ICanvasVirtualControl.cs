@@ -6,6 +6,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 {
     internal static partial class ICanvasVirtualControlMethods
     {
+        private static ConditionalWeakTable<object, global::WinRT.EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources_;
         /// <summary>
         /// Creates the per-object table of CreateResources event sources and stores it in the
         /// backing field, so later reads through _CreateResources reuse this instance instead of
@@ -34,6 +35,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             var eventSource = _CreateResources.GetValue(_thisObj, factory.CreateEventSource);
             return (eventSource.Subscribe, eventSource.Unsubscribe);
         }
+        private static ConditionalWeakTable<object, global::WinRT.EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_;
         /// <summary>
         /// Same lazy table as for CreateResources, but for RegionsInvalidated event sources.
         /// </summary>
@@ -56,6 +58,10 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         private sealed partial class CreateResourcesEventSourceFactory
         {
             /// <summary>
+            /// CreateResources is added through slot 0 of ICanvasVirtualControl (vtable index 6).
+            /// </summary>
+            public global::WinRT.EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>> CreateEventSource(object key) => new(_obj, 6, key);
+            /// <summary>
             /// Native object reference that the event source subscribes through. It must be set
             /// before CreateEventSource runs.
             /// </summary>
@@ -64,6 +70,10 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 
         private sealed partial class RegionsInvalidatedEventSourceFactory
         {
+            /// <summary>
+            /// RegionsInvalidated is added through slot 3 of ICanvasVirtualControl (vtable index 9).
+            /// </summary>
+            public global::WinRT.EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>> CreateEventSource(object key) => new(_obj, 9, key);
             /// <summary>
             /// Native object reference used when building the RegionsInvalidated event source. It
             /// must be set before CreateEventSource runs.
@@ -290,6 +300,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources_tokenTables;
         /// <summary>
         /// Per-object tables that map event registration tokens handed to native callers back to
         /// their managed handlers. Entries are keyed weakly on the implementation object.
@@ -325,6 +336,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             }
             return 0;
         }
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl, global::WinRT.EventRegistrationTokenTable<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_tokenTables;
         /// <summary>
         /// Token table for RegionsInvalidated registrations, kept apart from the CreateResources
         /// table.

@@ -1,0 +1,23 @@
+using EvdeNix.Interface;
+
+namespace EvdeNix
+{
+    /// <summary>
+    /// State of the tablet driver as the no-device page sees it. The driver speaks to this program
+    /// only through the backend library, so it counts as running once the backend has delivered an
+    /// event.
+    /// </summary>
+    internal static class DriverInfo
+    {
+        /// <summary>
+        /// Set by NoDevicePage once the driver has been seen running in this session, so a later
+        /// check does not prompt for a restart.
+        /// </summary>
+        internal static bool DriverWasRunning { get; set; } = false;
+
+        internal static bool IsDriverRunning()
+        {
+            return CWinUIElementController.LastEvent != null;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+#pragma warning disable 1591
+//------------------------------------------------------------------------------
+//  Hand-kept code of the XAML compiler for DriverLoggingDialog.xaml (see the first commit's *.g.cs pieces):
+//  x:Name fields, InitializeComponent, Connect and GetBindingConnector.
+//------------------------------------------------------------------------------
+namespace EvdeNix
+{
+    partial class DriverLoggingDialog : global::Microsoft.UI.Xaml.Controls.ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
+    {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock DriverLoggingTitle;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock DriverLoggingDesc;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button DriverLoggingApply;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button DriverLoggingCancel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private bool _contentLoaded;
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void InitializeComponent()
+        {
+            if (_contentLoaded)
+                return;
+
+            _contentLoaded = true;
+
+            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Pages/DriverLoggingDialog.xaml");
+            global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Application);
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void Connect(int connectionId, object target)
+        {
+            switch(connectionId)
+            {
+            case 1:
+                {
+                    this.DriverLoggingTitle = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                }
+                break;
+            case 2:
+                {
+                    this.DriverLoggingDesc = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                }
+                break;
+            case 3:
+                {
+                    this.DriverLoggingApply = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase)this.DriverLoggingApply).Click += this.ApplyClick;
+                }
+                break;
+            case 4:
+                {
+                    this.DriverLoggingCancel = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase)this.DriverLoggingCancel).Click += this.CancelClick;
+                }
+                break;
+            default:
+                break;
+            }
+            this._contentLoaded = true;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+        {
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            return returnValue;
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,825 @@
+#pragma warning disable 1591
+//------------------------------------------------------------------------------
+//  Hand-kept code of the XAML compiler for OSSRadialMenuLayoutPage.xaml (see the first commit's *.g.cs pieces):
+//  x:Name fields, InitializeComponent, Connect, GetBindingConnector and the x:Bind classes.
+//------------------------------------------------------------------------------
+namespace EvdeNix
+{
+    partial class OSSRadialMenuLayoutPage : 
+        global::Microsoft.UI.Xaml.Controls.Page, 
+        global::Microsoft.UI.Xaml.Markup.IComponentConnector
+    {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RowDefinition TitleRow; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RowDefinition ButtonRow; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RowDefinition NameRow; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.RowDefinition ExitButtonsRow; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button RadialMenuButton; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBox newNameTextBox; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock titleTextBlock; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.TextBlock subtextTextBlock; 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private bool _contentLoaded;
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private interface IOSSRadialMenuLayoutPage_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+            void DisconnectUnloadedObject(int connectionId);
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private IOSSRadialMenuLayoutPage_Bindings Bindings;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        public void InitializeComponent()
+        {
+            if (_contentLoaded)
+                return;
+
+            _contentLoaded = true;
+
+            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Pages/OSSRadialMenuLayoutPage.xaml");
+            global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Application);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        public void Connect(int connectionId, object target)
+        {
+            switch(connectionId)
+            {
+            case 1: // OSSRadialMenuLayoutPage.xaml <Page>
+                {
+                    global::Microsoft.UI.Xaml.Controls.Page element1 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Page>(target);
+                    (element1).PointerEntered += this.Page_PointerEntered;
+                    (element1).PointerExited += this.Page_PointerExited;
+                }
+                break;
+            case 6: // OSSRadialMenuLayoutPage.xaml <RowDefinition>
+                {
+                    this.TitleRow = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RowDefinition>(target);
+                }
+                break;
+            case 7: // OSSRadialMenuLayoutPage.xaml <RowDefinition>
+                {
+                    this.ButtonRow = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RowDefinition>(target);
+                }
+                break;
+            case 8: // OSSRadialMenuLayoutPage.xaml <RowDefinition>
+                {
+                    this.NameRow = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RowDefinition>(target);
+                }
+                break;
+            case 9: // OSSRadialMenuLayoutPage.xaml <RowDefinition>
+                {
+                    this.ExitButtonsRow = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.RowDefinition>(target);
+                }
+                break;
+            case 10: // OSSRadialMenuLayoutPage.xaml <Button>
+                {
+                    this.RadialMenuButton = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    (this.RadialMenuButton).Click += this.OnLayoutPageButton_Click;
+                }
+                break;
+            case 11: // OSSRadialMenuLayoutPage.xaml <Button>
+                {
+                    global::Microsoft.UI.Xaml.Controls.Button element11 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    (element11).Click += this.CancelButton_Click;
+                }
+                break;
+            case 12: // OSSRadialMenuLayoutPage.xaml <Button>
+                {
+                    global::Microsoft.UI.Xaml.Controls.Button element12 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    (element12).Click += this.ApplyButton_Click;
+                }
+                break;
+            case 13: // OSSRadialMenuLayoutPage.xaml <TextBox>
+                {
+                    this.newNameTextBox = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBox>(target);
+                    (this.newNameTextBox).PointerEntered += this.newNameTextBox_PointerEntered;
+                    (this.newNameTextBox).PointerExited += this.newNameTextBox_PointerExited;
+                    (this.newNameTextBox).TextChanged += this.newNameTextBox_TextChanged;
+                }
+                break;
+            case 14: // OSSRadialMenuLayoutPage.xaml <TextBlock>
+                {
+                    this.titleTextBlock = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                }
+                break;
+            case 15: // OSSRadialMenuLayoutPage.xaml <TextBlock>
+                {
+                    this.subtextTextBlock = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                }
+                break;
+            default:
+                break;
+            }
+            this._contentLoaded = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+        {
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector returnValue = null;
+            switch(connectionId)
+            {
+            case 1: // OSSRadialMenuLayoutPage.xaml <Page>
+                {
+                    global::Microsoft.UI.Xaml.Controls.Page element1 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Page>(target);
+                    OSSRadialMenuLayoutPage_obj1_Bindings bindings = new OSSRadialMenuLayoutPage_obj1_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(this);
+                    this.Bindings = bindings;
+                    element1.Loading += bindings.Loading;
+                    global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.SetDataTemplateComponent(element1, bindings);
+                }
+                break;
+            case 2: // OSSRadialMenuLayoutPage.xaml <DataTemplate> <Border>
+                {
+                    global::Microsoft.UI.Xaml.Controls.Border element2 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Border>(target);
+                    OSSRadialMenuLayoutPage_obj2_Bindings bindings = new OSSRadialMenuLayoutPage_obj2_Bindings();
+                    returnValue = bindings;
+                    bindings.SetDataRoot(element2.DataContext);
+                    element2.DataContextChanged += bindings.DataContextChangedHandler;
+                    global::Microsoft.UI.Xaml.DataTemplate.SetExtensionInstance(element2, bindings);
+                    global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.SetDataTemplateComponent(element2, bindings);
+                }
+                break;
+            }
+            return returnValue;
+        }
+
+        private partial class OSSRadialMenuLayoutPage_obj1_Bindings :
+            global::Microsoft.UI.Xaml.Markup.IDataTemplateComponent,
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector,
+            IOSSRadialMenuLayoutPage_Bindings
+        {
+            private global::EvdeNix.OSSRadialMenuLayoutPage dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+
+            // Fields for each control that has bindings.
+            private global::Microsoft.UI.Xaml.Controls.Button obj10;
+            private global::Microsoft.UI.Xaml.Controls.Button obj12;
+            private global::Microsoft.UI.Xaml.Controls.TextBox obj13;
+
+            private OSSRadialMenuLayoutPage_obj1_BindingsTracking bindingsTracking;
+
+            public OSSRadialMenuLayoutPage_obj1_Bindings()
+            {
+                this.bindingsTracking = new OSSRadialMenuLayoutPage_obj1_BindingsTracking(this);
+            }
+
+            // IComponentConnector
+
+            public void Connect(int connectionId, global::System.Object target)
+            {
+                switch(connectionId)
+                {
+                    case 10:
+                        this.obj10 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                        break;
+                    case 12:
+                        this.obj12 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                        break;
+                    case 13:
+                        this.obj13 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBox>(target);
+                        this.bindingsTracking.RegisterTwoWayListener_13(this.obj13);
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                return null;
+            }
+
+            // IDataTemplateComponent
+
+            public void ProcessBindings(global::System.Object item, int itemIndex, int phase, out int nextPhase)
+            {
+                nextPhase = -1;
+            }
+
+            public void Recycle()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+            }
+
+            // IOSSRadialMenuLayoutPage_Bindings
+
+            public void Initialize()
+            {
+                if (!this.initialized)
+                {
+                    this.Update();
+                }
+            }
+
+            public void Update()
+            {
+                this.Update_(this.dataRoot, NOT_PHASED);
+                this.initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::EvdeNix.OSSRadialMenuLayoutPage>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            public void Loading(global::Microsoft.UI.Xaml.FrameworkElement src, object data)
+            {
+                this.Initialize();
+            }
+
+            // Update methods for each path node used in binding steps.
+            private void Update_(global::EvdeNix.OSSRadialMenuLayoutPage obj, int phase)
+            {
+                if (obj != null)
+                {
+                    if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_RadialMenu8KeyLayoutPageData(obj.RadialMenu8KeyLayoutPageData, phase);
+                        this.Update_ApplyButtonEnabled(obj.ApplyButtonEnabled, phase);
+                        this.Update_ShortcutName(obj.ShortcutName, phase);
+                    }
+                }
+            }
+            private void Update_RadialMenu8KeyLayoutPageData(global::EvdeNix.COSSRadialMenuLayoutPageData obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj10, obj, null);
+                }
+            }
+            private void Update_ApplyButtonEnabled(global::EvdeNix.CBindableValue<bool> obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_ApplyButtonEnabled(obj);
+                if (obj != null)
+                {
+                    if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ApplyButtonEnabled_Value(obj.Value, phase);
+                    }
+                }
+            }
+            private void Update_ApplyButtonEnabled_Value(bool obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Control_IsEnabled(this.obj12, obj);
+                }
+            }
+            private void Update_ShortcutName(global::EvdeNix.COSSRadialMenuName obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_ShortcutName(obj);
+                if (obj != null)
+                {
+                    if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
+                    {
+                        this.Update_ShortcutName_Name(obj.Name, phase);
+                    }
+                }
+            }
+            private void Update_ShortcutName_Name(string obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBox_Text(this.obj13, obj, null);
+                }
+            }
+            private void UpdateTwoWay_13_Text()
+            {
+                if (this.initialized)
+                {
+                    if (this.dataRoot != null && this.dataRoot.ShortcutName != null)
+                    {
+                        this.dataRoot.ShortcutName.Name = this.obj13.Text;
+                    }
+                }
+            }
+
+            private partial class OSSRadialMenuLayoutPage_obj1_BindingsTracking
+            {
+                private global::System.WeakReference<OSSRadialMenuLayoutPage_obj1_Bindings> weakRefToBindingObj;
+
+                public OSSRadialMenuLayoutPage_obj1_BindingsTracking(OSSRadialMenuLayoutPage_obj1_Bindings obj)
+                {
+                    weakRefToBindingObj = new global::System.WeakReference<OSSRadialMenuLayoutPage_obj1_Bindings>(obj);
+                }
+
+                public OSSRadialMenuLayoutPage_obj1_Bindings TryGetBindingObject()
+                {
+                    OSSRadialMenuLayoutPage_obj1_Bindings bindingObject = null;
+                    if (weakRefToBindingObj != null)
+                    {
+                        weakRefToBindingObj.TryGetTarget(out bindingObject);
+                        if (bindingObject == null)
+                        {
+                            weakRefToBindingObj = null;
+                            ReleaseAllListeners();
+                        }
+                    }
+                    return bindingObject;
+                }
+
+                public void ReleaseAllListeners()
+                {
+                    UpdateChildListeners_ApplyButtonEnabled(null);
+                    UpdateChildListeners_ShortcutName(null);
+                }
+
+                private global::EvdeNix.CBindableValue<bool> cache_ApplyButtonEnabled = null;
+                public void PropertyChanged_ApplyButtonEnabled(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    OSSRadialMenuLayoutPage_obj1_Bindings bindings = TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        string propName = e.PropertyName;
+                        global::EvdeNix.CBindableValue<bool> obj = sender as global::EvdeNix.CBindableValue<bool>;
+                        if (global::System.String.IsNullOrEmpty(propName))
+                        {
+                            if (obj != null)
+                            {
+                                bindings.Update_ApplyButtonEnabled_Value(obj.Value, DATA_CHANGED);
+                            }
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "Value":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ApplyButtonEnabled_Value(obj.Value, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                default:
+                                    break;
+                            }
+                        }
+                    }
+                }
+                public void UpdateChildListeners_ApplyButtonEnabled(global::EvdeNix.CBindableValue<bool> obj)
+                {
+                    if (obj != cache_ApplyButtonEnabled)
+                    {
+                        if (cache_ApplyButtonEnabled != null)
+                        {
+                            ((global::System.ComponentModel.INotifyPropertyChanged)cache_ApplyButtonEnabled).PropertyChanged -= PropertyChanged_ApplyButtonEnabled;
+                            cache_ApplyButtonEnabled = null;
+                        }
+                        if (obj != null)
+                        {
+                            cache_ApplyButtonEnabled = obj;
+                            ((global::System.ComponentModel.INotifyPropertyChanged)obj).PropertyChanged += PropertyChanged_ApplyButtonEnabled;
+                        }
+                    }
+                }
+
+                private global::EvdeNix.COSSRadialMenuName cache_ShortcutName = null;
+                public void PropertyChanged_ShortcutName(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    OSSRadialMenuLayoutPage_obj1_Bindings bindings = TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        string propName = e.PropertyName;
+                        global::EvdeNix.COSSRadialMenuName obj = sender as global::EvdeNix.COSSRadialMenuName;
+                        if (global::System.String.IsNullOrEmpty(propName))
+                        {
+                            if (obj != null)
+                            {
+                                bindings.Update_ShortcutName_Name(obj.Name, DATA_CHANGED);
+                            }
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "Name":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ShortcutName_Name(obj.Name, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                default:
+                                    break;
+                            }
+                        }
+                    }
+                }
+                public void UpdateChildListeners_ShortcutName(global::EvdeNix.COSSRadialMenuName obj)
+                {
+                    if (obj != cache_ShortcutName)
+                    {
+                        if (cache_ShortcutName != null)
+                        {
+                            ((global::System.ComponentModel.INotifyPropertyChanged)cache_ShortcutName).PropertyChanged -= PropertyChanged_ShortcutName;
+                            cache_ShortcutName = null;
+                        }
+                        if (obj != null)
+                        {
+                            cache_ShortcutName = obj;
+                            ((global::System.ComponentModel.INotifyPropertyChanged)obj).PropertyChanged += PropertyChanged_ShortcutName;
+                        }
+                    }
+                }
+
+                public void RegisterTwoWayListener_13(global::Microsoft.UI.Xaml.Controls.TextBox sourceObject)
+                {
+                    sourceObject.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, (sender, prop) =>
+                    {
+                        var bindingObj = this.TryGetBindingObject();
+                        if (bindingObj != null)
+                        {
+                            bindingObj.UpdateTwoWay_13_Text();
+                        }
+                    });
+                }
+            }
+        }
+
+        private partial class OSSRadialMenuLayoutPage_obj2_Bindings :
+            global::Microsoft.UI.Xaml.IDataTemplateExtension,
+            global::Microsoft.UI.Xaml.Markup.IDataTemplateComponent,
+            global::Microsoft.UI.Xaml.Markup.IComponentConnector,
+            IOSSRadialMenuLayoutPage_Bindings
+        {
+            private global::EvdeNix.COSSRadialMenuLayoutPageData dataRoot;
+            private bool initialized = false;
+            private const int NOT_PHASED = (1 << 31);
+            private const int DATA_CHANGED = (1 << 30);
+            private bool removedDataContextHandler = false;
+
+            // Fields for each control that has bindings.
+            private global::System.WeakReference obj2;
+            private global::Microsoft.UI.Xaml.Controls.Image obj3;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj4;
+            private global::Microsoft.UI.Xaml.Controls.TextBlock obj5;
+
+            private OSSRadialMenuLayoutPage_obj2_BindingsTracking bindingsTracking;
+
+            public OSSRadialMenuLayoutPage_obj2_Bindings()
+            {
+                this.bindingsTracking = new OSSRadialMenuLayoutPage_obj2_BindingsTracking(this);
+            }
+
+            // IComponentConnector
+
+            public void Connect(int connectionId, global::System.Object target)
+            {
+                switch(connectionId)
+                {
+                    case 2:
+                        this.obj2 = new global::System.WeakReference(global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Border>(target));
+                        break;
+                    case 3:
+                        this.obj3 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Image>(target);
+                        break;
+                    case 4:
+                        this.obj4 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    case 5:
+                        this.obj5 = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+            {
+                return null;
+            }
+
+            public void DataContextChangedHandler(global::Microsoft.UI.Xaml.FrameworkElement sender, global::Microsoft.UI.Xaml.DataContextChangedEventArgs args)
+            {
+                if (this.SetDataRoot(args.NewValue))
+                {
+                    this.Update();
+                }
+            }
+
+            // IDataTemplateExtension
+
+            public bool ProcessBinding(uint phase)
+            {
+                throw new global::System.NotImplementedException();
+            }
+
+            public int ProcessBindings(global::Microsoft.UI.Xaml.Controls.ContainerContentChangingEventArgs args)
+            {
+                int nextPhase = -1;
+                ProcessBindings(args.Item, args.ItemIndex, (int)args.Phase, out nextPhase);
+                return nextPhase;
+            }
+
+            public void ResetTemplate()
+            {
+                Recycle();
+            }
+
+            // IDataTemplateComponent
+
+            public void ProcessBindings(global::System.Object item, int itemIndex, int phase, out int nextPhase)
+            {
+                nextPhase = -1;
+                switch(phase)
+                {
+                    case 0:
+                        nextPhase = -1;
+                        this.SetDataRoot(item);
+                        if (!removedDataContextHandler)
+                        {
+                            removedDataContextHandler = true;
+                            var rootElement = (this.obj2.Target as global::Microsoft.UI.Xaml.Controls.Border);
+                            if (rootElement != null)
+                            {
+                                rootElement.DataContextChanged -= this.DataContextChangedHandler;
+                            }
+                        }
+                        this.initialized = true;
+                        break;
+                }
+                this.Update_(global::WinRT.CastExtensions.As<global::EvdeNix.COSSRadialMenuLayoutPageData>(item), 1 << phase);
+            }
+
+            public void Recycle()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+            }
+
+            // IOSSRadialMenuLayoutPage_Bindings
+
+            public void Initialize()
+            {
+                if (!this.initialized)
+                {
+                    this.Update();
+                }
+            }
+
+            public void Update()
+            {
+                this.Update_(this.dataRoot, NOT_PHASED);
+                this.initialized = true;
+            }
+
+            public void StopTracking()
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                this.initialized = false;
+            }
+
+            public void DisconnectUnloadedObject(int connectionId)
+            {
+                throw new global::System.ArgumentException("No unloadable elements to disconnect.");
+            }
+
+            public bool SetDataRoot(global::System.Object newDataRoot)
+            {
+                this.bindingsTracking.ReleaseAllListeners();
+                if (newDataRoot != null)
+                {
+                    this.dataRoot = global::WinRT.CastExtensions.As<global::EvdeNix.COSSRadialMenuLayoutPageData>(newDataRoot);
+                    return true;
+                }
+                return false;
+            }
+
+            // Update methods for each path node used in binding steps.
+            private void Update_(global::EvdeNix.COSSRadialMenuLayoutPageData obj, int phase)
+            {
+                this.bindingsTracking.UpdateChildListeners_(obj);
+                if (obj != null)
+                {
+                    if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
+                    {
+                        this.Update_HighlightVisibility(obj.HighlightVisibility, phase);
+                        this.Update_ShortcutImagePath(obj.ShortcutImagePath, phase);
+                        this.Update_ShortcutName(obj.ShortcutName, phase);
+                        this.Update_ShortcutDescription(obj.ShortcutDescription, phase);
+                    }
+                }
+            }
+            private void Update_HighlightVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility((this.obj2.Target as global::Microsoft.UI.Xaml.Controls.Border), obj);
+                }
+            }
+            private void Update_ShortcutImagePath(string obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Image_Source(this.obj3, (global::Microsoft.UI.Xaml.Media.ImageSource)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.ImageSource), obj), null);
+                }
+            }
+            private void Update_ShortcutName(string obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj4, obj, null);
+                }
+            }
+            private void Update_ShortcutDescription(string obj, int phase)
+            {
+                if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
+                {
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj5, obj, null);
+                }
+            }
+
+            private partial class OSSRadialMenuLayoutPage_obj2_BindingsTracking
+            {
+                private global::System.WeakReference<OSSRadialMenuLayoutPage_obj2_Bindings> weakRefToBindingObj;
+
+                public OSSRadialMenuLayoutPage_obj2_BindingsTracking(OSSRadialMenuLayoutPage_obj2_Bindings obj)
+                {
+                    weakRefToBindingObj = new global::System.WeakReference<OSSRadialMenuLayoutPage_obj2_Bindings>(obj);
+                }
+
+                public OSSRadialMenuLayoutPage_obj2_Bindings TryGetBindingObject()
+                {
+                    OSSRadialMenuLayoutPage_obj2_Bindings bindingObject = null;
+                    if (weakRefToBindingObj != null)
+                    {
+                        weakRefToBindingObj.TryGetTarget(out bindingObject);
+                        if (bindingObject == null)
+                        {
+                            weakRefToBindingObj = null;
+                            ReleaseAllListeners();
+                        }
+                    }
+                    return bindingObject;
+                }
+
+                public void ReleaseAllListeners()
+                {
+                    UpdateChildListeners_(null);
+                }
+
+                private global::EvdeNix.COSSRadialMenuLayoutPageData cache_ = null;
+                public void PropertyChanged_(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    OSSRadialMenuLayoutPage_obj2_Bindings bindings = TryGetBindingObject();
+                    if (bindings != null)
+                    {
+                        string propName = e.PropertyName;
+                        global::EvdeNix.COSSRadialMenuLayoutPageData obj = sender as global::EvdeNix.COSSRadialMenuLayoutPageData;
+                        if (global::System.String.IsNullOrEmpty(propName))
+                        {
+                            if (obj != null)
+                            {
+                                bindings.Update_HighlightVisibility(obj.HighlightVisibility, DATA_CHANGED);
+                                bindings.Update_ShortcutImagePath(obj.ShortcutImagePath, DATA_CHANGED);
+                                bindings.Update_ShortcutName(obj.ShortcutName, DATA_CHANGED);
+                                bindings.Update_ShortcutDescription(obj.ShortcutDescription, DATA_CHANGED);
+                            }
+                        }
+                        else
+                        {
+                            switch (propName)
+                            {
+                                case "HighlightVisibility":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_HighlightVisibility(obj.HighlightVisibility, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "ShortcutImagePath":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ShortcutImagePath(obj.ShortcutImagePath, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "ShortcutName":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ShortcutName(obj.ShortcutName, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                case "ShortcutDescription":
+                                {
+                                    if (obj != null)
+                                    {
+                                        bindings.Update_ShortcutDescription(obj.ShortcutDescription, DATA_CHANGED);
+                                    }
+                                    break;
+                                }
+                                default:
+                                    break;
+                            }
+                        }
+                    }
+                }
+                public void UpdateChildListeners_(global::EvdeNix.COSSRadialMenuLayoutPageData obj)
+                {
+                    if (obj != cache_)
+                    {
+                        if (cache_ != null)
+                        {
+                            ((global::System.ComponentModel.INotifyPropertyChanged)cache_).PropertyChanged -= PropertyChanged_;
+                            cache_ = null;
+                        }
+                        if (obj != null)
+                        {
+                            cache_ = obj;
+                            ((global::System.ComponentModel.INotifyPropertyChanged)obj).PropertyChanged += PropertyChanged_;
+                        }
+                    }
+                }
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private static class XamlBindingSetters
+        {
+            public static void Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(global::Microsoft.UI.Xaml.Controls.ContentControl obj, global::System.Object value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = (global::System.Object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Object), targetNullValue);
+                }
+                obj.Content = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_Control_IsEnabled(global::Microsoft.UI.Xaml.Controls.Control obj, global::System.Boolean value)
+            {
+                obj.IsEnabled = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_Image_Source(global::Microsoft.UI.Xaml.Controls.Image obj, global::Microsoft.UI.Xaml.Media.ImageSource value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = (global::Microsoft.UI.Xaml.Media.ImageSource)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.ImageSource), targetNullValue);
+                }
+                obj.Source = value;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(global::Microsoft.UI.Xaml.Controls.TextBlock obj, global::System.String value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = targetNullValue;
+                }
+                obj.Text = value ?? global::System.String.Empty;
+            }
+            public static void Set_Microsoft_UI_Xaml_Controls_TextBox_Text(global::Microsoft.UI.Xaml.Controls.TextBox obj, global::System.String value, string targetNullValue)
+            {
+                if (value == null && targetNullValue != null)
+                {
+                    value = targetNullValue;
+                }
+                obj.Text = value ?? global::System.String.Empty;
+            }
+            public static void Set_Microsoft_UI_Xaml_UIElement_Visibility(global::Microsoft.UI.Xaml.UIElement obj, global::Microsoft.UI.Xaml.Visibility value)
+            {
+                obj.Visibility = value;
+            }
+        };
+    }
+}
+
+#pragma warning restore 1591
