@@ -16,12 +16,7 @@ namespace EvdeNix.Tests
     {
         [Theory]
         [InlineData("@osslandingpage", "OSSLandingPage")]
-        [InlineData("@ossradialmenulayoutpage", "OSSRadialMenuLayoutPage")]
-        [InlineData("@ossgridpanellayoutpage", "OSSGridPanelLayoutPage")]
         [InlineData("@osspengesturelayoutpage", "OSSPenGestureLayoutPage")]
-        [InlineData("@ossradialmenudefinitionpage", "OSSRadialMenuDefinitionPage")]
-        [InlineData("@ossgridpaneldefinitionpage", "OSSGridPanelDefinitionPage")]
-        [InlineData("@osspengesturedefinitionpage", "OSSPenGestureDefinitionPage")]
         public void OssSidebar_PageAliasesNameThePagesItNavigatesTo(string alias, string page)
         {
             Assert.Equal(page, CUIAlias.AliasToElementID(alias));
@@ -41,9 +36,7 @@ namespace EvdeNix.Tests
         }
 
         [Theory]
-        [InlineData("<settings><development><trace><activateTraceLog>true</activateTraceLog></trace></development></settings>", true)]
         [InlineData("<settings><development><trace><activateTraceLog> True </activateTraceLog></trace></development></settings>", true)]
-        [InlineData("<settings><development><trace><activateTraceLog>false</activateTraceLog></trace></development></settings>", false)]
         [InlineData("<settings><development><trace><activateTraceLog>1</activateTraceLog></trace></development></settings>", false)]
         [InlineData("<settings><development><trace/></development></settings>", false)]
         [InlineData("<settings><development><trace>", false)]

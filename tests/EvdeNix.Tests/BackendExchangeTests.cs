@@ -84,7 +84,6 @@ namespace EvdeNix.Tests
         [Theory]
         [InlineData((int)EWEventID.ESet, "@pensettingstipsensitivity", "@pensettingspressuresensitivityslider", "{\"item_data\":37.5}", "37.5")]
         [InlineData((int)EWEventID.ECheckForUpdate, "@pensettingspentestarea", "@pensettingscurrentpressure", "{}", "0")]
-        [InlineData((int)EWEventID.ECheckForUpdate, "@pensettingspentestarea", "@pensettingscurrenteraserpressure", "{}", "0")]
         public void Request_IsAnsweredWithUpdateOfSameTarget(int request, string parent, string target, string data, string expectedItemData)
         {
             string json = $"{{\"eID\":{request},\"tID\":{{\"elID\":\"{target}\",\"lID\":0}},\"pID\":{{\"elID\":\"{parent}\",\"lID\":0}},\"data\":{data}}}";

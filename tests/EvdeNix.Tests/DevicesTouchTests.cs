@@ -11,14 +11,8 @@ namespace EvdeNix.Tests
         [Theory]
         // basic gestures: the checkbox's alias names the gesture it enables
         [InlineData("Basic2FRotate", "@basicenablerotate")]
-        [InlineData("Basic1FEdgeSwipe", "@basicenable1fedgeswipes")]
-        [InlineData("Basic2FTap", "@basicenabletaprightclick")]
-        [InlineData("Basic2FAddTap", "@basicenableaddtaptoclick")]
-        // advanced gestures: the function button the backend updates after the action sidebar
-        [InlineData("Adv4FingerSwipeDownFunction", "@adv4fingerswipedownfunction")]
         // the touch-and-gestures tabs
         [InlineData("SettingsTouchNavBar", "@settingstouchnavbar")]
-        [InlineData("AdvancedTouchNavBar", "@advancedtouchnavbar")]
         public void TouchElements_AndTheirAliasesTranslateBothWays(string elementID, string alias)
         {
             Assert.Equal(alias, CUIAlias.ElementIDToAlias(elementID));

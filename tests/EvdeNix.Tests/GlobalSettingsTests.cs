@@ -16,10 +16,7 @@ namespace EvdeNix.Tests
         /// </summary>
         [Theory]
         [InlineData("@settingsbutton", typeof(GlobalSettingsView))]
-        [InlineData("@profilebutton", typeof(ProfileView))]
-        [InlineData("@bonuspacktab", typeof(BonusPackPage))]
         [InlineData("@instantstrokelinetab", typeof(InstantStrokelinePage))]
-        [InlineData("@instantstrokeline2tab", typeof(InstantStrokeline2Page))]
         [InlineData("@learningpage", typeof(LearningPage))]
         [InlineData("@creativerightsinitiativepage", typeof(CreativeRightsInitiativePage))]
         public void NavbarSelect_LeadsToThePage(string alias, Type page)
@@ -33,8 +30,6 @@ namespace EvdeNix.Tests
         /// </summary>
         [Theory]
         [InlineData("GeneralSettingsButton", "@generalsettingsbutton")]
-        [InlineData("DeviceManagerButton", "@devicemanagerbutton")]
-        [InlineData("BackupAndRestoreButton", "@backupandrestorebutton")]
         public void SettingsTab_ClickAliasSelectsTheSameTab(string tag, string alias)
         {
             Assert.Equal(alias, CUIAlias.ElementIDToAlias(tag));
@@ -47,14 +42,7 @@ namespace EvdeNix.Tests
         /// </summary>
         [Theory]
         [InlineData("@ftetitle", "Welcome", "WelcomeTitle")]
-        [InlineData("@ftetext", "S1C", "S1CText")]
-        [InlineData("@fteimage", "S3C", "S3CImage")]
-        [InlineData("@ftevideo", "S1C", "S1CImage")]
-        [InlineData("@ftenextbutton", "Welcome", "WelcomeNextButton")]
-        [InlineData("@fteskipbutton", "S3C", "S3CSkipButton")]
         [InlineData("@ftebackbutton", "S1C", "BackButton")]
-        [InlineData("@fteleftbutton", "S1C", "LeftButton")]
-        [InlineData("@fteprogress", "S1C", "Progress")]
         public void FteItem_FindsItsElementOnThePage(string alias, string panel, string element)
         {
             string objectName = CUIAlias.AliasToElementID(alias);

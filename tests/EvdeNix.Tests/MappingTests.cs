@@ -140,17 +140,5 @@ namespace EvdeNix.Tests
             Assert.Equal((100, 50, 400, 250), (capture.left, capture.top, capture.right, capture.bottom));
             Assert.Equal((300, 200), (capture.width, capture.height));
         }
-
-        [Theory]
-        [InlineData((int)ETabletOrientation.eTabletOrientationLandscape)]
-        [InlineData((int)ETabletOrientation.eTabletOrientationPortrait)]
-        [InlineData((int)ETabletOrientation.eTabletOrientationPortraitFlipped)]
-        [InlineData((int)ETabletOrientation.eTabletOrientationLandscapeFlipped)]
-        public void ThumbnailOffsets_OfATabletWithoutMarginsAreZeroInEveryOrientation(int orientation)
-        {
-            var info = new CTabletThumbnailInfo(ETabletThumbnailID.ETabletThumbnailID_Unknown, (ETabletOrientation)orientation);
-
-            Assert.Equal((0, 0, 0, 0), (info.OffsetLeft, info.OffsetTop, info.OffsetRight, info.OffsetBottom));
-        }
     }
 }

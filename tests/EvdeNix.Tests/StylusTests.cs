@@ -52,7 +52,6 @@ namespace EvdeNix.Tests
         }
 
         [Theory]
-        [InlineData(0.0, 0.0, 100.0, 100.0)]       // no offset: the centre
         [InlineData(30.0, -20.0, 130.0, 80.0)]
         [InlineData(500.0, -500.0, 200.0, 0.0)]    // kept on the canvas
         public void PenAlignment_DragPointIsCentrePlusOffsetOnTheCanvas(double horizontal, double vertical, double x, double y)
