@@ -24,13 +24,13 @@ namespace EvdeNix
         private VerticalAlignment mVerticalAlignment;
         internal bool ElementEnabled { get; set; } = false;
 
-        internal string Text
+        public string Text
         {
             get { return mText; }
             set { SetProperty(ref mText, value); }
         }
 
-        internal string ImagePath
+        public string ImagePath
         {
             get { return mImagePath; }
             set { SetProperty(ref mImagePath, value); }

@@ -129,16 +129,8 @@ namespace EvdeNix
                 {
                     ImageWidth = mDefaultImageWidth;
                     ImageHeight = mDefaultImageHeight;
-                    mImageAssetPath = "ms-appx:///Assets/CommonIcons/LightMode/NoImage.png";
+                    value = "ms-appx:///Assets/CommonIcons/LightMode/NoImage.png";
                 }
-                else
-                {
-                    mImageAssetPath = value;
-                }
-                // SetProperty receives the original value after the field was already assigned
-                // above. If it compares old and new before raising, the change can be seen as
-                // equal and no notification sent; in the placeholder case the field ends up
-                // holding the raw value.
                 SetProperty(ref mImageAssetPath, value);
             }
         }

@@ -62,7 +62,7 @@ namespace EvdeNix
 
         internal double LineX2 { get { return mLineX2; } set { SetProperty(ref mLineX2, value); } }
 
-        internal string ButtonLabel { get { return mButtonLabel; } set { SetProperty(ref mButtonLabel, value); } }
+        public string ButtonLabel { get { return mButtonLabel; } set { SetProperty(ref mButtonLabel, value); } }
 
         internal bool Enabled { get { return mEnabled; } set { SetProperty(ref mEnabled, value); } }
 

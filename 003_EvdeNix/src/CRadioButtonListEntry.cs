@@ -4,7 +4,7 @@ namespace EvdeNix
     class CRadioButtonListEntry : BindableBase
     {
         private string mText = string.Empty;
-        internal string Text { get { return mText; } set { SetProperty(ref mText, value); } }     
+        public string Text { get { return mText; } set { SetProperty(ref mText, value); } }     
         internal CRadioButtonListEntry(string text_I)
         {
             Text = text_I;

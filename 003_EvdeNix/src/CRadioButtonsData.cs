@@ -10,7 +10,7 @@ namespace EvdeNix
         /// </summary>
         private Microsoft.UI.Xaml.Visibility mElementVisibility;
         private TrulyObservableCollection<CRadioButtonListEntry> mItemList;
-        internal string Header { get { return mHeader; } set { SetProperty(ref mHeader, value); } }
+        public string Header { get { return mHeader; } set { SetProperty(ref mHeader, value); } }
         internal int SelectedIndex { get { return mSelectedIndex; } set { SetProperty(ref mSelectedIndex, value); } }
         internal Microsoft.UI.Xaml.Visibility ElementVisibility { get => mElementVisibility; set => SetProperty(ref mElementVisibility, value); }
         internal TrulyObservableCollection<CRadioButtonListEntry> ItemList { get => mItemList; set => SetProperty(ref mItemList, value); }

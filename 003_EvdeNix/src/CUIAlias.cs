@@ -129,7 +129,7 @@ namespace EvdeNix
             "IconInput", "IconMenu", "Image1Image", "Image2Image", "ImageColumn", "imageRow", "infoIcon", "InfoTextBlock",
             "InstantStrokelineLicensingAndSubscriptionDialog", "instructionText", "KeyboardDescription", "KeyboardDialog",
             "KeysGroup", "landingPageResetDialog", "LearningPage", "learningPageWebView", "LeftButton", "LeftClickCheckBox",
-            "LeftNumberBox", "LeftSide", "LicensingAndSubscriptionOKButton", "Line1TextBlock", "Line2TextBlock", "Line3TextBlock",
+            "LeftNumberBox", "LeftSide", "LegacySettingsPage", "LicensingAndSubscriptionOKButton", "Line1TextBlock", "Line2TextBlock", "Line3TextBlock",
             "Line4TextBlock", "MappingBorder", "MappingCanvas", "MappingDisplayPortionDialog", "MappingForceProportionsDialog",
             "MappingSelectDisplayDialog", "MappingSettingsPage", "MappingTabletPortionDialog", "MappingUnmappedAreaDialog",
             "MiddleClickCheckBox", "midRow", "MidSection", "ModeToggleAcceleration", "ModeToggleDialog", "ModeToggleSpeed",

@@ -24,9 +24,9 @@ namespace EvdeNix
         {
             CJEventDataHelper event_r = new(event_I);
 
-            // Must match the parent alias sent on OK-button clicks exactly, since string.Equals is
-            // case-sensitive.
-            if (event_r.ParentAlias.Equals("@expresskeysmoreinfodialog"))
+            // The dialog's own show and hide name it as target; its items name it as parent (the
+            // alias the OK-button click is sent under). string.Equals is case-sensitive.
+            if (event_r.TargetAlias.Equals("@expresskeysmoreinfodialog") || event_r.ParentAlias.Equals("@expresskeysmoreinfodialog"))
             {
                 switch (event_r.EventID)
                 {

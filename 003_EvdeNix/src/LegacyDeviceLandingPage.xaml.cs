@@ -110,7 +110,7 @@ namespace EvdeNix
 
         private bool IsMyEvent(CWCtrJEvent event_I)
         {
-            return event_I.ParentAlias.Equals("@legacysettingspage") || event_I.TargetAlias.Equals("@legacysettingspage");
+            return event_I.ParentAlias.Equals("@legacysettingspage");
         }
 
         private void Link_Click(object sender, RoutedEventArgs e)

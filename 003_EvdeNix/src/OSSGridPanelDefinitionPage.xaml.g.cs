@@ -189,7 +189,7 @@ namespace EvdeNix
 
             _contentLoaded = true;
 
-            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Pages/OSSGridPanelDefinitionPage.src.xaml");
+            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Pages/OSSGridPanelDefinitionPage.xaml");
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Application);
         }
 

@@ -45,7 +45,7 @@ namespace EvdeNix
 
             _contentLoaded = true;
 
-            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Pages/PSGCreateDialog.src.xaml");
+            global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///Pages/PSGCreateDialog.xaml");
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Application);
         }
 

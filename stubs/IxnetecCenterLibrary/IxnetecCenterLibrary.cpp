@@ -11,6 +11,9 @@
  *    device sidebar with its settings pages. IXNETEC_STANDIN_TABLETS=0 chooses the no-device
  *    state; any other value, or none, gives one tablet.
  *  - ESet comes back as the EUpdate that shows the new value (same parent, target and data).
+ *  - EClick on a navigation bar entry or a device sidebar page comes back as its ESelect; the
+ *    tablet's own entry selects the device tab, and with no tablet the device tab shows the
+ *    no-device state again.
  *  - ECheckForUpdate on the current tip/eraser pressure comes back as an EUpdate with the
  *    pressure, which is 0: no pen touches a stand-in.
  *  - Events are delivered from the library's own thread, once per heartbeat.
@@ -49,7 +52,7 @@ typedef void (*WCEventCallback)(const char* eventJson_I);
 namespace
 {
     // EWEventID values (CTypes.cs)
-    const int EUpdate = 5, EAdd = 6, EShow = 8, EHide = 9, ESelect = 11, ESet = 16, ECheckForUpdate = 17;
+    const int EUpdate = 5, EAdd = 6, EShow = 8, EHide = 9, ESelect = 11, ESet = 16, ECheckForUpdate = 17, EClick = 22;
 
     // EDeviceSettingType values (CTypes.cs)
     const int Device = 1, Pen = 2, ExpressKeys = 3, Mapping = 10;
@@ -226,6 +229,15 @@ namespace
             {
                 mQueue.push_back(Event(EUpdate, pID, tID, "{\"item_data\":0}"));
             }
+            else if (eventID == EClick)
+            {
+                if (target == "@devtab" && !mNoDevice.empty())
+                    Push(EShow, mNavbar, mNoDevice);
+                else if (target == "@devsidebarItem")
+                    Push(ESelect, mNavbar, mDevTab);
+                else if (StringValue(Member(pID, "elID")) == "@navbar" || target == "@devsubsettingslistitem")
+                    Push(ESelect, pID, tID);
+            }
             return true;
         }
 
@@ -250,10 +262,11 @@ namespace
         void QueueInitialState()
         {
             // Navigation bar: the bar itself, then its tabs and buttons.
-            std::string navbar = Ref("@navbar", NewID());
+            std::string navbar = mNavbar = Ref("@navbar", NewID());
             Push(EShow, Ref("@wctr", NewID()), navbar);
-            unsigned long long devTabID = NewID();
-            Push(EShow, navbar, Ref("@devtab", devTabID));
+            mDevTab = Ref("@devtab", NewID());
+            mNoDevice.clear();
+            Push(EShow, navbar, mDevTab);
             for (const char* alias : { "@osstab", "@settingsbutton", "@helpbutton", "@profilebutton" })
                 Push(EShow, navbar, Ref(alias, NewID()));
 
@@ -264,7 +277,7 @@ namespace
             const char* tablets = std::getenv("IXNETEC_STANDIN_TABLETS");
             if (tablets != nullptr && std::strcmp(tablets, "0") == 0)
             {
-                std::string noDevice = Ref("@nodeviceattached", NewID());
+                std::string noDevice = mNoDevice = Ref("@nodeviceattached", NewID());
                 Push(EShow, navbar, noDevice);
                 // The no-device page's more-info button, a child of the page.
                 Push(EShow, noDevice, Ref("@nodeviceinfobutton", NewID()));
@@ -290,13 +303,14 @@ namespace
                      "{\"item_data\":" + std::to_string(TabletResourceID) + ",\"setting_type\":" + std::to_string(settingType) + "}");
             }
 
-            // Show the device tab, then fill its landing page.
-            Push(ESelect, navbar, Ref("@devtab", devTabID));
+            // Show the device tab, then fill its landing page: the image first, as the page starts
+            // a device's data afresh on it.
+            Push(ESelect, navbar, mDevTab);
             std::string page = Ref("@devicesettingspage", NewID());
+            Push(EUpdate, page, Ref("@tabletimage", NewID()), "{\"item_data\":" + std::to_string(TabletResourceID) + "}");
             Push(EUpdate, page, Ref("@devname", NewID()), std::string("{\"item_data\":\"") + TabletName + "\"}");
             Push(EUpdate, page, Ref("@devmodel", NewID()), "{\"item_data\":\"Stand-in\"}");
             Push(EUpdate, page, Ref("@devclass", NewID()), "{\"item_data\":\"Pen tablet\"}");
-            Push(EUpdate, page, Ref("@tabletimage", NewID()), "{\"item_data\":" + std::to_string(TabletResourceID) + "}");
         }
 
         // The library's thread: once per heartbeat it hands the queued events to the callback.
@@ -326,6 +340,8 @@ namespace
         bool mRunning = false;
         int mHeartbeatMs = 100;
         unsigned long long mNextID = 1;
+        // The navigation bar, its device tab and (with no tablet) the no-device element, as sent on connect.
+        std::string mNavbar, mDevTab, mNoDevice;
     };
 
     CIxnetecCenterLibraryStandIn gLibrary;
