@@ -188,10 +188,10 @@ namespace HubWPF.Tests
         {
             const string notify = "<HubNotifyData><NotifySource>Settings</NotifySource><NotifyType>DialogToOpen</NotifyType>" +
                                   "<NotifyParam1>CloudManageSettingsDlg</NotifyParam1><NotifyParam2>[Office][2024-02-01]</NotifyParam2>" +
-                                  "<NotifyStatus>200</NotifyStatus><NotifyState>True</NotifyState><Filename>a.wacomprefs</Filename>" +
+                                  "<NotifyStatus>200</NotifyStatus><NotifyState>True</NotifyState><Filename>a.bak</Filename>" +
                                   "<TabletID>4</TabletID></HubNotifyData>";
 
-            Assert.Equal(new[] { "Settings", "DialogToOpen", "CloudManageSettingsDlg", "[Office][2024-02-01]", "200", "True", "a.wacomprefs" },
+            Assert.Equal(new[] { "Settings", "DialogToOpen", "CloudManageSettingsDlg", "[Office][2024-02-01]", "200", "True", "a.bak" },
                          new[] { HubXMLConfigData.GetSource(notify), HubXMLConfigData.GetType(notify), HubXMLConfigData.GetParam1(notify),
                                  HubXMLConfigData.GetParam2(notify), HubXMLConfigData.GetStatus(notify), HubXMLConfigData.GetState(notify),
                                  HubXMLConfigData.GetFilename(notify) });
@@ -223,14 +223,16 @@ namespace HubWPF.Tests
         }
 
         [Theory]
-        [InlineData("Office", true, "Office.wacomprefs")]
-        [InlineData(" Office.wacomprefs", true, "Office.wacomprefs")]
-        [InlineData("a/b", false, "a/b.wacomprefs")]
-        [InlineData("", false, "backup.wacomprefs")]
-        public void SettingsFileNameIsCheckedAndGetsTheExtension(string name_I, bool valid_I, string fileName_I)
+        [InlineData("Office", true, "Office")]
+        [InlineData(" Office{0}", true, "Office")]
+        [InlineData("a/b", false, "a/b")]
+        [InlineData("", false, "backup")]
+        public void SettingsFileNameIsCheckedAndGetsTheExtension(string name_I, bool valid_I, string baseName_I)
         {
-            Assert.Equal(valid_I, HubXMLConfigData.IsValidSettingsFileName(name_I));
-            Assert.Equal(fileName_I, HubXMLConfigData.GetValidSettingsFileName(name_I));
+            string name = string.Format(name_I, HubXMLConfigData.SettingsFileExtension);
+
+            Assert.Equal(valid_I, HubXMLConfigData.IsValidSettingsFileName(name));
+            Assert.Equal(baseName_I + HubXMLConfigData.SettingsFileExtension, HubXMLConfigData.GetValidSettingsFileName(name));
         }
 
         [Fact]
