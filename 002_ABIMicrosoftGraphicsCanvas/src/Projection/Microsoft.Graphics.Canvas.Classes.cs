@@ -48,12 +48,13 @@ namespace Microsoft.Graphics.Canvas
     public sealed unsafe class CanvasDrawingSession : IWinRTObject
     {
         private readonly IObjectReference _inner;
+        private IObjectReference _objRef_ICanvasDrawingSession;
         internal CanvasDrawingSession(IObjectReference objRef) => _inner = objRef;
         public static CanvasDrawingSession FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasDrawingSession>.FromAbi(thisPtr);
         /// <summary>003's pressure test area draws its strokes with this form: ICanvasDrawingSession slot 29 (Do_Abi_DrawLine_29).</summary>
         public void DrawLine(float x0, float y0, float x1, float y1, global::Windows.UI.Color color, float strokeWidth)
         {
-            using IObjectReference session = _inner.As(typeof(ICanvasDrawingSession).GUID);
+            IObjectReference session = _objRef_ICanvasDrawingSession ??= _inner.As(typeof(ICanvasDrawingSession).GUID);
             ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, float, float, float, float, global::Windows.UI.Color, float, int>)(*(void***)session.ThisPtr)[6 + 29])(session.ThisPtr, x0, y0, x1, y1, color, strokeWidth));
         }
         bool IWinRTObject.HasUnwrappableNativeObject => true;
