@@ -4,18 +4,16 @@
  *  A plain stand-in for the host's backend library, which is not part of this project. EvdeNix
  *  reaches that library through CWinUIIxnetecCenterLibraryInterface (P/Invoke) and exchanges
  *  its events with it as JSON text. This stand-in has no tablet driver behind it: it answers by
- *  a few rules so that the window can come up and the UI's requests get their replies.
+ *  rules so that the window can come up and the UI's requests get their replies.
  *
- *  - On connect it queues the navigation bar's tabs, keeps the Instant Strokeline tabs hidden
- *    (nothing here is paid for), and then either the no-device state or one tablet in the
- *    device sidebar with its settings pages. IXNETEC_STANDIN_TABLETS=0 chooses the no-device
- *    state; any other value, or none, gives one tablet.
+ *  This file holds the link (connect, the library's thread, the exports), the JSON text handling
+ *  and the rules that several areas use; each area's rules live in a file of their own beside it
+ *  (StandIn<Area>.cpp, declared in StandIn.h), which gets each request after the rules here.
+ *
+ *  - On connect it queues the navigation bar's tabs and keeps the Instant Strokeline tabs hidden
+ *    (nothing here is paid for); the areas then queue their own initial state.
  *  - ESet comes back as the EUpdate that shows the new value (same parent, target and data).
- *  - EClick on a navigation bar entry or a device sidebar page comes back as its ESelect; the
- *    tablet's own entry selects the device tab, and with no tablet the device tab shows the
- *    no-device state again.
- *  - ECheckForUpdate on the current tip/eraser pressure comes back as an EUpdate with the
- *    pressure, which is 0: no pen touches a stand-in.
+ *  - EClick on a navigation bar entry comes back as its ESelect.
  *  - Events are delivered from the library's own thread, once per heartbeat.
  *
  *  Exported (C calling convention, UTF-8 JSON text):
@@ -33,6 +31,7 @@
 
 #include <chrono>
 #include <condition_variable>
+#include <cstdio>
 #include <cstdlib>
 #include <cstring>
 #include <deque>
@@ -40,6 +39,8 @@
 #include <mutex>
 #include <string>
 #include <thread>
+
+#include "StandIn.h"
 
 #if defined(_WIN32)
 #define WC_EXPORT extern "C" __declspec(dllexport)
@@ -49,20 +50,11 @@
 
 typedef void (*WCEventCallback)(const char* eventJson_I);
 
-namespace
+namespace standin
 {
-    // EWEventID values (CTypes.cs)
-    const int EUpdate = 5, EAdd = 6, EShow = 8, EHide = 9, ESelect = 11, ESet = 16, ECheckForUpdate = 17, EClick = 22;
-
-    // EDeviceSettingType values (CTypes.cs)
-    const int Device = 1, Pen = 2, ExpressKeys = 3, Mapping = 10;
-
-    const char* const TabletName = "Pen Tablet";
-    const unsigned long long TabletResourceID = 0;
-
     //////////////////////////////////////////////////
     //
-    //  Minimal JSON text handling: only what the rules above need.
+    //  Minimal JSON text handling: only what the rules need.
 
     size_t SkipSpace(const std::string& s_I, size_t i_I)
     {
@@ -111,7 +103,6 @@ namespace
         return i_I;
     }
 
-    // Raw text of member key_I of the JSON object obj_I; empty when it is absent.
     std::string Member(const std::string& obj_I, const char* key_I)
     {
         size_t i = SkipSpace(obj_I, 0);
@@ -141,18 +132,78 @@ namespace
         }
     }
 
-    // Aliases hold no escapes, so the quotes are all there is to strip.
     std::string StringValue(const std::string& raw_I)
     {
-        return (raw_I.size() >= 2 && raw_I[0] == '"') ? raw_I.substr(1, raw_I.size() - 2) : std::string();
+        if (raw_I.size() < 2 || raw_I[0] != '"')
+            return std::string();
+
+        std::string text;
+        for (size_t i = 1; i + 1 < raw_I.size(); ++i)
+        {
+            char c = raw_I[i];
+            if (c != '\\' || i + 2 >= raw_I.size())
+            {
+                text += c;
+                continue;
+            }
+            c = raw_I[++i];
+            switch (c)
+            {
+            case 'n': text += '\n'; break;
+            case 't': text += '\t'; break;
+            case 'r': text += '\r'; break;
+            case 'b': text += '\b'; break;
+            case 'f': text += '\f'; break;
+            case 'u':
+            {
+                unsigned long code = std::strtoul(raw_I.substr(i + 1, 4).c_str(), nullptr, 16);
+                i += 4;
+                // UTF-8 of one code unit (surrogate pairs are kept as two; names here are plain text)
+                if (code < 0x80)
+                    text += static_cast<char>(code);
+                else if (code < 0x800)
+                {
+                    text += static_cast<char>(0xC0 | (code >> 6));
+                    text += static_cast<char>(0x80 | (code & 0x3F));
+                }
+                else
+                {
+                    text += static_cast<char>(0xE0 | (code >> 12));
+                    text += static_cast<char>(0x80 | ((code >> 6) & 0x3F));
+                    text += static_cast<char>(0x80 | (code & 0x3F));
+                }
+                break;
+            }
+            default: text += c; break;
+            }
+        }
+        return text;
     }
 
-    std::string Ref(const char* alias_I, unsigned long long id_I)
+    std::string Quote(const std::string& text_I)
     {
-        return std::string("{\"elID\":\"") + alias_I + "\",\"lID\":" + std::to_string(id_I) + "}";
+        std::string quoted = "\"";
+        for (char c : text_I)
+        {
+            if (c == '"' || c == '\\')
+                quoted += std::string("\\") + c;
+            else if (static_cast<unsigned char>(c) < 0x20)
+            {
+                char escaped[8];
+                std::snprintf(escaped, sizeof(escaped), "\\u%04x", static_cast<unsigned>(c));
+                quoted += escaped;
+            }
+            else
+                quoted += c;
+        }
+        return quoted + "\"";
     }
 
-    // One event; pID_I and data_I may be empty and are then left out.
+    std::string Ref(const std::string& alias_I, unsigned long long id_I)
+    {
+        return "{\"elID\":" + Quote(alias_I) + ",\"lID\":" + std::to_string(id_I) + "}";
+    }
+
     std::string Event(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I)
     {
         std::string evt = "{\"eID\":" + std::to_string(eventID_I) + ",\"tID\":" + tID_I;
@@ -162,13 +213,17 @@ namespace
             evt += ",\"data\":" + data_I;
         return evt + "}";
     }
+}
 
+namespace
+{
+    using namespace standin;
 
     //////////////////////////////////////////////////
     //
     //  CIxnetecCenterLibraryStandIn
 
-    class CIxnetecCenterLibraryStandIn
+    class CIxnetecCenterLibraryStandIn : public CStandIn
     {
     public:
         // Left running at process exit, the thread is let go rather than joined.
@@ -186,6 +241,7 @@ namespace
             mCallback = callback_I;
             mNextID = 1;
             mQueue.clear();
+            mTablet = CTablet();
             QueueInitialState();
             mRunning = true;
             mWorker = std::thread(&CIxnetecCenterLibraryStandIn::Run, this);
@@ -207,37 +263,38 @@ namespace
 
         bool SendEventData(const std::string& event_I)
         {
-            double eventID = std::atof(Member(event_I, "eID").c_str());
-            std::string tID = Member(event_I, "tID");
-            std::string target = StringValue(Member(tID, "elID"));
+            CRequest req;
+            req.eventID = std::atoi(Member(event_I, "eID").c_str());
+            req.tID = Member(event_I, "tID");
+            req.target = StringValue(Member(req.tID, "elID"));
 
             // Valid as CWCtrJEvent.IsValid: an event id and a target alias.
-            if (eventID == 0 || target.empty())
+            if (req.eventID == 0 || req.target.empty())
                 return false;
 
             std::lock_guard<std::mutex> lock(mLock);
             if (!mRunning)
                 return false;
 
-            std::string pID = Member(event_I, "pID");
-            if (eventID == ESet)
-            {
-                mQueue.push_back(Event(EUpdate, pID, tID, Member(event_I, "data")));
-            }
-            else if (eventID == ECheckForUpdate &&
-                     (target == "@pensettingscurrentpressure" || target == "@pensettingscurrenteraserpressure"))
-            {
-                mQueue.push_back(Event(EUpdate, pID, tID, "{\"item_data\":0}"));
-            }
-            else if (eventID == EClick)
-            {
-                if (target == "@devtab" && !mNoDevice.empty())
-                    Push(EShow, mNavbar, mNoDevice);
-                else if (target == "@devsidebarItem")
-                    Push(ESelect, mNavbar, mDevTab);
-                else if (StringValue(Member(pID, "elID")) == "@navbar" || target == "@devsubsettingslistitem")
-                    Push(ESelect, pID, tID);
-            }
+            req.pID = Member(event_I, "pID");
+            req.parent = StringValue(Member(req.pID, "elID"));
+            req.targetLID = std::strtoull(Member(req.tID, "lID").c_str(), nullptr, 10);
+            req.parentLID = std::strtoull(Member(req.pID, "lID").c_str(), nullptr, 10);
+            req.data = Member(event_I, "data");
+            req.itemData = Member(req.data, "item_data");
+
+            // The rules that several areas use, then each area's own.
+            if (req.eventID == ESet)
+                Push(EUpdate, req.pID, req.tID, req.data);
+            else if (req.eventID == EClick && req.parent == "@navbar")
+                Push(ESelect, req.pID, req.tID);
+            DialogRule(req);
+            ActionSidebarRule(req);
+
+            DevicesRequest(*this, req);
+            FunctionsRequest(*this, req);
+            DisplayRequest(*this, req);
+            SettingsRequest(*this, req);
             return true;
         }
 
@@ -247,16 +304,37 @@ namespace
             mHeartbeatMs = intervalMs_I > 0 ? intervalMs_I : 1;
         }
 
-    private:
+        void Push(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I = std::string()) override
+        {
+            mQueue.push_back(Event(eventID_I, pID_I, tID_I, data_I));
+        }
+
         // Each element the stand-in creates gets its own id, as the real backend gives each its own.
-        unsigned long long NewID()
+        unsigned long long NewID() override
         {
             return mNextID++;
         }
 
-        void Push(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I = std::string())
+        void ShowDialog(const std::string& pID_I, const std::string& dialogAlias_I, const std::string& data_I = std::string()) override
         {
-            mQueue.push_back(Event(eventID_I, pID_I, tID_I, data_I));
+            Push(EShow, pID_I, Ref(dialogAlias_I, NewID()), data_I);
+        }
+
+    private:
+        //////////////////////////////////////////////////
+        //
+        //  Shared rule: a dialog's open and close
+
+        void DialogRule(const CRequest& req_I)
+        {
+        }
+
+        //////////////////////////////////////////////////
+        //
+        //  Shared rule: the action sidebar
+
+        void ActionSidebarRule(const CRequest& req_I)
+        {
         }
 
         void QueueInitialState()
@@ -265,7 +343,6 @@ namespace
             std::string navbar = mNavbar = Ref("@navbar", NewID());
             Push(EShow, Ref("@wctr", NewID()), navbar);
             mDevTab = Ref("@devtab", NewID());
-            mNoDevice.clear();
             Push(EShow, navbar, mDevTab);
             for (const char* alias : { "@osstab", "@settingsbutton", "@helpbutton", "@profilebutton" })
                 Push(EShow, navbar, Ref(alias, NewID()));
@@ -275,42 +352,12 @@ namespace
             Push(EHide, navbar, Ref("@instantstrokeline2tab", NewID()));
 
             const char* tablets = std::getenv("IXNETEC_STANDIN_TABLETS");
-            if (tablets != nullptr && std::strcmp(tablets, "0") == 0)
-            {
-                std::string noDevice = mNoDevice = Ref("@nodeviceattached", NewID());
-                Push(EShow, navbar, noDevice);
-                // The no-device page's more-info button, a child of the page.
-                Push(EShow, noDevice, Ref("@nodeviceinfobutton", NewID()));
-                return;
-            }
+            mTablet.attached = !(tablets != nullptr && std::strcmp(tablets, "0") == 0);
 
-            // One tablet in the device sidebar: its item, name and image.
-            unsigned long long tabletID = NewID();
-            std::string tabletItem = Ref("@devsidebarItem", tabletID);
-            Push(EAdd, Ref("@devsidebar", NewID()), tabletItem, "{\"index\":0}");
-            Push(EUpdate, tabletItem, Ref("@devlistitemname", NewID()),
-                 std::string("{\"item_data\":{\"name\":\"") + TabletName + "\"},\"setting_type\":" + std::to_string(Device) + "}");
-            Push(EUpdate, tabletItem, Ref("@devlistitemresourceid", NewID()),
-                 "{\"item_data\":" + std::to_string(TabletResourceID) + ",\"setting_type\":" + std::to_string(Device) + "}");
-
-            // Its settings pages, each a child item whose setting type chooses page and icon.
-            int index = 0;
-            for (int settingType : { Pen, ExpressKeys, Mapping })
-            {
-                std::string child = Ref("@devsubsettingslistitem", NewID());
-                Push(EAdd, tabletItem, child, "{\"index\":" + std::to_string(index++) + "}");
-                Push(EUpdate, child, Ref("@devlistitemresourceid", NewID()),
-                     "{\"item_data\":" + std::to_string(TabletResourceID) + ",\"setting_type\":" + std::to_string(settingType) + "}");
-            }
-
-            // Show the device tab, then fill its landing page: the image first, as the page starts
-            // a device's data afresh on it.
-            Push(ESelect, navbar, mDevTab);
-            std::string page = Ref("@devicesettingspage", NewID());
-            Push(EUpdate, page, Ref("@tabletimage", NewID()), "{\"item_data\":" + std::to_string(TabletResourceID) + "}");
-            Push(EUpdate, page, Ref("@devname", NewID()), std::string("{\"item_data\":\"") + TabletName + "\"}");
-            Push(EUpdate, page, Ref("@devmodel", NewID()), "{\"item_data\":\"Stand-in\"}");
-            Push(EUpdate, page, Ref("@devclass", NewID()), "{\"item_data\":\"Pen tablet\"}");
+            DevicesConnect(*this);
+            FunctionsConnect(*this);
+            DisplayConnect(*this);
+            SettingsConnect(*this);
         }
 
         // The library's thread: once per heartbeat it hands the queued events to the callback.
@@ -340,8 +387,6 @@ namespace
         bool mRunning = false;
         int mHeartbeatMs = 100;
         unsigned long long mNextID = 1;
-        // The navigation bar, its device tab and (with no tablet) the no-device element, as sent on connect.
-        std::string mNavbar, mDevTab, mNoDevice;
     };
 
     CIxnetecCenterLibraryStandIn gLibrary;

@@ -1,0 +1,109 @@
+/*
+ *  StandIn.h
+ *
+ *  Part of the plain stand-in for the host's backend library (see IxnetecCenterLibrary.cpp); not
+ *  part of the product. What the main file and the area files beside it share: the event ids, the
+ *  minimal JSON text handling, the request as the rules read it, and CStandIn, through which a
+ *  rule queues its answers. Each area's rules live in a file of their own (StandIn<Area>.cpp):
+ *  the main file calls its Connect hook after its own initial state and hands it each request
+ *  after its own rules.
+ */
+
+#pragma once
+
+#include <string>
+
+namespace standin
+{
+    // EWEventID values (CTypes.cs)
+    const int EGet = 1, EReset = 2, EApply = 3, ERevert = 4, EUpdate = 5, EAdd = 6, ERemove = 7, EShow = 8, EHide = 9,
+              EDisable = 10, ESelect = 11, EDeselect = 12, EExpand = 13, ECollapse = 14, ESet = 16, ECheckForUpdate = 17,
+              ECreate = 18, EDestroy = 19, EEnter = 20, EExit = 21, EClick = 22, EDismiss = 23, ESetSelected = 24,
+              EPageChanged = 25;
+
+    // EDeviceSettingType values (CTypes.cs)
+    const int Device = 1, Pen = 2, ExpressKeys = 3, EKRExpressKeys = 4, Dials = 5, TouchAndGestures = 6,
+              DisplaySettings = 7, OSD = 8, DisplayToggle = 9, Mapping = 10, TouchRing = 12;
+
+    //////////////////////////////////////////////////
+    //
+    //  Minimal JSON text handling (IxnetecCenterLibrary.cpp)
+
+    // Raw text of member key_I of the JSON object obj_I; empty when it is absent.
+    std::string Member(const std::string& obj_I, const char* key_I);
+    // The text of a JSON string value, unescaped; empty when raw_I is no string.
+    std::string StringValue(const std::string& raw_I);
+    // text_I as a JSON string value, quoted and escaped.
+    std::string Quote(const std::string& text_I);
+    // An element reference {"elID":alias,"lID":id}.
+    std::string Ref(const std::string& alias_I, unsigned long long id_I);
+    // One event; pID_I and data_I may be empty and are then left out.
+    std::string Event(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I);
+
+    // A request from the UI, as the rules read it.
+    struct CRequest
+    {
+        int eventID = 0;
+        std::string pID, tID, data;          // raw JSON text; pID and data may be empty
+        std::string parent, target;          // their aliases
+        unsigned long long parentLID = 0, targetLID = 0;
+        std::string itemData;                // raw data.item_data; empty when absent
+    };
+
+    // What the stand-in tablet starts with (its description); what the user sets changes it.
+    struct CTablet
+    {
+        bool attached = true;                // IXNETEC_STANDIN_TABLETS=0 starts with none
+        std::string name = "Pen Tablet";
+        std::string model = "Stand-in";
+        std::string deviceClass = "Pen tablet";
+        unsigned long long resourceID = 0;   // the image Tablet_{X4}
+        unsigned long long productID = 0;
+    };
+
+    //////////////////////////////////////////////////
+    //
+    //  CStandIn: what every rule gets. Its lock is held while a rule runs.
+
+    class CStandIn
+    {
+    public:
+        virtual ~CStandIn() = default;
+
+        // Queues one event for the UI; it is delivered at the next heartbeat.
+        virtual void Push(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I = std::string()) = 0;
+        // A new element id, as the real backend gives each element its own.
+        virtual unsigned long long NewID() = 0;
+
+        // Shared rule (main file): shows dialog dialogAlias_I as CWinUIDialogManager routes it; its
+        // OK / Apply / Cancel / Close click then hides it.
+        virtual void ShowDialog(const std::string& pID_I, const std::string& dialogAlias_I, const std::string& data_I = std::string()) = 0;
+
+        CTablet mTablet;
+        // The navigation bar and its device tab, as sent on connect.
+        std::string mNavbar, mDevTab;
+    };
+
+    // Area files: Connect queues the area's initial state (after the main file's); Request adds
+    // the area's answers to a request (after the main file's rules).
+    void DevicesConnect(CStandIn& lib_I);
+    void DevicesRequest(CStandIn& lib_I, const CRequest& req_I);
+    void FunctionsConnect(CStandIn& lib_I);
+    void FunctionsRequest(CStandIn& lib_I, const CRequest& req_I);
+    void DisplayConnect(CStandIn& lib_I);
+    void DisplayRequest(CStandIn& lib_I, const CRequest& req_I);
+    void SettingsConnect(CStandIn& lib_I);
+    void SettingsRequest(CStandIn& lib_I, const CRequest& req_I);
+
+    //////////////////////////////////////////////////
+    //
+    //  Declarations an area shares with another go below, under the area's heading.
+
+    // --- Devices, shell and stylus (StandInDevices.cpp)
+
+    // --- Functions, ExpressKeys and dial (StandInFunctions.cpp)
+
+    // --- Touch, mapping and display (StandInDisplay.cpp)
+
+    // --- Application settings, shortcuts, groups, settings and content (StandInSettings.cpp)
+}
