@@ -101,6 +101,9 @@ namespace standin
 
     // --- Devices, shell and stylus (StandInDevices.cpp)
 
+    // The setting type (Pen, ExpressKeys, ...) of the tablet's sidebar page with id lID_I; 0 when it is none.
+    int DevicePageType(unsigned long long lID_I);
+
     // --- Functions, ExpressKeys and dial (StandInFunctions.cpp)
 
     // --- Touch, mapping and display (StandInDisplay.cpp)

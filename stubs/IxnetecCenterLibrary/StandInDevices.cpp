@@ -13,6 +13,7 @@
  */
 
 #include <initializer_list>
+#include <map>
 
 #include "StandIn.h"
 
@@ -22,12 +23,21 @@ namespace standin
     {
         // The no-device element, as sent on connect with no tablet.
         std::string gNoDevice;
+        // The tablet's sidebar pages: id -> setting type.
+        std::map<unsigned long long, int> gPages;
+    }
+
+    int DevicePageType(unsigned long long lID_I)
+    {
+        auto page = gPages.find(lID_I);
+        return page != gPages.end() ? page->second : 0;
     }
 
     void DevicesConnect(CStandIn& lib_I)
     {
         const CTablet& tablet = lib_I.mTablet;
         gNoDevice.clear();
+        gPages.clear();
         if (!tablet.attached)
         {
             std::string noDevice = gNoDevice = Ref("@nodeviceattached", lib_I.NewID());
@@ -49,7 +59,9 @@ namespace standin
         int index = 0;
         for (int settingType : { Pen, ExpressKeys, Mapping })
         {
-            std::string child = Ref("@devsubsettingslistitem", lib_I.NewID());
+            unsigned long long childID = lib_I.NewID();
+            gPages[childID] = settingType;
+            std::string child = Ref("@devsubsettingslistitem", childID);
             lib_I.Push(EAdd, tabletItem, child, "{\"index\":" + std::to_string(index++) + "}");
             lib_I.Push(EUpdate, child, Ref("@devlistitemresourceid", lib_I.NewID()),
                        "{\"item_data\":" + std::to_string(tablet.resourceID) + ",\"setting_type\":" + std::to_string(settingType) + "}");
