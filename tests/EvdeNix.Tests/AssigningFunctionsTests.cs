@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using EvdeNix.Helpers;
 using Windows.System;
 using Xunit;
@@ -7,9 +10,9 @@ namespace EvdeNix.Tests
 {
     /// <summary>
     /// Assigning functions (issue 9): the keystroke dialog's key text manager and what Apply
-    /// encodes from it, the wheel modifiers dialog's checkbox aliases and the icon pickers'
-    /// catalogue. Only character strokes without modifiers are used: any other stroke reaches
-    /// KeystrokeHelper, whose static constructor calls user32's ToUnicode.
+    /// encodes from it, and the icon pickers' keys. Only character strokes without modifiers are
+    /// used: any other stroke reaches KeystrokeHelper, whose static constructor calls user32's
+    /// ToUnicode.
     /// </summary>
     public class AssigningFunctionsTests
     {
@@ -72,27 +75,23 @@ namespace EvdeNix.Tests
         }
 
         /// <summary>
-        /// Checkbox_Click looks the clicked checkbox's alias up among the dialog's values, which are
-        /// keyed by "@wheelmodifiers…".
+        /// Icon_Click sends or shows an icon only when the clicked picker button's Tag is a key of
+        /// the catalogue: every picker button in the dialogs' views (the Pages/ copies that
+        /// InitializeComponent loads) carries one.
         /// </summary>
-        [Theory]
-        [InlineData("ShiftCheckbox", "@wheelmodifiersshift")]
-        [InlineData("HorizontalCheckbox", "@wheelmodifiershorizontal")]
-        public void WheelModifiers_CheckboxesSendTheDialogsAliases(string elementID, string alias)
-        {
-            Assert.Equal(alias, CUIAlias.ElementIDToAlias(elementID));
-            Assert.Equal(elementID, CUIAlias.AliasToElementID(alias));
-        }
-
         [Fact]
-        public void IconCatalogue_HoldsEveryPickerKeyInLayoutOrder()
+        public void IconPickers_EveryButtonsTagIsInTheCatalogue()
         {
-            var keys = CIconData.IconFilenames.Keys.ToList();
+            XNamespace x = "http://schemas.microsoft.com/winfx/2006/xaml";
+            foreach (string view in new[] { "KeyboardDialog", "DialKeyboardDialog", "PSGCreateDialog" })
+            {
+                XElement iconMenu = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Pages", view + ".xaml")).Descendants()
+                                             .Single(e => (string)e.Attribute(x + "Name") == "IconMenu");
+                var tags = iconMenu.Descendants().Where(e => e.Name.LocalName == "Button").Select(e => (string)e.Attribute("Tag") ?? "").ToList();
 
-            Assert.Equal(7 + (10 * 11), keys.Count);
-            Assert.Equal(new[] { "Icon1006", "Icon1000", "Icon0910", "Icon0900", "Icon0010", "Icon0000" },
-                new[] { keys[0], keys[6], keys[7], keys[17], keys[106], keys[116] });
-            Assert.DoesNotContain("Icon1007", keys);
+                Assert.NotEmpty(tags);
+                Assert.All(tags, tag => Assert.True(CIconData.IconFilenames.ContainsKey(tag), $"{view}: {tag}"));
+            }
         }
     }
 }

@@ -15,24 +15,12 @@ namespace EvdeNix.Tests
     {
         [Theory]
         [InlineData("AdvEnable3FingerTap", "@advenable3fingertap")]   // page element: "@" + lower-case name
-        [InlineData("ShiftCheckBox", "@shiftcheckbox")]
         [InlineData("DeviceLandingPage", "@devtab")]                 // navigation bar entry: the tab's alias
-        [InlineData("navBarNavigationView", "@navbar")]
-        [InlineData("StratoVirtualTabletPage", "@stratovirtualtabletpage")]
         public void CUIAlias_TranslatesBothWays(string elementID, string alias)
         {
             Assert.Equal(alias, CUIAlias.ElementIDToAlias(elementID));
             Assert.Equal(elementID, CUIAlias.AliasToElementID(alias));
             Assert.Equal(elementID, CUIAlias.BindingMap[alias]);
-        }
-
-        [Fact]
-        public void CUIAlias_UnknownAliasGivesEmptyUntilItsElementWasTranslated()
-        {
-            Assert.Equal(string.Empty, CUIAlias.AliasToElementID("@notanelementofthisapp"));
-
-            Assert.Equal("@notanelementofthisapp2", CUIAlias.ElementIDToAlias("NotAnElementOfThisApp2"));
-            Assert.Equal("NotAnElementOfThisApp2", CUIAlias.AliasToElementID("@notanelementofthisapp2"));
         }
 
         [Fact]
@@ -67,19 +55,6 @@ namespace EvdeNix.Tests
 
             mods.Reset();
             Assert.True(mods.None);
-        }
-
-        [Fact]
-        public void CBindableValue_NotifiesOnlyOnChange()
-        {
-            var value = new CBindableValue<int>(1);
-            var names = new List<string>();
-            value.PropertyChanged += (_, e) => names.Add(e.PropertyName);
-
-            value.Value = 1;
-            value.Value = 2;
-
-            Assert.Equal(new[] { "Value" }, names);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -9,8 +10,8 @@ using Xunit;
 namespace EvdeNix.Tests
 {
     /// <summary>
-    /// The ExpressKey callout geometry (CEKData) and the rules of the ExpressKeys page's per-model
-    /// key tables, both of which run without WinRT activation.
+    /// The ExpressKey callout geometry (CEKData), the rules of the ExpressKeys page's per-model
+    /// key tables and the dial page's tablet tables, all of which run without WinRT activation.
     /// </summary>
     public class ExpressKeysDialTests
     {
@@ -97,6 +98,25 @@ namespace EvdeNix.Tests
                 Assert.Equal($"@expresskeys{key.Groups[1].Value}buttons", pair.ButtonPairGroup);
                 Assert.True(pair.CoordinateList.Count >= 4 && pair.CoordinateList.Count % 2 == 0, pair.Name);
             }
+        }
+
+        /// <summary>
+        /// The dial page keeps the device image's product id as "Tablet_" and four upper-case hex
+        /// digits (ProcessEvent, "@dialsettingsdeviceimage") and looks that id up in ImageLinePairs
+        /// for its lines and in HasRightDials for its right mode group. HasRightDials does not touch
+        /// the page, so it runs without one.
+        /// </summary>
+        [Fact]
+        public void DialPage_TabletTablesAreKeyedByTheDeviceImageId()
+        {
+            var lines = (Dictionary<string, double[]>)typeof(DialSettingsPage).GetField("ImageLinePairs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var hasRightDials = (Func<DialSettingsPage, string, bool>)Delegate.CreateDelegate(typeof(Func<DialSettingsPage, string, bool>),
+                typeof(DialSettingsPage).GetMethod("HasRightDials", BindingFlags.NonPublic | BindingFlags.Instance));
+
+            Assert.All(lines.Keys, id => Assert.Matches("^Tablet_[0-9A-F]{4}$", id));
+            // Cintiq Pro 27: dials on both sides; Intuos Pro Small: on the left only
+            Assert.True(hasRightDials(null, "Tablet_03F7"));
+            Assert.False(hasRightDials(null, "Tablet_0392"));
         }
     }
 }

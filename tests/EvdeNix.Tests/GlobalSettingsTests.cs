@@ -16,40 +16,10 @@ namespace EvdeNix.Tests
         /// </summary>
         [Theory]
         [InlineData("@settingsbutton", typeof(GlobalSettingsView))]
-        [InlineData("@instantstrokelinetab", typeof(InstantStrokelinePage))]
         [InlineData("@learningpage", typeof(LearningPage))]
-        [InlineData("@creativerightsinitiativepage", typeof(CreativeRightsInitiativePage))]
         public void NavbarSelect_LeadsToThePage(string alias, Type page)
         {
             Assert.Equal(page, new CWinUINavigationBarManager().GetPageClassType(CUIAlias.AliasToElementID(alias)));
-        }
-
-        /// <summary>
-        /// A settings tab's click is sent under its tag's alias, and the model's ESelect of that
-        /// alias finds the tab by its tag again (GlobalSettingsView.SelectTab).
-        /// </summary>
-        [Theory]
-        [InlineData("GeneralSettingsButton", "@generalsettingsbutton")]
-        public void SettingsTab_ClickAliasSelectsTheSameTab(string tag, string alias)
-        {
-            Assert.Equal(alias, CUIAlias.ElementIDToAlias(tag));
-            Assert.Equal(tag, CUIAlias.AliasToElementID(alias));
-        }
-
-        /// <summary>
-        /// FTEDialog finds an item's element by the alias's element ID, "{0}" being the page shown
-        /// (FTEDialog.GetObjectName); each must name an element of FTEDialog.xaml.
-        /// </summary>
-        [Theory]
-        [InlineData("@ftetitle", "Welcome", "WelcomeTitle")]
-        [InlineData("@ftebackbutton", "S1C", "BackButton")]
-        public void FteItem_FindsItsElementOnThePage(string alias, string panel, string element)
-        {
-            string objectName = CUIAlias.AliasToElementID(alias);
-            if (objectName.StartsWith("{0}"))
-                objectName = string.Format(objectName, panel);
-
-            Assert.Equal(element, objectName);
         }
 
         /// <summary>

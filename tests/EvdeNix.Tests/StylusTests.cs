@@ -1,3 +1,4 @@
+using EvdeNix.Helpers;
 using Xunit;
 
 namespace EvdeNix.Tests
@@ -8,20 +9,23 @@ namespace EvdeNix.Tests
     /// </summary>
     public class StylusTests
     {
+        /// <summary>
+        /// StylusSettingsPage.ProcessEvent feeds the tip profile's points ("@pensettingsbezierpoints"
+        /// under "@pensettingstippressureprofile") through WCUtils.ScaleToNewRange, from the range of
+        /// the low and high points' outputs onto the plot: pressure to the right, output upwards.
+        /// </summary>
         [Fact]
-        public void SensitivityGraph_CurveRunsFromClickThresholdThroughSensitivityToMaxPressure()
+        public void SensitivityGraph_ProfilePointsAreScaledOntoThePlotAsThePageFeedsThem()
         {
+            double lowX = 456, lowY = 1, midX = 3186, midY = 5006, highX = 7281, highY = 8191;
             var graph = new CSensitivityGraphData("Tip", "Pressure", "Output", 200.0);
-            Assert.Equal("M 10,190 L 10,190 Q 100,100 190,10 L 190,10", graph.BezierString);
 
-            graph.UpdateClickThresholdSlider(30.0);
-            graph.UpdateSensitivitySlider(80.5, 120.0);
-            graph.UpdateMaxPressureSlider(150.0);
+            graph.UpdateClickThresholdSlider(WCUtils.ScaleToNewRange(lowX, lowY, highY, graph.Margin, graph.GraphMax));
+            graph.UpdateMaxPressureSlider(WCUtils.ScaleToNewRange(highX, lowY, highY, graph.Margin, graph.GraphMax));
+            graph.UpdateSensitivitySlider(WCUtils.ScaleToNewRange(midX, lowY, highY, graph.Margin, graph.GraphMax), WCUtils.ScaleToNewRange(midY, lowY, highY, graph.GraphMax, graph.Margin));
 
-            Assert.Equal("M 10,190 L 30,190 Q 80.5,120 150,10 L 190,10", graph.BezierString);
-            // the handle's top-left corner, so that the circle is centred on the point
-            Assert.Equal(80.5 - graph.EllipseDiameter / 2, graph.SensitivitySlider.X);
-            Assert.Equal(120.0 - graph.EllipseDiameter / 2, graph.SensitivitySlider.Y);
+            // the plot runs from 10 to 190; 455 of the profile's range is 10 on it
+            Assert.Equal("M 10,190 L 20,190 Q 80,80 170,10 L 190,10", graph.BezierString);
         }
 
         [Fact]

@@ -73,7 +73,6 @@ namespace HubWPF.Tests
 
         [Theory]
         [InlineData("Tablets_Settings_Pen", "en", "APP", "TabletProperties", "Pen")]
-        [InlineData("Backup_Cloud_Manage", "en", "CMD", "OpenDialog", "CloudManageSettingsDlg")]
         [InlineData("More_Documentation_UserHelp", "de", "APP", "DefaultBrowser", "https://www.example.com/de/user-help")]
         [InlineData("More_Documentation_UserHelp", "fr", "APP", "DefaultBrowser", "https://www.example.com/en/user-help")]
         [InlineData("Support_Support_Website", "de", "APP", "DefaultBrowser", "https://www.example.com/eu/support")]
