@@ -39,9 +39,10 @@ namespace ABI.Microsoft.Graphics.Canvas
         }
         /// <summary>
         /// Stands for the add_DeviceLost slot of the device's ICanvasDevice interface, which the event
-        /// source takes as its vtable index. ICanvasDevice's layout is declared nowhere in this
-        /// projection (no ABI interface, no Do_Abi_ methods), so the slot is not known here and asking
-        /// for it fails instead of calling an arbitrary slot.
+        /// source takes as its vtable index, as CanvasControl's Draw source takes 9: add_DeviceLost is
+        /// member 8 of ICanvasDevice (after get_ForceSoftwareRenderer, get_MaximumBitmapSizeInPixels,
+        /// IsPixelFormatSupported, IsBufferPrecisionSupported, get/put_MaximumCacheSize and
+        /// get/put_LowPriority), vtable index 14; remove_DeviceLost follows it.
         /// </summary>
         private sealed class _EventSource_DeviceLost
         {
@@ -49,7 +50,7 @@ namespace ABI.Microsoft.Graphics.Canvas
             {
             }
 
-            public static implicit operator int(_EventSource_DeviceLost source) => throw new global::System.NotSupportedException("The add_DeviceLost slot of ICanvasDevice is not declared in this projection.");
+            public static implicit operator int(_EventSource_DeviceLost source) => 14;
         }
     }
 }

@@ -1,28 +1,30 @@
-// Stand-in: WinRT.EventSource<TDelegate>, a helper that a C#/WinRT projection assembly carries itself and that neither
-// served WinRT.Runtime (2.2.0, 2.3.1) holds publicly. Written here from its callers in 002 (ICanvasDeviceMethods.cs,
-// Printing/ProjectionsForComposition_xaml.cs, UI/Xaml/ICanvasControl.cs, UI/Xaml/ICanvasVirtualImageSource.cs,
-// UI/Xaml/Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl.cs), which create it directly and use only Subscribe and
-// Unsubscribe. A handler is marshalled by WinRT.Runtime (MarshalDelegate, GuidGenerator) and handed to the native object's
-// add_<Event> slot; the token that slot returns is kept beside the handler, and Unsubscribe gives it back to the
-// remove_<Event> slot, which in a WinRT vtable always follows the add slot.
+// Stand-in: WinRT.EventSource<TDelegate>, the event source that 002 creates by this name with the native object and the
+// vtable index of the event's add slot (ICanvasDeviceMethods.cs, Printing/ProjectionsForComposition_xaml.cs,
+// UI/Xaml/ICanvasControl.cs, UI/Xaml/ICanvasVirtualImageSource.cs, UI/Xaml/Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl.cs)
+// and uses through Subscribe and Unsubscribe. The registration is WinRT.Runtime's: the served WinRT.Runtime (2.2.0) has the
+// public abstract ABI.WinRT.Interop.EventSource<TDelegate>, whose Subscribe/Unsubscribe register one native handler per
+// native object and event, combine the managed handlers behind it and keep its token. This class adds only what that
+// class leaves to a projection: the add and remove slots taken from the vtable (in a WinRT vtable the remove slot always
+// follows the add slot), the handler's marshaler (MarshalDelegate with the delegate's IID), and the
+// EventSourceState<TDelegate> whose delegate, the one handed to the native object, calls the managed handlers.
 namespace WinRT
 {
     using global::System;
-    using global::System.Collections.Generic;
+    using global::System.Linq.Expressions;
 
-    public class EventSource<TDelegate>
-        where TDelegate : class, Delegate
+    public unsafe class EventSource<TDelegate> : global::ABI.WinRT.Interop.EventSource<TDelegate>
+        where TDelegate : class, MulticastDelegate
     {
-        private readonly IObjectReference _obj;
-        /// <summary>Index of the add_&lt;Event&gt; slot in the native vtable (IUnknown and IInspectable included).</summary>
-        private readonly int _addIndex;
-        /// <summary>The registrations made through this source: each handler with the token the native add slot gave.</summary>
-        private readonly List<KeyValuePair<TDelegate, EventRegistrationToken>> _tokens = new();
-
+        /// <summary>
+        /// vtableIndexForAddHandler: index of the add_&lt;Event&gt; slot in the native vtable (IUnknown and IInspectable
+        /// included); it is also the event's index in WinRT.Runtime's cache of registrations.
+        /// </summary>
         public EventSource(IObjectReference objectReference, int vtableIndexForAddHandler)
+            : base(objectReference,
+                   (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int>)(*(void***)objectReference.ThisPtr)[vtableIndexForAddHandler],
+                   (delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)(*(void***)objectReference.ThisPtr)[vtableIndexForAddHandler + 1],
+                   vtableIndexForAddHandler)
         {
-            _obj = objectReference;
-            _addIndex = vtableIndexForAddHandler;
         }
 
         /// <summary>target: the managed wrapper the source is kept for (the caller's table key); the registration goes through objectReference.</summary>
@@ -31,45 +33,32 @@ namespace WinRT
         {
         }
 
-        public unsafe void Subscribe(TDelegate handler)
-        {
-            ObjectReferenceValue __handler = MarshalDelegate.CreateMarshaler2(handler, GuidGenerator.GetIID(typeof(TDelegate)), true);
-            try
-            {
-                IntPtr thisPtr = _obj.ThisPtr;
-                EventRegistrationToken token;
-                var add = (delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int>)(*(void***)thisPtr)[_addIndex];
-                ExceptionHelpers.ThrowExceptionForHR(add(thisPtr, __handler.GetAbi(), &token));
-                lock (_tokens)
-                {
-                    _tokens.Add(new KeyValuePair<TDelegate, EventRegistrationToken>(handler, token));
-                }
-            }
-            finally
-            {
-                __handler.Dispose();
-                GC.KeepAlive(_obj);
-            }
-        }
+        protected override ObjectReferenceValue CreateMarshaler(TDelegate handler) =>
+            MarshalDelegate.CreateMarshaler2(handler, GuidGenerator.GetIID(typeof(TDelegate)), true);
 
-        /// <summary>Removes the latest registration of handler; a handler never subscribed here is ignored.</summary>
-        public unsafe void Unsubscribe(TDelegate handler)
+        protected override global::ABI.WinRT.Interop.EventSourceState<TDelegate> CreateEventSourceState() =>
+            new EventState(ObjectReference.ThisPtr, Index);
+
+        private sealed class EventState : global::ABI.WinRT.Interop.EventSourceState<TDelegate>
         {
-            EventRegistrationToken token;
-            lock (_tokens)
+            public EventState(IntPtr obj, int index)
+                : base(obj, index)
             {
-                int i = _tokens.FindLastIndex(p => p.Key.Equals(handler));
-                if (i < 0)
-                {
-                    return;
-                }
-                token = _tokens[i].Value;
-                _tokens.RemoveAt(i);
             }
-            IntPtr thisPtr = _obj.ThisPtr;
-            var remove = (delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)(*(void***)thisPtr)[_addIndex + 1];
-            ExceptionHelpers.ThrowExceptionForHR(remove(thisPtr, token));
-            GC.KeepAlive(_obj);
+
+            /// <summary>
+            /// The delegate registered with the native object, built for TDelegate's parameters:
+            /// (a, b, ...) => { TDelegate handlers = TargetDelegate; if (handlers != null) handlers(a, b, ...); }
+            /// </summary>
+            protected override TDelegate GetEventInvoke()
+            {
+                ParameterExpression[] parameters = Array.ConvertAll(typeof(TDelegate).GetMethod("Invoke").GetParameters(), p => Expression.Parameter(p.ParameterType, p.Name));
+                ParameterExpression handlers = Expression.Variable(typeof(TDelegate), "handlers");
+                Expression body = Expression.Block(new[] { handlers },
+                    Expression.Assign(handlers, Expression.Property(Expression.Constant(this), nameof(TargetDelegate))),
+                    Expression.IfThen(Expression.NotEqual(handlers, Expression.Constant(null, typeof(TDelegate))), Expression.Invoke(handlers, parameters)));
+                return Expression.Lambda<TDelegate>(body, parameters).Compile();
+            }
         }
     }
 }

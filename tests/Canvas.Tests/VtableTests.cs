@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Numerics;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Microsoft.Graphics.Canvas;
 using Microsoft.Graphics.Canvas.Effects;
@@ -189,6 +190,39 @@ namespace Canvas.Tests
             finally
             {
                 MarshalInterface<ICanvasTextRenderer>.DisposeAbi(p);
+            }
+        }
+
+        /// <summary>A managed ICanvasDrawingSession (a proxy of the whole interface) that records the member called and its arguments.</summary>
+        public class SessionLog : DispatchProxy
+        {
+            public MethodInfo Method;
+            public object[] Arguments;
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                (Method, Arguments) = (targetMethod, args);
+                return null;
+            }
+        }
+
+        [Fact]
+        public void DrawingSession_DrawLine_reaches_the_session_through_its_vtable()
+        {
+            // 003's stylus page draws each stroke piece with this DrawLine on the session of the Draw event's arguments
+            ICanvasDrawingSession target = DispatchProxy.Create<ICanvasDrawingSession, SessionLog>();
+            IntPtr p = MarshalInterface<ICanvasDrawingSession>.FromManaged(target);
+            try
+            {
+                var session = new CanvasDrawingSession(ComWrappersSupport.GetObjectReferenceForInterface(p));
+                var color = new Windows.UI.Color { A = 255, R = 10, G = 20, B = 30 };
+                session.DrawLine(1.5f, 2, 30, 40.25f, color, 3);
+                var log = (SessionLog)target;
+                Assert.Equal(typeof(ICanvasDrawingSession).GetMethod(nameof(ICanvasDrawingSession.DrawLine), new[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(Windows.UI.Color), typeof(float) }), log.Method);
+                Assert.Equal(new object[] { 1.5f, 2f, 30f, 40.25f, color, 3f }, log.Arguments);
+            }
+            finally
+            {
+                MarshalInterface<ICanvasDrawingSession>.DisposeAbi(p);
             }
         }
 

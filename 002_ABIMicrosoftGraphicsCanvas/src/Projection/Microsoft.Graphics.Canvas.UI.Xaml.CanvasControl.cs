@@ -2,9 +2,9 @@
 // with its public parameterless constructor and names its members ClearColor, CustomDevice, Device, Dpi, DpiScale,
 // ForceSoftwareRenderer, ReadyToDraw, Size and UseSharedDevice; 003 redraws it with Invalidate() and draws in its Draw event;
 // the ABI code needs FromAbi. Each member calls its slot of the native ICanvasControl (slot numbers as the Do_Abi_* entry
-// points of ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl give them: a put before its get, ClearColor 5/6, Invalidate 7,
-// Size 8, UseSharedDevice 10/11, ForceSoftwareRenderer 12/13, CustomDevice 14/15, DpiScale 16/17; ReadyToDraw 2, Draw 3/4);
-// Device and Dpi come through the resource-creator interfaces, as in CanvasImageSource.
+// points of ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl give them: ClearColor put 5 before get 6, Invalidate 7, Size 8,
+// then a get before its put, UseSharedDevice 10/11, ForceSoftwareRenderer 12/13, CustomDevice 14/15, DpiScale 16/17;
+// ReadyToDraw 2, Draw 3/4); Device and Dpi come through the resource-creator interfaces, as in CanvasImageSource.
 
 using System;
 using Windows.Foundation;
