@@ -4,6 +4,8 @@ namespace EvdeNix
     partial class DisplaySettingsPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
+        private global::Microsoft.UI.Xaml.Controls.Button MoreInfoButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
         private bool _contentLoaded;
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]
@@ -25,6 +27,12 @@ namespace EvdeNix
         {
             switch(connectionId)
             {
+            case 2:
+                {
+                    this.MoreInfoButton = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase)this.MoreInfoButton).Click += this.MoreInfoButton_Click;
+                }
+                break;
             default:
                 break;
             }

@@ -4,8 +4,7 @@ namespace EvdeNix
 {
     /// <summary>
     /// State of the tablet driver as the no-device page sees it. The driver speaks to this program
-    /// only through the backend library, so it counts as running once the backend has delivered an
-    /// event.
+    /// only through the backend library, which is asked whether it runs.
     /// </summary>
     internal static class DriverInfo
     {
@@ -17,7 +16,7 @@ namespace EvdeNix
 
         internal static bool IsDriverRunning()
         {
-            return CWinUIElementController.LastEvent != null;
+            return CWinUIIxnetecCenterLibraryInterface.IsDriverRunning();
         }
     }
 }

@@ -11,10 +11,20 @@
  *  (StandIn<Area>.cpp, declared in StandIn.h), which gets each request after the rules here.
  *
  *  - On connect it queues the navigation bar's tabs and keeps the Instant Strokeline tabs hidden
- *    (nothing here is paid for); the areas then queue their own initial state.
+ *    (nothing here is paid for); the areas then queue their own initial state. With
+ *    IXNETEC_STANDIN_DRIVER=0 the driver does not run: no tablet, and WCIsDriverRunning says 0.
  *  - ESet comes back as the EUpdate that shows the new value (same parent, target and data).
- *  - EClick on a navigation bar entry comes back as its ESelect.
- *  - Events are delivered from the library's own thread, once per heartbeat.
+ *  - EClick on a navigation bar entry comes back as its ESelect; the Instant Strokeline tabs are
+ *    never selected.
+ *  - EEnter / EExit (hover) come back as the quick-help bar's update for that element / none.
+ *  - Dialogs: an area opens one with ShowDialog (EShow under "@wctr", as the dialog manager routes
+ *    it); the OK / Apply / Cancel / Close click of every dialog CWinUIDialogManager routes hides it.
+ *  - Action sidebar: a click on a function control of any page (ExpressKey, pen button, dial
+ *    mode, gesture, shortcut key) opens it with the functions the control can take; the choice
+ *    is shown on the control and closes it, or opens the function's dialog, whose Apply does;
+ *    its dismiss closes it (the functions area, StandInFunctions.cpp, knows the functions).
+ *  - Events are delivered from the library's own thread, once per heartbeat; the device area gets
+ *    each heartbeat too (live read-outs).
  *
  *  Exported (C calling convention, UTF-8 JSON text):
  *    typedef void (*WCEventCallback)(const char* eventJson_I);
@@ -22,6 +32,7 @@
  *    void WCDisconnect(void);
  *    int  WCSendEventData(const char* eventJson_I);
  *    void WCSetHeartbeat(int intervalMs_I);
+ *    int  WCIsDriverRunning(void);
  *    int  WCGetLoggingEnabled(void);
  *
  *  Build: cmake -S stubs/IxnetecCenterLibrary -B stubs/IxnetecCenterLibrary/build
@@ -36,6 +47,7 @@
 #include <cstring>
 #include <deque>
 #include <initializer_list>
+#include <map>
 #include <mutex>
 #include <string>
 #include <thread>
@@ -219,6 +231,13 @@ namespace
 {
     using namespace standin;
 
+    // The tablet driver runs unless IXNETEC_STANDIN_DRIVER=0.
+    bool IsDriverRunning()
+    {
+        const char* driver = std::getenv("IXNETEC_STANDIN_DRIVER");
+        return !(driver != nullptr && std::strcmp(driver, "0") == 0);
+    }
+
     //////////////////////////////////////////////////
     //
     //  CIxnetecCenterLibraryStandIn
@@ -239,7 +258,7 @@ namespace
 
             std::lock_guard<std::mutex> lock(mLock);
             mCallback = callback_I;
-            mNextID = 1;
+            mNextID = FirstID;
             mQueue.clear();
             mTablet = CTablet();
             QueueInitialState();
@@ -283,18 +302,25 @@ namespace
             req.data = Member(event_I, "data");
             req.itemData = Member(req.data, "item_data");
 
-            // The rules that several areas use, then each area's own.
-            if (req.eventID == ESet)
+            // The rules that several areas use, then each area's own. The Instant Strokeline tabs
+            // are paid for: no click selects them.
+            // The dial keystroke dialog shows the model's name once per opening, and its Apply arms
+            // that just before it sends the name: an echo would use it up, so that name is not echoed.
+            if (req.eventID == ESet && !(req.parent == "@dialkeyboardshortcutdialog" && req.target == "@keyboarddialogshortcutnamefield"))
                 Push(EUpdate, req.pID, req.tID, req.data);
-            else if (req.eventID == EClick && req.parent == "@navbar")
+            else if (req.eventID == EClick && req.parent == "@navbar" &&
+                     req.target != "@instantstrokelinetab" && req.target != "@instantstrokeline2tab")
                 Push(ESelect, req.pID, req.tID);
+            QuickHelpRule(req);
             DialogRule(req);
             ActionSidebarRule(req);
 
+            // The application settings bar is shown before a page's own answers, which then name
+            // the page whose Default button the bar serves.
             DevicesRequest(*this, req);
             FunctionsRequest(*this, req);
-            DisplayRequest(*this, req);
             SettingsRequest(*this, req);
+            DisplayRequest(*this, req);
             return true;
         }
 
@@ -315,9 +341,14 @@ namespace
             return mNextID++;
         }
 
-        void ShowDialog(const std::string& pID_I, const std::string& dialogAlias_I, const std::string& data_I = std::string()) override
+        // A dialog keeps its reference while it is open, so that its items and its hide name it.
+        std::string ShowDialog(const std::string& pID_I, const std::string& dialogAlias_I, const std::string& data_I = std::string()) override
         {
-            Push(EShow, pID_I, Ref(dialogAlias_I, NewID()), data_I);
+            std::string& dialog = mOpenDialogs[dialogAlias_I];
+            if (dialog.empty())
+                dialog = Ref(dialogAlias_I, NewID());
+            Push(EShow, mWindow, dialog, data_I);
+            return dialog;
         }
 
     private:
@@ -325,21 +356,155 @@ namespace
         //
         //  Shared rule: a dialog's open and close
 
+        // The dialogs CWinUIDialogManager routes, by the alias each dialog's clicks go under
+        // (its parent), with the clicks that end it: OK, Apply, Cancel, Close (and a device's or
+        // pen's Forget). Each dialog's ProcessEvent takes EHide on that alias. Default, Reset and
+        // item clicks keep the dialog open; the no-device info dialog closes itself, the delay
+        // backup dialog has no button.
+        struct CDialogClose
+        {
+            const char* dialog;
+            const char* closers[3];     // the rest are null
+        };
+
         void DialogRule(const CRequest& req_I)
         {
+            static const char* const kOK = "@genericbuttonok";
+            static const char* const kCancel = "@genericbuttoncancel";
+            static const CDialogClose kDialogs[] = {
+                { "@aboutdialog", { "@closebutton" } },
+                { "@ftedialog", { "@fteclosebutton" } },
+                { "@dialogdriverlogging", { kOK, kCancel } },
+                { "@resetbackupdialog", { kOK, kCancel } },
+                { "@dialogdrivercheck", { kOK } },
+                { "@editdevicedialog", { "@editdevicedialogapplybutton", "@editdevicedialogcancelbutton", "@editdevicedialogforgetbutton" } },
+                { "@editpendialog", { "@editpendialogapplybutton", "@editpendialogcancelbutton", "@editpendialogforgetbutton" } },
+                { "@displaysettingsmoreinfodialog", { "@displaysettingsmoreinfodialogokbutton" } },
+                { "@keyboarddialog", { "@keyboarddialogapplybutton", "@keyboarddialogcancelbutton" } },
+                { "@eraserkeyboarddialog", { "@keyboarddialogapplybutton", "@keyboarddialogcancelbutton" } },
+                { "@dialkeyboardshortcutdialog", { "@keyboarddialogapplybutton", "@keyboarddialogcancelbutton" } },
+                { "@modifierdialog", { "@modifierdialogapplybutton", "@modifierdialogcancelbutton" } },
+                { "@erasermodifierdialog", { "@modifierdialogapplybutton", "@modifierdialogcancelbutton" } },
+                { "@openrunapplicationdialog", { "@openapplybutton", "@opencancelbutton" } },
+                { "@precisionmodedialog", { "@precisionmodeapplybutton", "@precisionmodecancelbutton" } },
+                { "@modetoggledialog", { "@modetoggleapplybutton", "@modetogglecancelbutton" } },
+                { "@addappdialog", { "@addappdialogokbutton", "@addappdialogcancelbutton" } },
+                { "@removeappdialog", { "@removeappdialogokbutton", "@removeappdialogcancelbutton" } },
+                { "@newbackupdialog", { kOK, kCancel } },
+                { "@restorebackupdialog", { kOK, kCancel } },
+                { "@overwritebackupdialog", { kOK, kCancel } },
+                { "@dialogbluetooth", { "@buttonokbluetooth" } },
+                { "@dialogorientation", { "@confirmorientationconfirmbutton", "@confirmorientationcancelbutton" } },
+                { "@mappingselectdisplaydialog", { "@mappingselectdisplayapplybutton", "@mappingselectdisplaycancelbutton" } },
+                { "@mappingdisplayportiondialog", { "@mappingdisplayportionapplybutton", "@mappingdisplayportioncancelbutton" } },
+                { "@mappingdisplayportionclicktodefineoverlay", { "@mappingdisplayportionclicktodefineescape" } },
+                // the tablet portion dialog's Apply goes out as "@mappinttabletportionapplybutton"
+                { "@mappingtabletportiondialog", { "@mappinttabletportionapplybutton", "@mappingtabletportioncancelbutton" } },
+                { "@mappingtabletportionclicktodefineoverlay", { "@mappingtabletportionclicktodefineescape" } },
+                { "@mappingunmappedareadialog", { "@mappingunmappedareaokbutton" } },
+                { "@mappingforceproportionsdialog", { "@mappingforceproportionsokbutton" } },
+                { "@instantstrokelinelicensingandsubscriptiondialog", { "@instantstrokelinelicensingandsubscriptiondialogokbutton" } },
+                { "@instantstrokelinecolorpickerdialog", { kOK, kCancel } },
+                // the ExpressKeys more-info dialog's OK goes out as "@expressKeysmoreinfodialogokbutton"
+                { "@expresskeysmoreinfodialog", { "@expressKeysmoreinfodialogokbutton" } },
+                { "@forceproportionsinfodialog", { kOK } },
+                { "@useinsetinfodialog", { kOK } },
+                { "@osslandingpageresetdialog", { "@ossresetdialogokbutton", "@ossresetdialogcancelbutton" } },
+                { "@wheelmodifiersdialog", { "@applybutton", "@cancelbutton" } },
+                { "@diagnosticsdialog", { kOK } },
+                { "@psgcreatedialog", { "@psgcreatedialogokbutton", "@psgcreatedialogcancelbutton" } },
+                { "@wscreateworkflowdialog", { "@wscreateworkflowdialogokbutton", "@wscreateworkflowdialogcancelbutton" } },
+                { "@wsdeleteworkflowdialog", { "@wsdeleteworkflowdialogokbutton", "@wsdeleteworkflowdialogcancelbutton" } },
+                { "@newsdialog", { "@closebutton" } },
+            };
+
+            if (req_I.eventID != EClick)
+                return;
+
+            for (const CDialogClose& dialog : kDialogs)
+            {
+                if (req_I.parent != dialog.dialog)
+                    continue;
+                for (const char* closer : dialog.closers)
+                {
+                    if (closer != nullptr && req_I.target == closer)
+                    {
+                        auto open = mOpenDialogs.find(dialog.dialog);
+                        Push(EHide, mWindow, open != mOpenDialogs.end() ? open->second : Ref(dialog.dialog, NewID()));
+                        if (open != mOpenDialogs.end())
+                            mOpenDialogs.erase(open);
+                        return;
+                    }
+                }
+                return;
+            }
+        }
+
+        //////////////////////////////////////////////////
+        //
+        //  Shared rule: the quick-help bar
+
+        // EEnter on an element (the pages' hover) comes back as the quick-help bar's update with
+        // that element, which CWinUIQuickHelpBarManager turns into its help text; EExit with no
+        // element ("nodata"), which puts back the default text.
+        void QuickHelpRule(const CRequest& req_I)
+        {
+            if (req_I.eventID == EEnter)
+                Push(EUpdate, mQuickHelpBar, mQuickHelpBarText,
+                     "{\"item_data\":{\"elID\":" + Quote(req_I.target) + ",\"lID\":" + std::to_string(req_I.targetLID) + "}}");
+            else if (req_I.eventID == EExit)
+                Push(EUpdate, mQuickHelpBar, mQuickHelpBarText, "{\"item_data\":{\"nodata\":1}}");
         }
 
         //////////////////////////////////////////////////
         //
         //  Shared rule: the action sidebar
 
+        // A click on a function control of any page (FunctionSidebarPage names the sidebar page it
+        // opens, as CWinUIActionSidebarManager takes them) opens the action sidebar: its EShow,
+        // then the "Contents" update with the functions the control can take and its current one
+        // ("Selected"). The choice (ESet under "@actionsidebar") goes to ChooseFunction: a plain
+        // function is shown on the control and the sidebar closes; one that needs more opens its
+        // dialog, and the sidebar closes on that dialog's Apply (FunctionDialogRequest). EDismiss
+        // of the sidebar (Esc, a press on the page) closes it.
         void ActionSidebarRule(const CRequest& req_I)
         {
+            bool close = false;
+            std::string page;
+            if (req_I.eventID == EClick && !(page = FunctionSidebarPage(req_I.parent, req_I.target)).empty())
+            {
+                mActionSidebar = Ref("@actionsidebar", NewID());
+                mActionSidebarPage = Ref(page, NewID());
+                mFunctionControl = { req_I.pID, req_I.tID };
+                Push(EShow, mActionSidebar, mActionSidebarPage);
+                Push(EUpdate, mActionSidebar, mActionSidebarPage, "{\"item_data\":" + FunctionList(req_I.pID, req_I.tID) + "}");
+            }
+            else if (req_I.eventID == ESet && req_I.parent == "@actionsidebar" && !mActionSidebarPage.empty())
+                close = ChooseFunction(*this, mActionSidebar, mFunctionControl.first, mFunctionControl.second, req_I.itemData);
+            else if (req_I.eventID == EDismiss && req_I.target == "@actionsidebar")
+                close = true;
+            else
+                close = FunctionDialogRequest(*this, req_I);
+
+            if (close && !mActionSidebarPage.empty())
+            {
+                Push(EHide, mActionSidebar, mActionSidebarPage);
+                mActionSidebarPage.clear();
+            }
         }
+
+        // The open action sidebar and its page (empty while it is closed), and the control it is
+        // open for (the parent and target of its click).
+        std::string mActionSidebar, mActionSidebarPage;
+        std::pair<std::string, std::string> mFunctionControl;
 
         void QueueInitialState()
         {
             // Navigation bar: the bar itself, then its tabs and buttons.
+            mWindow = Ref("@wctr", 0);
+            mQuickHelpBar = Ref("@qhbar", NewID());
+            mQuickHelpBarText = Ref("@qhbartext", NewID());
+            mOpenDialogs.clear();
             std::string navbar = mNavbar = Ref("@navbar", NewID());
             Push(EShow, Ref("@wctr", NewID()), navbar);
             mDevTab = Ref("@devtab", NewID());
@@ -353,6 +518,9 @@ namespace
 
             const char* tablets = std::getenv("IXNETEC_STANDIN_TABLETS");
             mTablet.attached = !(tablets != nullptr && std::strcmp(tablets, "0") == 0);
+            // With no driver running there is no tablet either.
+            mTablet.driverRunning = IsDriverRunning();
+            mTablet.attached = mTablet.attached && mTablet.driverRunning;
 
             DevicesConnect(*this);
             FunctionsConnect(*this);
@@ -369,6 +537,7 @@ namespace
                 if (mWake.wait_for(lock, std::chrono::milliseconds(mHeartbeatMs), [this] { return !mRunning; }))
                     break;
 
+                DevicesHeartbeat(*this);
                 std::deque<std::string> batch;
                 batch.swap(mQueue);
                 WCEventCallback callback = mCallback;
@@ -386,7 +555,14 @@ namespace
         WCEventCallback mCallback = nullptr;
         bool mRunning = false;
         int mHeartbeatMs = 100;
-        unsigned long long mNextID = 1;
+        // The stand-in's ids start high: the action sidebar manager numbers its own entries from 100
+        // and takes any event with one of those ids as its own.
+        static const unsigned long long FirstID = 1000000;
+        unsigned long long mNextID = FirstID;
+        // The window, the parent of every dialog's show and hide (the dialog manager routes by the
+        // dialog's alias); the quick-help bar; the open dialogs by alias.
+        std::string mWindow, mQuickHelpBar, mQuickHelpBarText;
+        std::map<std::string, std::string> mOpenDialogs;
     };
 
     CIxnetecCenterLibraryStandIn gLibrary;
@@ -411,6 +587,12 @@ WC_EXPORT int WCSendEventData(const char* eventJson_I)
 WC_EXPORT void WCSetHeartbeat(int intervalMs_I)
 {
     gLibrary.SetHeartbeat(intervalMs_I);
+}
+
+// Whether the tablet driver runs, as the no-device page asks: IXNETEC_STANDIN_DRIVER=0 says it does not.
+WC_EXPORT int WCIsDriverRunning(void)
+{
+    return IsDriverRunning() ? 1 : 0;
 }
 
 // Logging of the UI, as the host's settings would turn it on: IXNETEC_STANDIN_LOGGING=1.

@@ -57,8 +57,19 @@ namespace standin
         std::string name = "Pen Tablet";
         std::string model = "Stand-in";
         std::string deviceClass = "Pen tablet";
-        unsigned long long resourceID = 0;   // the image Tablet_{X4}
-        unsigned long long productID = 0;
+        unsigned long long resourceID = 1015; // the image Tablet_{X4}
+        // Tablet_03F7: a layout the ExpressKeys page (five keys a side) and the dial page (a left
+        // and a right dial) both know.
+        unsigned long long productID = 1015;
+        bool driverRunning = true;           // IXNETEC_STANDIN_DRIVER=0: the driver is not running (and no tablet)
+        bool bluetooth = false;              // connected by USB; Bluetooth when true
+        int orientation = 1;                 // ETabletOrientation: 1 landscape
+        int batteryState = 4;                // EBatteryState: 4 plugged in, charging
+        double batteryLevel = 0.8;
+        std::string serialNumber = "SN0000001";
+        std::string penName = "Pen";         // its pen (empty name: the pen's TTS_ text)
+        int penTransducerID = 0;             // the pen image Transducer_N
+        bool penAttached = true;
     };
 
     //////////////////////////////////////////////////
@@ -76,8 +87,11 @@ namespace standin
         virtual unsigned long long NewID() = 0;
 
         // Shared rule (main file): shows dialog dialogAlias_I as CWinUIDialogManager routes it; its
-        // OK / Apply / Cancel / Close click then hides it.
-        virtual void ShowDialog(const std::string& pID_I, const std::string& dialogAlias_I, const std::string& data_I = std::string()) = 0;
+        // OK / Apply / Cancel / Close click then hides it. The show goes out under the window
+        // ("@wctr"), which no page or manager before the dialog manager takes; pID_I (the parent of
+        // the click that opens the dialog) only names where it was opened from. Returns the
+        // dialog's reference, the parent of the dialog's own items.
+        virtual std::string ShowDialog(const std::string& pID_I, const std::string& dialogAlias_I, const std::string& data_I = std::string()) = 0;
 
         CTablet mTablet;
         // The navigation bar and its device tab, as sent on connect.
@@ -103,8 +117,41 @@ namespace standin
 
     // The setting type (Pen, ExpressKeys, ...) of the tablet's sidebar page with id lID_I; 0 when it is none.
     int DevicePageType(unsigned long long lID_I);
+    // The reference of a pen button of the stylus page ("@pensettingseraserbutton", ...) as the page
+    // has it (shown under "@stylussettingspage"); events for its function label go under it. Empty
+    // before the page was shown.
+    std::string PenButtonRef(const std::string& alias_I);
+    // Called once a heartbeat, after every area's answers so far (the device manager's list after
+    // its tab's show; the diagnostics dialog's live read-outs).
+    void DevicesHeartbeat(CStandIn& lib_I);
+    // The functions ("Value" of an action sidebar choice) that open the precision mode and mode
+    // toggle dialogs when a control is set to them; the action sidebar's list uses these values.
+    const int PrecisionModeFunction = 12, ModeToggleFunction = 26;
 
     // --- Functions, ExpressKeys and dial (StandInFunctions.cpp)
+
+    // A function control is a control whose function the action sidebar sets (an ExpressKey, a pen
+    // button, a dial mode, a touch gesture, a shortcut key), known by the parent and target of the
+    // click that opens the sidebar for it; references are raw, as in CRequest.
+
+    // The action sidebar page (@actionsidebar...) that a click on the control opens; empty when
+    // the click (its parent and target aliases) is on no function control.
+    std::string FunctionSidebarPage(const std::string& parent_I, const std::string& target_I);
+    // The sidebar's item data for the control it opens for: the functions the control can take
+    // and its current one.
+    std::string FunctionList(const std::string& parentRef_I, const std::string& targetRef_I);
+    // The parent alias of the control the sidebar was last opened for ("@pensettingseraserbutton",
+    // ...): the control a choice (ESet under "@actionsidebar") is for.
+    std::string FunctionSidebarControl();
+    // The user chose a function (item_I: the chosen entry's item data) for the control: it is
+    // shown on the control (true), or its dialog opens from sidebarRef_I (false).
+    bool ChooseFunction(CStandIn& lib_I, const std::string& sidebarRef_I, const std::string& parentRef_I,
+                        const std::string& targetRef_I, const std::string& item_I);
+    // A request of the dialog ChooseFunction opened: true when its Apply has set the function.
+    bool FunctionDialogRequest(CStandIn& lib_I, const CRequest& req_I);
+    // Shows the control's function on it. An area that shows a function control under ids of its
+    // own calls it with them; the sidebar's answers for the control use them.
+    void ShowFunction(CStandIn& lib_I, const std::string& parentRef_I, const std::string& targetRef_I);
 
     // --- Touch, mapping and display (StandInDisplay.cpp)
 

@@ -397,10 +397,11 @@ namespace EvdeNix.Helpers
 		private bool IsMyEvent(CJEventDataHelper dataHelper_I)
 		{
 			// Fixed aliases are claimed first; after that, any event whose parent or target ID was
-			// cached by an earlier show also belongs here.
+			// cached by an earlier show also belongs here. Under the help menu only its own elements
+			// ("@helpmenu...") are the bar's; the dialogs its entries open go on to the dialog manager.
 			if (dataHelper_I.ParentAlias.Equals("@navbar") ||
 				dataHelper_I.ParentAlias.Equals("@devicesettingspage") ||
-				dataHelper_I.ParentAlias.Equals("@helpmenu") ||
+				(dataHelper_I.ParentAlias.Equals("@helpmenu") && dataHelper_I.TargetAlias.StartsWith("@helpmenu")) ||
 				dataHelper_I.TargetAlias.Equals("@navbar"))
 			{
 				return true;

@@ -107,6 +107,14 @@ namespace EvdeNix.Interface
             WCSetHeartbeat(NormalHeartbeatMs);
         }
 
+        /// <summary>
+        /// Asks the library whether the tablet driver runs; it answers without a connection.
+        /// </summary>
+        internal static bool IsDriverRunning()
+        {
+            return WCIsDriverRunning() != 0;
+        }
+
 
         //////////////////////////////////////////////////
         //
@@ -137,5 +145,8 @@ namespace EvdeNix.Interface
 
         [DllImport(LibraryName, CallingConvention = CallingConvention.Cdecl)]
         private static extern void WCSetHeartbeat(int intervalMs_I);
+
+        [DllImport(LibraryName, CallingConvention = CallingConvention.Cdecl)]
+        private static extern int WCIsDriverRunning();
     }
 }
