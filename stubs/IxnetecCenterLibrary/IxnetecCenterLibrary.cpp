@@ -216,6 +216,18 @@ namespace standin
         return "{\"elID\":" + Quote(alias_I) + ",\"lID\":" + std::to_string(id_I) + "}";
     }
 
+    std::string ItemData(const std::string& raw_I)
+    {
+        return "{\"item_data\":" + raw_I + "}";
+    }
+
+    std::string Number(double value_I)
+    {
+        char text[32];
+        std::snprintf(text, sizeof(text), "%.10g", value_I);
+        return text;
+    }
+
     std::string Event(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I)
     {
         std::string evt = "{\"eID\":" + std::to_string(eventID_I) + ",\"tID\":" + tID_I;

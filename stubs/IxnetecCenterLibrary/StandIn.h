@@ -37,6 +37,10 @@ namespace standin
     std::string Quote(const std::string& text_I);
     // An element reference {"elID":alias,"lID":id}.
     std::string Ref(const std::string& alias_I, unsigned long long id_I);
+    // {"item_data":raw_I}, the data of most events.
+    std::string ItemData(const std::string& raw_I);
+    // A number as JSON text.
+    std::string Number(double value_I);
     // One event; pID_I and data_I may be empty and are then left out.
     std::string Event(int eventID_I, const std::string& pID_I, const std::string& tID_I, const std::string& data_I);
 

@@ -86,18 +86,6 @@ namespace standin
         // The stand-in pen's buttons (it has no bottom side button).
         const char* const kPenButtons[] = { "@pensettingseraserbutton", "@pensettingsupperpenbutton", "@pensettingslowerpenbutton", "@pensettingspentipbutton" };
 
-        std::string Number(double value_I)
-        {
-            char text[32];
-            std::snprintf(text, sizeof(text), "%g", value_I);
-            return text;
-        }
-
-        std::string ItemData(const std::string& value_I)
-        {
-            return "{\"item_data\":" + value_I + "}";
-        }
-
         // The reference of stylus page element alias_I, made once.
         const std::string& Stylus(CStandIn& lib_I, const std::string& alias_I)
         {

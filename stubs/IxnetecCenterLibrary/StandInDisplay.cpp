@@ -129,18 +129,6 @@ namespace standin
         //
         //  Helpers
 
-        std::string Number(double value_I)
-        {
-            char text[32];
-            std::snprintf(text, sizeof(text), "%.10g", value_I);
-            return text;
-        }
-
-        std::string ItemData(const std::string& raw_I)
-        {
-            return "{\"item_data\":" + raw_I + "}";
-        }
-
         std::string RectData(const CRect& rect_I)
         {
             return "{\"Left\":" + Number(rect_I.left) + ",\"Top\":" + Number(rect_I.top) + ",\"Right\":" + Number(rect_I.right) + ",\"Bottom\":" + Number(rect_I.bottom) + "}";

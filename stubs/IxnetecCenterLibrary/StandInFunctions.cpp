@@ -93,18 +93,6 @@ namespace standin
             return StringValue(Member(ref_I, "elID"));
         }
 
-        std::string ItemData(const std::string& raw_I)
-        {
-            return "{\"item_data\":" + raw_I + "}";
-        }
-
-        std::string Number(double value_I)
-        {
-            char text[32];
-            std::snprintf(text, sizeof(text), "%g", value_I);
-            return text;
-        }
-
         // The kinds of function control, each known by the aliases of the click that opens the
         // sidebar for it.
         enum EControl { eNone, eExpressKey, ePenButton, eDialMode, eGesture, eShortcutKey };

@@ -55,11 +55,6 @@ namespace standin
             return std::strtoll(raw_I.c_str(), nullptr, 10);
         }
 
-        std::string ItemData(const std::string& raw_I)
-        {
-            return "{\"item_data\":" + raw_I + "}";
-        }
-
         std::string Index(size_t index_I)
         {
             return "{\"index\":" + std::to_string(index_I) + "}";
