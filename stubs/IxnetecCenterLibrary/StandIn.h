@@ -156,6 +156,22 @@ namespace standin
     // Shows the control's function on it. An area that shows a function control under ids of its
     // own calls it with them; the sidebar's answers for the control use them.
     void ShowFunction(CStandIn& lib_I, const std::string& parentRef_I, const std::string& targetRef_I);
+    // The controls whose parent alias is parentAlias_I ("@advancedgestures", ...) take their
+    // description's functions again; the area that shows them shows them again.
+    void ResetFunctionsOf(const std::string& parentAlias_I);
+    // The on-screen shortcut (its sidebar item's id) whose definition page opens: its keys'
+    // functions are kept by it, so that no other shortcut shows them.
+    void OpenShortcutFunctions(unsigned long long shortcutID_I);
+    // Pen setting groups. A side is known by its link button's alias ("@psgleftlinkexpresskeysbutton",
+    // "@psgrightlinkdialbutton", ...): its ExpressKeys or its dial's modes.
+    // The side's functions as they are set now, one name a key or mode, ", " between them (the
+    // create dialog's function list).
+    std::string SideFunctionList(const std::string& linkAlias_I);
+    // Group groupID_I keeps the functions the side has now.
+    void KeepGroupFunctions(unsigned long long groupID_I, const std::string& linkAlias_I);
+    // The side takes the functions group groupID_I keeps, shown on its page as a function choice
+    // is; a group kept from the other kind of side (ExpressKeys, dial) changes nothing.
+    void LinkGroupFunctions(CStandIn& lib_I, unsigned long long groupID_I, const std::string& linkAlias_I);
 
     // --- Touch, mapping and display (StandInDisplay.cpp)
 

@@ -9,9 +9,10 @@
  *    ring, touch, display settings, on-screen display, display toggle, mapping), then its landing
  *    page: name, model, class, image, battery, connection, orientation and its pen.
  *    IXNETEC_STANDIN_DEVICE_EVENT=bluetooth|orientation|diagnostics raises that device event
- *    once after connect (the landing page has no click for them): the Bluetooth notice (the
- *    tablet is then connected by Bluetooth), the orientation confirm (the tablet was turned),
- *    the diagnostics dialog (live read-outs every heartbeat while it is open).
+ *    once after connect (the landing page has no click for them): the Bluetooth notice, its
+ *    text and picture for the tablet's product id (the tablet is then connected by Bluetooth),
+ *    the orientation confirm (the tablet was turned), the diagnostics dialog (live read-outs
+ *    every heartbeat while it is open).
  *  - EClick on the tablet's own sidebar entry selects the device tab; on one of its pages, that
  *    page's ESelect (the pen page also gets the stylus page's state); with no tablet the device
  *    tab shows the no-device state again; the no-device page's more-info button opens its dialog.
@@ -376,7 +377,12 @@ namespace standin
 
         // The device event chosen by IXNETEC_STANDIN_DEVICE_EVENT.
         if (deviceEvent == "bluetooth")
-            lib_I.ShowDialog(std::string(), "@dialogbluetooth");
+        {
+            // The notice's text and picture are the model's, both keyed by its product id.
+            std::string dialog = lib_I.ShowDialog(std::string(), "@dialogbluetooth");
+            lib_I.Push(EUpdate, dialog, Ref("@descbluetooth", lib_I.NewID()), ItemData(std::to_string(tablet.productID)));
+            lib_I.Push(EUpdate, dialog, Ref("@imagebluetooth", lib_I.NewID()), ItemData(std::to_string(tablet.productID)));
+        }
         else if (deviceEvent == "orientation")
             ShowOrientationConfirm(lib_I);
         else if (deviceEvent == "diagnostics")

@@ -12,7 +12,8 @@
  *    selective / off also updates the touch status, its text and the touch state of the pages
  *    that show it; the advanced tab shows its gestures' panel, and the gestures' functions by the
  *    functions area (ShowFunction; the action sidebar sets them); each tab's reset button puts
- *    its settings back to the tablet's own.
+ *    its settings back to the tablet's own, the advanced tab's its gestures' functions too
+ *    (ResetFunctionsOf).
  *  - Mapping: the screen area (whole desktop, one monitor, a portion), the tablet area (whole, a
  *    portion) and force proportions give the screen and tablet rectangles the page draws; force
  *    proportions trims the tablet area to the screen's shape and shows the unmapped-area prompt.
@@ -26,11 +27,15 @@
  *  - The unmapped area, force proportions, force proportions info, use inset info and display
  *    settings more-info dialogs open on their click (they close by the shared dialog rule).
  *  - Display toggle: the tablet, its displays (the whole desktop and each monitor) with their
- *    toggle state, the advanced panel on its button, and reset.
+ *    toggle state, the advanced panel on its button, and reset. The inset is the tablet's range,
+ *    with use inset the mapping page's tablet area, and with force proportions trimmed to the
+ *    shape of the screen area the mapping maps to; a change of either switch sends it again.
  *  - On-screen display: the tablet's image; its launch click is taken (the real library starts
  *    the display's own on-screen menu, a program outside this window; the stand-in has none).
  *
- *  The stand-in's monitors are its own description: it asks no machine for its monitors.
+ *  The monitors: on Windows the machine's, taken on connect with EnumDisplayMonitors in its order
+ *  (their rcMonitor, as CScreenCaptureHelper.MonitorList holds them), the desktop their union;
+ *  elsewhere, where that call does not exist, one fixed 1920 x 1080 monitor at the origin.
  */
 
 #include <cmath>
@@ -41,6 +46,12 @@
 #include <vector>
 
 #include "StandIn.h"
+
+#if defined(_WIN32)
+#define WIN32_LEAN_AND_MEAN
+#define NOMINMAX 1
+#include <windows.h>
+#endif
 
 namespace standin
 {
@@ -55,9 +66,9 @@ namespace standin
             double left = 0, top = 0, right = 0, bottom = 0;
         };
 
-        // The monitors: one 1920 x 1080 display at the desktop's origin.
-        const CRect kMonitors[] = { { 0, 0, 1920, 1080 } };
-        const int kMonitorCount = sizeof(kMonitors) / sizeof(kMonitors[0]);
+        // The monitor where the machine's are not asked for: one 1920 x 1080 display at the
+        // desktop's origin.
+        const CRect kFixedMonitor = { 0, 0, 1920, 1080 };
 
         // The active area in counts (x 0..15200, y 0..9500), its resolution in counts per inch
         // and the thumbnail the mapping page draws it with (any but 0, the unknown tablet, for
@@ -115,6 +126,7 @@ namespace standin
         // The portion dialogs and their overlays as shown (ShowDialog's references).
         std::string gDisplayDialog, gTabletDialog, gDisplayOverlay, gTabletOverlay;
 
+        std::vector<CRect> gMonitors;       // in the order CScreenCaptureHelper.MonitorList has them
         std::string gTouchTab;              // the touch tab on screen
         CValues gTouch, gBasic, gAdvanced, gDisplayToggleValues;
         CMapping gMapping;
@@ -148,6 +160,39 @@ namespace standin
         bool HasArea(const CRect& rect_I)
         {
             return rect_I.right > rect_I.left && rect_I.bottom > rect_I.top;
+        }
+
+#if defined(_WIN32)
+        // EnumDisplayMonitors' callback: the monitor's rcMonitor; one whose GetMonitorInfo fails
+        // is left out, as CScreenCaptureHelper.MonitorEnum leaves it out.
+        BOOL CALLBACK AddMonitor(HMONITOR monitor_I, HDC, LPRECT, LPARAM monitors_IO)
+        {
+            MONITORINFO info = {};
+            info.cbSize = sizeof(info);
+            if (GetMonitorInfo(monitor_I, &info))
+            {
+                CRect monitor;
+                monitor.left = info.rcMonitor.left;
+                monitor.top = info.rcMonitor.top;
+                monitor.right = info.rcMonitor.right;
+                monitor.bottom = info.rcMonitor.bottom;
+                reinterpret_cast<std::vector<CRect>*>(monitors_IO)->push_back(monitor);
+            }
+            return TRUE;
+        }
+#endif
+
+        // The machine's monitors by the call CScreenCaptureHelper makes, in its order; the fixed
+        // monitor where that call does not exist (or finds none).
+        std::vector<CRect> Monitors()
+        {
+            std::vector<CRect> monitors;
+#if defined(_WIN32)
+            EnumDisplayMonitors(nullptr, nullptr, AddMonitor, reinterpret_cast<LPARAM>(&monitors));
+#endif
+            if (monitors.empty())
+                monitors.push_back(kFixedMonitor);
+            return monitors;
         }
 
         int ItemNumber(const CRequest& req_I)
@@ -280,11 +325,13 @@ namespace standin
             }
             else if (req_I.eventID == EClick && req_I.target == "@advanceddefaultbutton")
             {
-                // Touch state stays as the touch tab set it; the functions are the functions area's.
+                // Touch state stays as the touch tab set it; the gestures' functions take their
+                // description's again (the functions area's).
                 std::string touchState = Value(gAdvanced, "@touchstate");
                 gAdvanced = kAdvancedGestures;
                 SetValue(gAdvanced, "@touchstate", touchState);
                 PushValues(lib_I, gAdvancedGestures, gAdvanced);
+                ResetFunctionsOf("@advancedgestures");
                 PushGestureFunctions(lib_I);
             }
         }
@@ -295,8 +342,8 @@ namespace standin
 
         CRect Desktop()
         {
-            CRect desktop = kMonitors[0];
-            for (const CRect& monitor : kMonitors)
+            CRect desktop = gMonitors[0];
+            for (const CRect& monitor : gMonitors)
             {
                 desktop.left = std::fmin(desktop.left, monitor.left);
                 desktop.top = std::fmin(desktop.top, monitor.top);
@@ -325,7 +372,7 @@ namespace standin
             if (gMapping.screenArea == 1 && HasArea(gMapping.screenPortion))
                 return gMapping.screenPortion;
             if (MappedMonitor() > 0)
-                return kMonitors[MappedMonitor() - 1];
+                return gMonitors[MappedMonitor() - 1];
             return Desktop();
         }
 
@@ -340,16 +387,11 @@ namespace standin
             return HasArea(gMapping.screenPortion) ? gMapping.screenPortion : ScreenRect();
         }
 
-        // The tablet area mapped: with force proportions, the middle of the tablet area that has
-        // the screen area's shape.
-        CRect MappedTabletRect()
+        // Force proportions: the middle of tablet_I that has screen_I's shape.
+        CRect ForceProportions(const CRect& tablet_I, const CRect& screen_I)
         {
-            CRect tablet = TabletAreaRect();
-            if (gMapping.forceProportions == 0)
-                return tablet;
-
-            CRect screen = ScreenRect();
-            double screenShape = (screen.right - screen.left) / (screen.bottom - screen.top);
+            CRect tablet = tablet_I;
+            double screenShape = (screen_I.right - screen_I.left) / (screen_I.bottom - screen_I.top);
             double width = tablet.right - tablet.left, height = tablet.bottom - tablet.top;
             if (width / height > screenShape)
             {
@@ -366,15 +408,22 @@ namespace standin
             return tablet;
         }
 
+        // The tablet area mapped: with force proportions, trimmed to the screen area's shape.
+        CRect MappedTabletRect()
+        {
+            return gMapping.forceProportions == 0 ? TabletAreaRect() : ForceProportions(TabletAreaRect(), ScreenRect());
+        }
+
         // The screen area's choice as a value of @mappingscreenarea: 0 whole desktop, 1 portion, 2 + monitor.
         void SetScreenArea(int value_I)
         {
             // 2 alone (a single display, none named, as a cancel restores it) keeps the display
-            // chosen before, else the first; a monitor the stand-in does not describe is the last.
+            // chosen before, else the first; a monitor the list does not hold is the last.
+            int monitorCount = static_cast<int>(gMonitors.size());
             if (value_I == 2)
                 value_I = MappedMonitor() > 0 ? gMapping.screenArea : 3;
-            if (value_I > 2 + kMonitorCount)
-                value_I = 2 + kMonitorCount;
+            if (value_I > 2 + monitorCount)
+                value_I = 2 + monitorCount;
             gMapping.screenArea = value_I < 0 ? 0 : value_I;
         }
 
@@ -413,8 +462,8 @@ namespace standin
             // maps to the full display, with no other display to toggle to.
             lib_I.Push(EShow, gMappingPage, Ref("@mappingadvancedbutton", lib_I.NewID()));
             lib_I.Push(EShow, gPenGroup, Ref("@mappingshowadvancedpenmodeoptionstoggle", lib_I.NewID()));
-            lib_I.Push(EShow, gPenGroup, Ref(kMonitorCount > 1 ? "@mappingdisplayallbutton" : "@mappingdisplayfullbutton", lib_I.NewID()));
-            lib_I.Push(kMonitorCount > 1 ? EShow : EHide, gPenGroup, Ref("@mappingbuttondisplaytoggle", lib_I.NewID()));
+            lib_I.Push(EShow, gPenGroup, Ref(gMonitors.size() > 1 ? "@mappingdisplayallbutton" : "@mappingdisplayfullbutton", lib_I.NewID()));
+            lib_I.Push(gMonitors.size() > 1 ? EShow : EHide, gPenGroup, Ref("@mappingbuttondisplaytoggle", lib_I.NewID()));
 
             PushMappingMode(lib_I);
             lib_I.Push(EUpdate, gMappingPage, Ref("@mappingadvancedbutton", lib_I.NewID()), ItemData(gMapping.advancedOpen ? "1" : "0"));
@@ -591,6 +640,14 @@ namespace standin
         //
         //  Display toggle, display settings and on-screen display
 
+        // The display toggle's inset: the tablet's range, with use inset the mapping page's tablet
+        // area; with force proportions trimmed to the shape of the screen area the mapping maps to.
+        CRect DisplayToggleInset()
+        {
+            CRect inset = Value(gDisplayToggleValues, "@displaytoggleuseinset") == "1" ? TabletAreaRect() : FullTablet();
+            return Value(gDisplayToggleValues, "@displaytoggleforceproportions") == "1" ? ForceProportions(inset, ScreenRect()) : inset;
+        }
+
         void PushDisplayToggle(CStandIn& lib_I)
         {
             const CTablet& tablet = lib_I.mTablet;
@@ -610,7 +667,7 @@ namespace standin
                 lib_I.Push(EUpdate, item, Ref("@displaytogglemode", lib_I.NewID()), ItemData(std::to_string(gToggleItems[i].second)));
             }
 
-            // The advanced panel: the tablet's range and orientation, then the area it maps.
+            // The advanced panel: the tablet's range and orientation, then the inset.
             lib_I.Push(gDisplayToggleAdvOpen ? EShow : EHide, gDisplayToggle, gDisplayToggleAdv);
             for (const auto& value : gDisplayToggleValues)
                 lib_I.Push(EShow, gDisplayToggleAdv, Ref(value.first, lib_I.NewID()));
@@ -618,12 +675,12 @@ namespace standin
             lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggletabletrange", lib_I.NewID()),
                        ItemData("{\"x\":{\"min\":0,\"max\":" + Number(kTabletMaxX) + "},\"y\":{\"min\":0,\"max\":" + Number(kTabletMaxY) + "}}"));
             lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggletabletorientation", lib_I.NewID()), ItemData(std::to_string(lib_I.mTablet.orientation)));
-            lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggleinsetarea", lib_I.NewID()), ItemData(RectData(MappedTabletRect())));
+            lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggleinsetarea", lib_I.NewID()), ItemData(RectData(DisplayToggleInset())));
         }
 
         void ResetDisplayToggle()
         {
-            gToggleItems.resize(kMonitorCount + 1);
+            gToggleItems.resize(gMonitors.size() + 1);
             for (auto& item : gToggleItems)
                 item.second = 1;
             gDisplayToggleValues = kDisplayToggleAdvanced;
@@ -640,7 +697,11 @@ namespace standin
                 }
             }
             else if (req_I.eventID == ESet && req_I.parent == "@displaytoggleadvsettings")
-                SetValue(gDisplayToggleValues, req_I.target, req_I.itemData);
+            {
+                // A switch (on 1, off 0) changes the inset: it is sent again.
+                if (SetValue(gDisplayToggleValues, req_I.target, ItemNumber(req_I) > 0 ? "1" : "0"))
+                    lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggleinsetarea", lib_I.NewID()), ItemData(RectData(DisplayToggleInset())));
+            }
             else if (req_I.eventID == EClick && req_I.parent == "@displaytogglesettingspage")
             {
                 if (req_I.target == "@displaytoggleadvbutton")
@@ -695,8 +756,9 @@ namespace standin
         gAdvanced = kAdvancedGestures;
         gMapping = CMapping();
         gDisplayToggleAdvOpen = false;
+        gMonitors = Monitors();
         gToggleItems.clear();
-        for (int i = 0; i <= kMonitorCount; ++i)
+        for (size_t i = 0; i <= gMonitors.size(); ++i)
             gToggleItems.emplace_back(lib_I.NewID(), 1);
         ResetDisplayToggle();
         gDisplayCorners = gTabletCorners = false;

@@ -12,7 +12,9 @@
  *    control at once; Keystroke, Modifier, Open/Run and Wheel modifiers open their dialog, filled
  *    with the control's last values, and its Apply (FunctionDialogRequest) shows the new function
  *    (name, keystroke) on the control. Wheel modifiers' Default clears its boxes. An area that
- *    shows a function control itself names it with ShowFunction.
+ *    shows a function control itself names it with ShowFunction, and gives the controls under a
+ *    parent their description's functions again with ResetFunctionsOf. A shortcut key's function
+ *    is kept per shortcut: the one whose definition page is open (OpenShortcutFunctions).
  *  - EClick on the tablet's ExpressKeys sidebar page: the page's tablet (its product id picks the
  *    layout), each key's function and keystroke, the more-info button (its click opens its
  *    dialog); Default (application settings bar) restores the keys' functions.
@@ -22,11 +24,17 @@
  *    right, TouchRing: one ring) with their functions, speeds and the active mode; a click on a
  *    mode makes it the active one, ESet on a mode's speed keeps it; Default restores them.
  *  - The pen setting group undo buttons of the ExpressKeys and dial pages: enabled while a
- *    function set on that side can be taken back; a click takes the last one back.
+ *    function set on that side can be taken back; a click takes the last one back. The TouchRing
+ *    page has none: a ring mode's change shows and keeps no undo.
+ *  - Pen setting groups (settings area): a side, by its link button, is its ExpressKeys or its
+ *    dial's modes; its functions as set now are the create dialog's list (SideFunctionList), a
+ *    group keeps them (KeepGroupFunctions), and a side linked to a group of its kind takes them
+ *    as a function choice (LinkGroupFunctions).
  */
 
 #include <cstdio>
 #include <cstdlib>
+#include <functional>
 #include <map>
 #include <string>
 #include <vector>
@@ -197,9 +205,14 @@ namespace standin
             return function;
         }
 
+        // The on-screen shortcut whose definition page is open (its sidebar item's id): the grid
+        // panels' and radial menus' keys share their references, so a key is kept by it too.
+        unsigned long long gOpenShortcut = 0;
+
         std::string KeyOf(const std::string& parent_I, const std::string& target_I)
         {
-            return parent_I + "|" + target_I;
+            std::string key = parent_I + "|" + target_I;
+            return ControlOf(parent_I, target_I) == eShortcutKey ? key + "|" + std::to_string(gOpenShortcut) : key;
         }
 
         // By control (KeyOf): what it is set to; a control not in it has its default.
@@ -313,8 +326,8 @@ namespace standin
                 return "@psgleftexpresskeysundobutton";
             if (parent_I == "@expresskeysrightbuttons")
                 return "@psgrightexpresskeysundobutton";
-            // the modes without a side are in the left column of the dial page
-            if (StartsWith(parent_I, "@dialsettingsleftmode") || StartsWith(parent_I, "@dialsettingsnonemode"))
+            // the modes without a side (the touch ring) are only on the TouchRing page, which has none
+            if (StartsWith(parent_I, "@dialsettingsleftmode"))
                 return "@psgleftdialundobutton";
             if (StartsWith(parent_I, "@dialsettingsrightmode"))
                 return "@psgrightdialundobutton";
@@ -524,7 +537,7 @@ namespace standin
 
         // Default: the controls under the page's parents take their description's functions
         // again, with nothing left to take back.
-        void ResetFunctions(bool (*isPageParent_I)(const std::string&))
+        void ResetFunctions(const std::function<bool(const std::string&)>& isPageParent_I)
         {
             for (auto function = gFunctions.begin(); function != gFunctions.end();)
                 function = isPageParent_I(function->first.substr(0, function->first.find('|'))) ? gFunctions.erase(function) : std::next(function);
@@ -544,6 +557,42 @@ namespace standin
                     return group;
             return -1;
         }
+
+        //////////////////////////////////////////////////
+        //
+        //  Pen setting groups: a group keeps the functions of the side it was created from, and a
+        //  side linked to it takes them.
+
+        // The controls of a side, known by its link button's alias: its ExpressKeys or its dial's
+        // modes, with the references their page showed them with; none for another alias.
+        std::vector<std::pair<std::string, std::string>> SideControls(const std::string& linkAlias_I)
+        {
+            std::vector<std::pair<std::string, std::string>> controls;
+            for (int side = 0; side < 2; ++side)
+            {
+                if (linkAlias_I == std::string("@psg") + kEKSides[side] + "linkexpresskeysbutton")
+                    for (int key = 1; key <= kExpressKeysPerSide; ++key)
+                        controls.push_back(RefsOf(gEKGroupRefs[side], Ref(std::string("@expresskeys") + kEKSides[side] + std::to_string(key) + "function", 0)));
+                else if (linkAlias_I == std::string("@psg") + kEKSides[side] + "linkdialbutton")
+                    for (int mode = 0; mode < 4; ++mode)
+                        controls.push_back(RefsOf(gDialModes[side + 1][mode], Ref("@dialsettingsmodefunctiontext", 0)));
+            }
+            return controls;
+        }
+
+        // The side's kind: ExpressKeys or Dials (EDeviceSettingType); 0 for no side.
+        int SideKind(const std::string& linkAlias_I)
+        {
+            return SideControls(linkAlias_I).empty() ? 0 : linkAlias_I.find("dial") != std::string::npos ? Dials : ExpressKeys;
+        }
+
+        // By group id: the kind of side it was kept from and that side's functions, in order.
+        struct CGroupFunctions
+        {
+            int kind = 0;
+            std::vector<CFunction> functions;
+        };
+        std::map<unsigned long long, CGroupFunctions> gGroupFunctions;
     }
 
     //////////////////////////////////////////////////
@@ -674,6 +723,47 @@ namespace standin
         ShowControl(lib_I, parentRef_I, targetRef_I);
     }
 
+    void ResetFunctionsOf(const std::string& parentAlias_I)
+    {
+        ResetFunctions([&parentAlias_I](const std::string& parent_I) { return parent_I == parentAlias_I; });
+    }
+
+    void OpenShortcutFunctions(unsigned long long shortcutID_I)
+    {
+        gOpenShortcut = shortcutID_I;
+    }
+
+    //////////////////////////////////////////////////
+    //
+    //  Pen setting groups (the settings area's sidebar and create dialog)
+
+    std::string SideFunctionList(const std::string& linkAlias_I)
+    {
+        std::string list;
+        for (const auto& control : SideControls(linkAlias_I))
+            list += (list.empty() ? "" : ", ") + FunctionOf(AliasOf(control.first), AliasOf(control.second)).name;
+        return list;
+    }
+
+    void KeepGroupFunctions(unsigned long long groupID_I, const std::string& linkAlias_I)
+    {
+        CGroupFunctions& group = gGroupFunctions[groupID_I];
+        group.kind = SideKind(linkAlias_I);
+        group.functions.clear();
+        for (const auto& control : SideControls(linkAlias_I))
+            group.functions.push_back(FunctionOf(AliasOf(control.first), AliasOf(control.second)));
+    }
+
+    void LinkGroupFunctions(CStandIn& lib_I, unsigned long long groupID_I, const std::string& linkAlias_I)
+    {
+        auto group = gGroupFunctions.find(groupID_I);
+        if (group == gGroupFunctions.end() || group->second.kind == 0 || group->second.kind != SideKind(linkAlias_I))
+            return;
+        std::vector<std::pair<std::string, std::string>> controls = SideControls(linkAlias_I);
+        for (size_t i = 0; i < controls.size() && i < group->second.functions.size(); ++i)
+            SetFunction(lib_I, controls[i].first, controls[i].second, group->second.functions[i]);
+    }
+
     //////////////////////////////////////////////////
     //
     //  Area hooks
@@ -685,6 +775,8 @@ namespace standin
         gSidebarControl.clear();
         gPending = CPending();
         gUndo.clear();
+        gOpenShortcut = 0;
+        gGroupFunctions.clear();
 
         gEKPage = Ref("@expresskeyssettingspage", lib_I.NewID());
         for (int side = 0; side < 2; ++side)

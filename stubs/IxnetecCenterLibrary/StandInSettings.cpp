@@ -8,23 +8,29 @@
  *  - Application settings bar: on connect (with a tablet) its rows, one per application and
  *    workflow ("All other applications" first), selected on the first; the bar shows on a device
  *    page that has one (the page's alias as target, so its Default button reaches that page) and
- *    hides on the landing page and the other tabs. A click on a row selects it; add (AddAppDialog:
- *    the path's file name becomes the application) and remove (RemoveAppDialog) change the rows.
+ *    hides on the landing page, the other tabs and the help menu's tutorials link. A click on a
+ *    row selects it; add (AddAppDialog: the path's file name becomes the application) and remove
+ *    (RemoveAppDialog) change the rows.
  *  - Workflows: the list popup gets the workflows (defined for the application or elsewhere);
  *    create (WSCreateWorkflowDialog) adds a row, delete (WSDeleteWorkflowDialog) removes it, select
  *    and "set for the application" select its row.
  *  - On-screen shortcuts: on connect the sidebar (home, the three groups and their shortcuts) and
- *    the new-button list; the OSS tab shows the sidebar and the landing page. A new radial menu or
- *    grid panel, or the pen gesture tile, leads through its layout page (name, layout) to the new
- *    shortcut's definition page; a shortcut's click opens its definition page with what was set on
- *    it; its three-dot popup's rename and delete dialogs; the reset-all dialog; the home button.
- *  - Pen setting groups: the ExpressKeys and dial pages show their link buttons, whose click opens
- *    the sidebar ("Custom", the groups, "Rename", "Delete"; a pointer press outside dismisses it);
- *    "Custom" opens PSGCreateDialog (name and icon; a name that exists is overwritten), a group's
- *    click links it to the button (its label names it), "Rename" and "Delete" open those dialogs
- *    for the group last clicked.
+ *    the new-button list; the OSS tab shows the sidebar and the landing page, the other tabs and
+ *    the help menu's tutorials link hide the sidebar. A new radial menu or grid panel, or the pen
+ *    gesture tile, leads through its layout page (name, layout) to the new shortcut's definition
+ *    page; a shortcut's click opens its definition page with what was set on it (its keys'
+ *    functions its own); its three-dot popup's rename and delete dialogs (a group keeps its last
+ *    shortcut); the reset-all dialog; the home button.
+ *  - Pen setting groups: the ExpressKeys and dial pages show their link buttons (the TouchRing
+ *    page hides the dial page's), whose click opens the sidebar ("Custom", the groups, "Rename",
+ *    "Delete"; a pointer press outside dismisses it); "Custom" opens PSGCreateDialog with the
+ *    functions of the button's side (name and icon; a name that exists is overwritten), and the
+ *    group created keeps them; a group's click links it to the button (its label names it, its
+ *    side takes the group's functions); "Rename" and "Delete" open those dialogs for the group
+ *    last clicked. The starting groups keep the left ExpressKeys' and left dial's functions.
  *  - Settings: the general, device manager and backup & restore tabs show on click; the general
- *    switches keep what is set and "reset settings" puts them back; backups: new, overwrite (a name that exists), restore, reset and
+ *    switches keep what is set (driver logging once its confirm's OK is clicked) and "reset
+ *    settings" puts them back; backups: new, overwrite (a name that exists), restore, reset and
  *    delay dialogs, with the list of backups changing.
  *  - First start (IXNETEC_STANDIN_FIRSTSTART=1): the FTE dialog on connect, stepped by its buttons;
  *    at its end the news dialog.
@@ -64,6 +70,15 @@ namespace standin
         std::string Numbered(const char* text_I, size_t number_I)
         {
             return std::string(text_I) + std::to_string(number_I);
+        }
+
+        // A click that leaves the page shown for another tab's: a tab of the navigation bar (the
+        // help button only opens the help menu), or the help menu's tutorials link, which selects
+        // the learning page.
+        bool TabClick(const CRequest& req_I)
+        {
+            return req_I.eventID == EClick && ((req_I.parent == "@navbar" && req_I.target != "@helpbutton") ||
+                                               (req_I.parent == "@helpmenu" && req_I.target == "@helpmenututorialslink"));
         }
 
         //////////////////////////////////////////////////
@@ -234,7 +249,7 @@ namespace standin
         void AppSettingsRequest(CStandIn& lib_I, const CRequest& req_I)
         {
             // The bar follows the pages: a device page shows it with the page's alias, the
-            // landing page and the other tabs hide it.
+            // landing page and the other tabs (TabClick) hide it.
             if (req_I.eventID == EClick && !gBar.empty())
             {
                 if (req_I.target == "@devsubsettingslistitem")
@@ -245,7 +260,7 @@ namespace standin
                     else
                         lib_I.Push(EHide, gBar, gBar);
                 }
-                else if (req_I.target == "@devsidebarItem" || (req_I.parent == "@navbar" && req_I.target != "@helpbutton"))
+                else if (req_I.target == "@devsidebarItem" || TabClick(req_I))
                     lib_I.Push(EHide, gBar, gBar);
             }
 
@@ -509,7 +524,9 @@ namespace standin
             lib_I.Push(EUpdate, page, Ref(prefix + "displayatcursor", lib_I.NewID()), ItemData(Value(shortcut_I, prefix + "displayatcursor", "1")));
             lib_I.Push(EUpdate, page, Ref(prefix + "labeloption", lib_I.NewID()), ItemData(Value(shortcut_I, prefix + "labeloption", "0")));
 
-            // The keys: their functions are chosen through the action sidebar.
+            // The keys: their functions are chosen through the action sidebar, and kept by the
+            // shortcut.
+            OpenShortcutFunctions(shortcut_I.lID);
             for (const std::string& key : gKeys[shortcut_I.kind])
             {
                 lib_I.Push(EShow, page, key);
@@ -615,8 +632,8 @@ namespace standin
                 return;
 
             // The OSS tab shows the sidebar in the device sidebar's place and the landing page; the
-            // other tabs hide it.
-            if (req_I.eventID == EClick && req_I.parent == "@navbar" && req_I.target != "@helpbutton")
+            // other tabs (TabClick) hide it.
+            if (TabClick(req_I))
             {
                 if (req_I.target == "@osstab")
                 {
@@ -697,6 +714,17 @@ namespace standin
                 else if (req_I.target == "@osssidebaractionpopupdeletedialogokbutton" && FindShortcut(gPopupShortcut) != nullptr)
                 {
                     CShortcut shortcut = *FindShortcut(gPopupShortcut);
+                    // A group keeps its last shortcut, as the sidebar takes a child out only while
+                    // its group holds more than one: that delete only closes the dialog (which
+                    // closes itself on OK; the manager takes the hide).
+                    size_t inGroup = 0;
+                    for (const CShortcut& other : gShortcuts)
+                        inGroup += other.kind == shortcut.kind ? 1 : 0;
+                    if (inGroup < 2)
+                    {
+                        lib_I.Push(EHide, gActionPopup, gDeleteDialog);
+                        return;
+                    }
                     lib_I.Push(ERemove, gGroups[shortcut.kind], ShortcutRef(shortcut));
                     for (size_t i = 0; i < gShortcuts.size(); ++i)
                         if (gShortcuts[i].lID == shortcut.lID)
@@ -839,7 +867,12 @@ namespace standin
             gPsgParent = Ref("@wctr", lib_I.NewID());
             gPsgSelected = 0;
             gPsgLinkPage.clear();
+            gPsgLinkAlias.clear();
             gPsgGroups = { { lib_I.NewID(), "Painting", "Icon0001" }, { lib_I.NewID(), "Sketching", "Icon0002" } };
+            // They keep a side's functions as the tablet starts: Painting the left ExpressKeys',
+            // Sketching the left dial's modes'.
+            KeepGroupFunctions(gPsgGroups[0].lID, "@psgleftlinkexpresskeysbutton");
+            KeepGroupFunctions(gPsgGroups[1].lID, "@psgleftlinkdialbutton");
 
             // "Custom" (the current settings, which the create dialog saves as a group), the
             // groups, then the entries that rename or delete the group last clicked. The code
@@ -878,16 +911,17 @@ namespace standin
                 return;
 
             // The ExpressKeys and dial pages' link buttons are shown with their page (the bar's
-            // show names it), and open the sidebar.
+            // show names it), and open the sidebar. The TouchRing page is the dial page too: it
+            // hides them.
             if (req_I.eventID == EClick && req_I.target == "@devsubsettingslistitem")
             {
                 int type = DevicePageType(req_I.targetLID);
-                if (type == ExpressKeys || type == Dials)
+                if (type == ExpressKeys || type == Dials || type == TouchRing)
                 {
                     const char* page = type == ExpressKeys ? "@expresskeyssettingspage" : "@dialsettingspage";
                     const char* side = type == ExpressKeys ? "expresskeysbutton" : "dialbutton";
                     for (const char* link : { "@psgleftlink", "@psgrightlink" })
-                        lib_I.Push(EShow, Ref(page, lib_I.NewID()), Ref(std::string(link) + side, lib_I.NewID()));
+                        lib_I.Push(type == TouchRing ? EHide : EShow, Ref(page, lib_I.NewID()), Ref(std::string(link) + side, lib_I.NewID()));
                 }
                 return;
             }
@@ -906,11 +940,13 @@ namespace standin
             {
                 if (req_I.targetLID == std::strtoull(Member(gPsgCustom, "lID").c_str(), nullptr, 10))
                 {
-                    // The current settings, to be saved as a group: their functions and the
-                    // "Custom" name; OK waits for a name.
+                    // The current settings, to be saved as a group: the functions of the side whose
+                    // link button opened the sidebar, as set now (a fixed list when no link button
+                    // opened it), and the "Custom" name; OK waits for a name.
                     gPsgCreateName.clear();
                     std::string dialog = lib_I.ShowDialog(req_I.pID, "@psgcreatedialog");
-                    lib_I.Push(EUpdate, dialog, Ref("@psgcreatedialogfunclist", lib_I.NewID()), ItemData(Quote("Pen tip: Click, Eraser: Erase, Upper button: Right click")));
+                    std::string functions = gPsgLinkPage.empty() ? "Pen tip: Click, Eraser: Erase, Upper button: Right click" : SideFunctionList(gPsgLinkAlias);
+                    lib_I.Push(EUpdate, dialog, Ref("@psgcreatedialogfunclist", lib_I.NewID()), ItemData(Quote(functions)));
                     lib_I.Push(EUpdate, dialog, Ref("@psgcreatedialogpsgname", lib_I.NewID()), ItemData(Quote("_@_Custom_@_")));
                     lib_I.Push(EHide, dialog, Ref("@psgcreatedialogoverwritewarning", lib_I.NewID()));
                     lib_I.Push(EDisable, dialog, Ref("@psgcreatedialogokbutton", lib_I.NewID()));
@@ -935,10 +971,12 @@ namespace standin
                 }
                 else if (FindGroup(req_I.targetLID) != nullptr)
                 {
-                    // The group is linked to the button that opened the sidebar.
+                    // The group is linked to the button that opened the sidebar: that side takes
+                    // its functions.
                     gPsgSelected = req_I.targetLID;
                     lib_I.Push(ESelect, req_I.pID, req_I.tID);
                     ShowPsgLink(lib_I, FindGroup(gPsgSelected)->name);
+                    LinkGroupFunctions(lib_I, gPsgSelected, gPsgLinkAlias);
                 }
             }
             else if (req_I.parent == "@psgcreatedialog")
@@ -966,6 +1004,9 @@ namespace standin
                         group = &gPsgGroups.back();
                         AddPsgEntry(lib_I, Ref("@psgsidebarlistitem", group->lID), gPsgGroups.size(), name);
                     }
+                    // The group (new or overwritten) keeps the side's functions.
+                    if (!gPsgLinkPage.empty())
+                        KeepGroupFunctions(group->lID, gPsgLinkAlias);
                     gPsgSelected = group->lID;
                     ShowPsgLink(lib_I, name);
                 }
@@ -1012,6 +1053,9 @@ namespace standin
         };
 
         CSwitch gSwitches[] = { { "@switchautostart", 1, 1 }, { "@switchwep", 0, 0 }, { "@switchdriverlogging", 0, 0 } };
+        // The driver logging switch's value set, kept when its confirm's OK is clicked (the
+        // confirm, and its Cancel that puts the switch back: StandInDevices.cpp).
+        int gLoggingValue = 0;
         std::vector<std::string> gBackups;
         std::string gBackupName, gBackupTab;
 
@@ -1071,7 +1115,7 @@ namespace standin
             {
                 for (CSwitch& item : gSwitches)
                     if (req_I.eventID == ESet && req_I.target == item.alias)
-                        item.value = static_cast<int>(Number(req_I.itemData));
+                        (req_I.target == "@switchdriverlogging" ? gLoggingValue : item.value) = static_cast<int>(Number(req_I.itemData));
                 if (req_I.eventID == EClick && req_I.target == "@buttonresetsettings")
                 {
                     for (CSwitch& item : gSwitches)
@@ -1111,7 +1155,13 @@ namespace standin
             }
             else if (req_I.eventID == EClick && req_I.target == "@genericbuttonok")
             {
-                if (req_I.parent == "@overwritebackupdialog")
+                if (req_I.parent == "@dialogdriverlogging")
+                {
+                    for (CSwitch& item : gSwitches)
+                        if (std::strcmp(item.alias, "@switchdriverlogging") == 0)
+                            item.value = gLoggingValue;
+                }
+                else if (req_I.parent == "@overwritebackupdialog")
                     WriteBackup(lib_I, gBackupName);
                 else if (req_I.parent == "@restorebackupdialog" && !gBackups.empty())
                 {
