@@ -642,10 +642,12 @@ namespace standin
 
         // The display toggle's inset: the tablet's range, with use inset the mapping page's tablet
         // area; with force proportions trimmed to the shape of the screen area the mapping maps to.
-        CRect DisplayToggleInset()
+        void PushDisplayToggleInset(CStandIn& lib_I)
         {
             CRect inset = Value(gDisplayToggleValues, "@displaytoggleuseinset") == "1" ? TabletAreaRect() : FullTablet();
-            return Value(gDisplayToggleValues, "@displaytoggleforceproportions") == "1" ? ForceProportions(inset, ScreenRect()) : inset;
+            if (Value(gDisplayToggleValues, "@displaytoggleforceproportions") == "1")
+                inset = ForceProportions(inset, ScreenRect());
+            lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggleinsetarea", lib_I.NewID()), ItemData(RectData(inset)));
         }
 
         void PushDisplayToggle(CStandIn& lib_I)
@@ -675,7 +677,7 @@ namespace standin
             lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggletabletrange", lib_I.NewID()),
                        ItemData("{\"x\":{\"min\":0,\"max\":" + Number(kTabletMaxX) + "},\"y\":{\"min\":0,\"max\":" + Number(kTabletMaxY) + "}}"));
             lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggletabletorientation", lib_I.NewID()), ItemData(std::to_string(lib_I.mTablet.orientation)));
-            lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggleinsetarea", lib_I.NewID()), ItemData(RectData(DisplayToggleInset())));
+            PushDisplayToggleInset(lib_I);
         }
 
         void ResetDisplayToggle()
@@ -700,7 +702,7 @@ namespace standin
             {
                 // A switch (on 1, off 0) changes the inset: it is sent again.
                 if (SetValue(gDisplayToggleValues, req_I.target, ItemNumber(req_I) > 0 ? "1" : "0"))
-                    lib_I.Push(EUpdate, gDisplayToggle, Ref("@displaytoggleinsetarea", lib_I.NewID()), ItemData(RectData(DisplayToggleInset())));
+                    PushDisplayToggleInset(lib_I);
             }
             else if (req_I.eventID == EClick && req_I.parent == "@displaytogglesettingspage")
             {

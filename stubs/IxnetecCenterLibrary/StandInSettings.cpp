@@ -941,12 +941,11 @@ namespace standin
                 if (req_I.targetLID == std::strtoull(Member(gPsgCustom, "lID").c_str(), nullptr, 10))
                 {
                     // The current settings, to be saved as a group: the functions of the side whose
-                    // link button opened the sidebar, as set now (a fixed list when no link button
-                    // opened it), and the "Custom" name; OK waits for a name.
+                    // link button opened the sidebar, as set now, and the "Custom" name; OK waits
+                    // for a name.
                     gPsgCreateName.clear();
                     std::string dialog = lib_I.ShowDialog(req_I.pID, "@psgcreatedialog");
-                    std::string functions = gPsgLinkPage.empty() ? "Pen tip: Click, Eraser: Erase, Upper button: Right click" : SideFunctionList(gPsgLinkAlias);
-                    lib_I.Push(EUpdate, dialog, Ref("@psgcreatedialogfunclist", lib_I.NewID()), ItemData(Quote(functions)));
+                    lib_I.Push(EUpdate, dialog, Ref("@psgcreatedialogfunclist", lib_I.NewID()), ItemData(Quote(SideFunctionList(gPsgLinkAlias))));
                     lib_I.Push(EUpdate, dialog, Ref("@psgcreatedialogpsgname", lib_I.NewID()), ItemData(Quote("_@_Custom_@_")));
                     lib_I.Push(EHide, dialog, Ref("@psgcreatedialogoverwritewarning", lib_I.NewID()));
                     lib_I.Push(EDisable, dialog, Ref("@psgcreatedialogokbutton", lib_I.NewID()));
@@ -1005,8 +1004,7 @@ namespace standin
                         AddPsgEntry(lib_I, Ref("@psgsidebarlistitem", group->lID), gPsgGroups.size(), name);
                     }
                     // The group (new or overwritten) keeps the side's functions.
-                    if (!gPsgLinkPage.empty())
-                        KeepGroupFunctions(group->lID, gPsgLinkAlias);
+                    KeepGroupFunctions(group->lID, gPsgLinkAlias);
                     gPsgSelected = group->lID;
                     ShowPsgLink(lib_I, name);
                 }
