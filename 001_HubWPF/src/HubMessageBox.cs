@@ -87,11 +87,10 @@ namespace HubWPF
                     int tokenIndex = messageBoxText2.IndexOf("%s", StringComparison.Ordinal);
                     if (tokenIndex >= 0)
                     {
-                        // The item name is prepended and the "%s" token removed, so the name
-                        // always lands at the start of the sentence. For example, "%s can't be
-                        // found" with "Notes" becomes "Notes can't be found", wherever the
-                        // translation places the token.
-                        messageBoxText = msgBoxData_I + messageBoxText2.Remove(tokenIndex, 2);
+                        // The item name replaces the "%s" token, so the name lands wherever the
+                        // translation places the token. For example, "%s can't be found" with
+                        // "Notes" becomes "Notes can't be found".
+                        messageBoxText = messageBoxText2.Substring(0, tokenIndex) + msgBoxData_I + messageBoxText2.Substring(tokenIndex + 2);
                     }
                     else
                     {

@@ -279,9 +279,9 @@ namespace HubWPF
                 {
                     SetImage("CheckFailure.png");
                     SetBottomButton("OK");
-                    // The translation must still contain "%s", otherwise this throws. The token is
-                    // removed and the name is placed in front, wherever the token sat. For
-                    // example, "%s can't be found" with "Paint" gives "Paint can't be found".
+                    // The translation must still contain "%s", otherwise this throws. The name
+                    // replaces the token, wherever the translation places it. For example,
+                    // "%s can't be found" with "Paint" gives "Paint can't be found".
                     string unNamed = HubUI.Translate("%s can't be found");
                     int    index   = unNamed.IndexOf("%s", StringComparison.Ordinal);
                     if (index < 0)
@@ -289,8 +289,7 @@ namespace HubWPF
                         throw new ArgumentException("Oops - couldn't find expected string token");
                     }
 
-                    unNamed = unNamed.Remove(index, 2);
-                    string activeAppName = mDlgData.msgBoxData + unNamed;
+                    string activeAppName = unNamed.Substring(0, index) + mDlgData.msgBoxData + unNamed.Substring(index + 2);
                     SetMessageWindowTitle(activeAppName, false);
                     SetTitle(activeAppName, false);
                     break;
