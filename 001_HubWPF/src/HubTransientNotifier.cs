@@ -14,10 +14,9 @@ namespace HubWPF
     internal class HubTransientNotifier : IDisposable
     {
         /// <summary>
-        /// This field is static, so creating a second notifier replaces the icon the first one
-        /// refers to, and disposing either one acts on the most recent icon.
+        /// Each notifier owns its own icon, and disposing a notifier acts only on that icon.
         /// </summary>
-        private static NotifyIcon mNotifyIcon;
+        private NotifyIcon mNotifyIcon;
         private const int mNotifierShowMilliseconds = 3000;
         private readonly string mBalloonTipText = "";
         private bool mDisposed;
