@@ -2409,7 +2409,8 @@ namespace HubWPF
             hubDataKeys.FromComposite(actionName);
             // The family name comes from the last TabletFeatures table, which is filled in once a
             // tablet has been selected and its features queried.
-            HubXMLConfigData.SendHostLogMessage(HubXMLConfigData.SendActionDataString(tabletID, hubDataKeys, mHubCurrentLanguage, mTabletFeaturesTable.FamilyName));
+            string familyName = (null != mTabletFeaturesTable) ? mTabletFeaturesTable.FamilyName : String.Empty;
+            HubXMLConfigData.SendHostLogMessage(HubXMLConfigData.SendActionDataString(tabletID, hubDataKeys, mHubCurrentLanguage, familyName));
         }   //  end GrpActButton_Click 
 
         public void GrpPopOutButton_Click(object sender_I, RoutedEventArgs e_I)
