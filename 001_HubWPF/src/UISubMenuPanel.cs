@@ -419,7 +419,7 @@ namespace HubWPF
         {
             // Dropdown is null if the constructor got a null hub, so this would then throw
             // NullReferenceException.
-            Dropdown.SelectedValue = selection_I;
+            Dropdown.SelectedItem = Dropdown.Items.OfType<ComboBoxItem>().FirstOrDefault(item => item.Name == selection_I);
         }
     }
 
