@@ -15,6 +15,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     /// pattern as the border effect.
     /// </summary>
     [Guid("BECED347-025F-5727-8F7D-498D67DF557E")]
+    [DynamicInterfaceCastableImplementation]
     internal interface IBrightnessEffect : global::Microsoft.Graphics.Canvas.Effects.IBrightnessEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
     {
         /// <summary>
