@@ -87,6 +87,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
 
         public static void DisposeAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty abi)
         {
+            global::WinRT.MarshalString.DisposeAbi(abi.Value);
+            global::WinRT.MarshalString.DisposeAbi(abi.Locale);
         }
 
         public struct Marshaler
