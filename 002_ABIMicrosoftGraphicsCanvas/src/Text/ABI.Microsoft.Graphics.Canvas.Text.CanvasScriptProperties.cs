@@ -142,11 +142,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static void DisposeMarshaler(Marshaler m) => m.Dispose();
 
         /// <summary>
-        /// Nothing is released here, so handles made by FromManaged or CopyManaged are not freed by
-        /// this call.
+        /// Releases both string handles, such as those made by FromManaged or CopyManaged.
         /// </summary>
         public static void DisposeAbi(ABI.Microsoft.Graphics.Canvas.Text.CanvasScriptProperties abi)
         {
+            global::WinRT.MarshalString.DisposeAbi(abi.IsoScriptCode);
+            global::WinRT.MarshalString.DisposeAbi(abi.JustificationCharacter);
         }
     }
 }
