@@ -265,6 +265,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     /// Also implements IDisposable, so disposing the projected interface releases the underlying
     /// WinRT object.
     /// </summary>
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [Guid("F15BC312-447F-44ED-8BEC-7E40F4A4DFC8")]
     internal interface ICanvasTypography : global::Microsoft.Graphics.Canvas.Text.ICanvasTypography, global::System.IDisposable
     {
