@@ -361,8 +361,8 @@ namespace EvdeNix
 
         internal static bool ValidWorkflowItemTag(uint tag_I)
         {
-            // Accepts tags 0 through MaxWorkflowItems. The lower check always holds for a uint.
-            return ((tag_I >= 0u) && (tag_I <= MaxWorkflowItems)) ? true : false;
+            // Accepts tags 0 through MaxWorkflowListTag. The lower check always holds for a uint.
+            return ((tag_I >= 0u) && (tag_I <= MaxWorkflowListTag)) ? true : false;
         }
     }
 }
