@@ -368,10 +368,11 @@ namespace EvdeNix
             }
 
             // The rect is a copy, so clamping leaves the caller's value unchanged. Moving X keeps
-            // Width, so the right edge is checked afterwards. Example: extents 0..100, X -10,
-            // width 120 gives X 0, width 120, then width 100.
+            // the right edge, which is checked afterwards. Example: extents 0..100, X -10,
+            // width 120 gives X 0, width 110, then width 100.
             if (devBoxRect_I.Left < DeviceExtents.Left)
             {
+                devBoxRect_I.Width = devBoxRect_I.Right - DeviceExtents.Left;
                 devBoxRect_I.X = DeviceExtents.Left;
             }
 
@@ -382,6 +383,7 @@ namespace EvdeNix
 
             if (devBoxRect_I.Top < DeviceExtents.Top)
             {
+                devBoxRect_I.Height = devBoxRect_I.Bottom - DeviceExtents.Top;
                 devBoxRect_I.Y = DeviceExtents.Top;
             }
 

@@ -43,6 +43,8 @@ namespace EvdeNix.Tests
             Rect drawn = box.DeviceBoxToImageBox(new Rect(-100, -50, 2000, 1000));
 
             Assert.Equal(new Rect(10, 20, 200, 100), drawn);
+            // a portion that starts left of and above the device keeps its far edges: 0..400 x 0..200
+            Assert.Equal(new Rect(10, 20, 80, 40), box.DeviceBoxToImageBox(new Rect(-100, -50, 500, 250)));
         }
 
         [Fact]
