@@ -402,10 +402,11 @@ namespace EvdeNix
             get
             {
                 string resID = string.Empty;
-                // Data.GetNamedObject throws here when "item_data" exists but is not an object,
-                // for example the plain string read by TextResourceText.
+                // A non-object "item_data", for example the plain string read by
+                // TextResourceText, leaves the result empty.
                 if ((EventID == EWEventID.EUpdate) && TargetIDAlias.Contains("itemname") &&
-                    Data.ContainsKey("item_data") && Data.GetNamedObject("item_data").ContainsKey("name"))
+                    Data.ContainsKey("item_data") && (Data["item_data"].ValueType == JsonValueType.Object) &&
+                    Data.GetNamedObject("item_data").ContainsKey("name"))
                 {
                     JsonObject textObj = Data.GetNamedObject("item_data");
                     resID = textObj.GetNamedString("name");
