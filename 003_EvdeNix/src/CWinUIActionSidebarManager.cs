@@ -166,13 +166,12 @@ namespace EvdeNix
 									foreach (IJsonValue grandChildElementObj in elementChildrenObj)
 									{
 										JsonObject? grandChildObj = GetASBDataByValueType(grandChildElementObj);
-										if (grandChildObj != null)
+										if (grandChildObj != null && mCachedItemsList.ContainsKey(fakeID))
 										{
 											JalleRa.Debug($"CWinUIActionSidebarManager.UpdateMenuItem: HandleAddMenuItem - fakeChild: {fakeID}, fakeGrandChild: {fakeGrandChildID}, index{index}");
 											// The grandchild is attached to the child whose ID is
 											// fakeID; when that child was skipped because its data
-											// was null, the grandchild is not added and
-											// HandleAddMenuItem returns null.
+											// was null, the check above skips the grandchild too.
 											CNavViewItem newGrandChildNavViewItem = HandleAddMenuItem(newNavView_IO, fakeID, "@child", fakeGrandChildID, "@grandchild", index, grandChildObj);
 											newGrandChildNavViewItem.Text = grandChildObj.GetNamedObject("item_data").GetNamedString("Name");
 											JalleRa.Debug("CWinUIActionSidebarManager.UpdateMenuItem: text: " + newGrandChildNavViewItem.Text);
@@ -219,7 +218,7 @@ namespace EvdeNix
 				// for the item.
 				if (itemsObj.ContainsKey("Selected") && (itemsObj.ValueType == JsonValueType.Object))
 				{
-					JsonObject? selectedObj = GetASBDataByValueType(itemsObj.GetNamedObject("Selected"));
+					JsonObject? selectedObj = GetASBDataByValueType(itemsObj.GetNamedValue("Selected"));
 					if (selectedObj != null)
 					{
 						string selectedSrt = selectedObj.ToString();
