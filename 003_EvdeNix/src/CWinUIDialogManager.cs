@@ -463,7 +463,7 @@ namespace EvdeNix
         public WCRange GetItemDataRange(string key_I)
         {
             WCRange range = new WCRange();
-            JsonObject obj = ItemDataObject.GetNamedObject(key_I);
+            JsonObject obj = ItemDataObject.GetNamedObject(key_I, null);
             if (obj != null)
             {
                 range.Max = (int)obj.GetNamedNumber("max");

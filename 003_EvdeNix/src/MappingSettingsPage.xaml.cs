@@ -229,16 +229,16 @@ namespace EvdeNix
                     {
                         // The x and y objects are both required; without either one the extents
                         // are left unchanged.
-                        var devicerectX = dataHelper_I.ItemDataObject.GetNamedObject("x");
+                        var devicerectX = dataHelper_I.ItemDataObject.GetNamedObject("x", null);
                         if (devicerectX == null)
                         {
                             JalleRa.Warning(TraceActive, "x in data not found");
                             break; /// Also required - full stop here!
                         }
-                        var devicerectY = dataHelper_I.ItemDataObject.GetNamedObject("y");
+                        var devicerectY = dataHelper_I.ItemDataObject.GetNamedObject("y", null);
                         if (devicerectY == null)
                         {
-                            JalleRa.Warning(TraceActive, "x in data not found");
+                            JalleRa.Warning(TraceActive, "y in data not found");
                             break; /// Also required - full stop here!
                         }
                         WCRange xAxis = new WCRange
