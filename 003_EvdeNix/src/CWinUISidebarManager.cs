@@ -452,9 +452,9 @@ namespace EvdeNix.Helpers
                         break;
                     }
 
-                    // Children are searched only when the parent has more than one, so after a
-                    // removal First() still has at least one child to select.
-                    if (itemL1.Children.Count > 1)
+                    // Children are searched whenever the parent has any; if the last one is
+                    // removed, the selection is cleared instead of moved to First().
+                    if (itemL1.Children.Count > 0)
                     {
                         foreach (CNavViewItem itemL2 in itemL1.Children.ToList())
                         {
@@ -467,7 +467,14 @@ namespace EvdeNix.Helpers
                                 {
                                     //if the item we are about to remove is selected,
                                     //select a new (first) child item.
-                                    NavView.SelectedItem = itemL1.Children.First();
+                                    if (itemL1.Children.Count == 0)
+                                    {
+                                        UnselectAllItems();
+                                    }
+                                    else
+                                    {
+                                        NavView.SelectedItem = itemL1.Children.First();
+                                    }
                                 }
                                 break;
                             }
