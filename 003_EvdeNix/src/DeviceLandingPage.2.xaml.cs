@@ -479,15 +479,15 @@ namespace EvdeNix
         /// <param name="show_I"></param>
         private void UpdateTransientVisibility(CElementData eleData_I, bool show_I)
         {
-            // A show marks the element as enabled and keeps it enabled; a hide never clears it, so
-            // the element stays visible until ElementEnabled is cleared.
+            // A show marks the element as enabled and keeps it enabled; a hide never clears it, but
+            // the element is collapsed while hidden.
             if (show_I && !eleData_I.ElementEnabled)
             {
                 // Reason for Show is a state change: store it
                 eleData_I.ElementEnabled = true;
             }
             // Step: update visibility based on permanent (enabled/disabled) and transient (show/hide) states
-            eleData_I.ElementVisibility = eleData_I.ElementEnabled ? Visibility.Visible : Visibility.Collapsed;
+            eleData_I.ElementVisibility = (eleData_I.ElementEnabled && show_I) ? Visibility.Visible : Visibility.Collapsed;
         }
 
         /// <summary>
