@@ -142,7 +142,7 @@ internal sealed partial class MappingSettingsPage : Page
             // The capture has to come before DeviceExtents is set, because DesktopRect is only
             // filled in by CaptureDesktop. DeviceBoxToImageBox then relies on those extents to
             // scale the box.
-            CScreenCaptureHelper.CaptureDesktop(); 
+            CScreenCaptureHelper.CaptureDesktop().Dispose();
             BBoxTop.DeviceExtents = CScreenCaptureHelper.DesktopRect;
             BBoxTop.DeviceBoxToImageBox(devboxRect_I, true);
             return;
