@@ -279,7 +279,7 @@ namespace EvdeNix.Helpers
                                         foreach (var subMenuItemsObj in obj.GetNamedArray("Children")) {
                                             JsonObject subMenuItemsData = GetASBDataByValueType(subMenuItemsObj);
 
-                                            if (subMenuItemsData != null)
+                                            if (subMenuItemsData != null && mCachedItemsList.ContainsKey(fakeChildId))
                                             {
                                                 // Sub entries take their index from their parent's
                                                 // index and not from their own position.
@@ -347,7 +347,7 @@ namespace EvdeNix.Helpers
                     // included.
                     if (dataObj.ValueType.Equals(JsonValueType.Object))
                     {
-                        JsonObject newSelectedItem = GetASBDataByValueType(dataObj.GetNamedObject("Selected"));
+                        JsonObject newSelectedItem = GetASBDataByValueType(dataObj.GetNamedValue("Selected"));
                         // if matches one of the images to the buttons in the sidebar.  
                         // if not then may be a selected element in one of the child pages.
                         if (newSelectedItem != null) {
