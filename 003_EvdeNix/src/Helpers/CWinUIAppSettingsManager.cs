@@ -367,9 +367,14 @@ namespace EvdeNix.Helpers
                     JsonArray itemDataArray = event_I.Data.GetNamedArray("item_data");
                     if (itemDataArray != null)
                     {
-                        // This indexes ContentList directly with the current selection, so a
-                        // selection must exist in range when the list arrives.
+                        // This indexes ContentList directly with the current selection, so the
+                        // list is skipped when no selection is in range.
                         int appBarIndex = App.MainWin.AppSettingsList.SelectedUIIndex.Value;
+                        if ((appBarIndex < 0) || (appBarIndex >= App.MainWin.AppSettingsList.ContentList.Count))
+                        {
+                            JalleRa.Warning(true, $"ProcessWorkflowItemsList - selected index {appBarIndex} is out of range; bailing out...");
+                            return true;
+                        }
                         // The old item count is captured before InitWorkflowItemList resets the
                         // list. Every new workflow item receives this same count.
                         uint size = (uint)(App.MainWin.AppSettingsList.ContentList[appBarIndex].WorkflowItemList.Count);
@@ -470,11 +475,12 @@ namespace EvdeNix.Helpers
 
             if (App.MainWin.AppSettingsList.ContentList.Count > 0)
             {
-                // A negative selected index means nothing is selected, so no popup notification is
-                // sent.
-                if (App.MainWin.AppSettingsList.SelectedUIIndex.Value < 0)
+                // A selected index out of the list's range means nothing is selected, so no popup
+                // notification is sent.
+                if ((App.MainWin.AppSettingsList.SelectedUIIndex.Value < 0) ||
+                    (App.MainWin.AppSettingsList.SelectedUIIndex.Value >= App.MainWin.AppSettingsList.ContentList.Count))
                 {
-                    JalleRa.Warning(true, "SyncWorkflowItemsList is -1; bailing out...");
+                    JalleRa.Warning(true, "SyncWorkflowItemsList - selected index out of range; bailing out...");
                     return;
                 }
 
@@ -525,7 +531,8 @@ namespace EvdeNix.Helpers
 
             // Nothing happens when the list is empty or no item is selected.
             if ((App.MainWin.AppSettingsList.ContentList.Count > 0) &&
-                (lastSelectedIndex >= 0) && (candidateSelectedIndex >= 0))
+                (lastSelectedIndex >= 0) && (candidateSelectedIndex >= 0) &&
+                (lastSelectedIndex < App.MainWin.AppSettingsList.ContentList.Count))
             {
                 CAppSettingsBarEntry lastSelectedItem = App.MainWin.AppSettingsList.ContentList[lastSelectedIndex];
 
