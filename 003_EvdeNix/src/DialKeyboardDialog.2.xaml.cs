@@ -196,9 +196,13 @@ namespace EvdeNix
 
             if (mapPair.IsCharCode && !(mActiveModifiers.Control || mActiveModifiers.Alt))
             {
-                // The character comes with the text change; the key is added on key-up.
+                // The character comes with the text change; the key is added on key-up. An
+                // auto-repeat press (WasKeyDown) is not queued again.
                 mCapState = EKeyCaptureState.WaitForChar;
-                mCapture.Enqueue(new CapturePair(e.Key));
+                if (!e.KeyStatus.WasKeyDown)
+                {
+                    mCapture.Enqueue(new CapturePair(e.Key));
+                }
             }
             else
             {

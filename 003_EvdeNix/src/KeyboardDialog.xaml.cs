@@ -588,8 +588,12 @@ namespace EvdeNix
                     $"keysInput_PreviewKeyDown {e.Key} waiting");
                 mCapState = EKeyCaptureState.WaitForChar;
                 // The queue keeps press order, so overlapping presses pair with key-ups first in,
-                // first out.
-                mCapture.Enqueue(new CapturePair(e.Key));
+                // first out. An auto-repeat press (WasKeyDown) is not queued again, so a held key
+                // pairs with its one key-up.
+                if (!e.KeyStatus.WasKeyDown)
+                {
+                    mCapture.Enqueue(new CapturePair(e.Key));
+                }
             }
             else
             {
