@@ -12,7 +12,7 @@ namespace EvdeNix
     {
         private static readonly bool TraceActive;
 
-        private List<MappingDisplayAreaWindow> mOverlayWindows;
+        private List<MappingDisplayAreaWindow> mOverlayWindows = new List<MappingDisplayAreaWindow>();
 
         internal MappingDisplayPortionClickToDefineOverlayManager()
         {

@@ -12,7 +12,7 @@ namespace EvdeNix.Appearance.tabletarea
     internal sealed class MappingTabletPortionClickToDefineOverlayManager
     {
         private static readonly bool TraceActive = false;
-        private List<MappingTabletAreaWindow> mOverlayWindows;
+        private List<MappingTabletAreaWindow> mOverlayWindows = new List<MappingTabletAreaWindow>();
 
         internal MappingTabletPortionClickToDefineOverlayManager() { }
 
@@ -41,8 +41,7 @@ namespace EvdeNix.Appearance.tabletarea
                         }
                         break;
                     case EWEventID.EHide:
-                        // Requires a prior EShow, since the list is only created there. Windows
-                        // that are already hidden are skipped.
+                        // Windows that are already hidden are skipped.
                         foreach (MappingTabletAreaWindow overlayWindow in mOverlayWindows)
                         {
                             if (overlayWindow.Visible)
