@@ -171,7 +171,7 @@ namespace EvdeNix
                 return;
             }
             // get aspect 
-            double aspect = Math.Round(CScreenCaptureHelper.DesktopRect.Width / CScreenCaptureHelper.DesktopRect.Height);
+            double aspect = CScreenCaptureHelper.DesktopRect.Width / CScreenCaptureHelper.DesktopRect.Height;
             double height = mDisplayHeight;
             // constrain to maximum canvas dim
             double width = height * aspect;
