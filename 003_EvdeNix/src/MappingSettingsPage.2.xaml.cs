@@ -44,6 +44,9 @@ namespace EvdeNix;
 
 internal sealed partial class MappingSettingsPage : Page
 {
+    // The area of the last capture shown in the bottom image; null while that image is no capture
+    // of the box area.
+    private CWUtilFunc.Rect? mLastBottomCaptureRect;
     private void SyncBBoxBottomToOrientation(CCanvasBoundingBox bbox_I)
     {
         // An unknown tablet has no thumbnail info to build from. The box keeps its earlier
@@ -174,6 +177,7 @@ internal sealed partial class MappingSettingsPage : Page
         if (SelectedMonitorIndex > 0)
         {
             MappingSettingsPageData.BottomScreenBitmapImage = CScreenCaptureHelper.GetMonitorBitmapImage(SelectedMonitorIndex);
+            mLastBottomCaptureRect = null;
         }
         else if (BBoxTop != null)
         {
@@ -191,10 +195,12 @@ internal sealed partial class MappingSettingsPage : Page
             if (MappingSettingsPageData.TopScreenBitmapImage.PixelWidth.Equals(captureRect.Width) && MappingSettingsPageData.TopScreenBitmapImage.PixelHeight.Equals(captureRect.Height))
             {
                 MappingSettingsPageData.BottomScreenBitmapImage = MappingSettingsPageData.TopScreenBitmapImage;
+                mLastBottomCaptureRect = null;
             }
-            else if(MappingSettingsPageData.BottomScreenBitmapImage == null || !MappingSettingsPageData.BottomScreenBitmapImage.PixelWidth.Equals(captureRect.Width) || !MappingSettingsPageData.BottomScreenBitmapImage.PixelHeight.Equals(captureRect.Height))
+            else if(MappingSettingsPageData.BottomScreenBitmapImage == null || !mLastBottomCaptureRect.Equals(captureRect))
             {
                 MappingSettingsPageData.BottomScreenBitmapImage = CScreenCaptureHelper.CaptureScreenToBitmapImage(captureRect);
+                mLastBottomCaptureRect = captureRect;
             }
         }
         // This check also applies to the monitor path, where GetMonitorBitmapImage may return
