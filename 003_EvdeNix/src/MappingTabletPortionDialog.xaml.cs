@@ -528,9 +528,9 @@ namespace EvdeNix
                 }
             }
             // The portion rect follows the box on every move, including plain hover. The readouts
-            // are rewritten only during a whole-box move or a corner drag.
+            // are rewritten only during a whole-box move, a corner drag or a side drag.
             MappingObjectPortionData.UIMappedPortionRect = new Rect(TabletImageBBox.TopLeftPos(), TabletImageBBox.BottomRightPos());
-            if (DraggingCanvas || TabletImageBBox.Dragging)
+            if (DraggingCanvas || TabletImageBBox.Dragging || TabletImageBBox.SideDragging)
             {
                 UpdateDeviceReadouts(MappingObjectPortionData.UIMappedPortionRect);
             }
