@@ -134,6 +134,7 @@ internal sealed partial class NewBackupDialog
             // Only the picked file's name is kept, not its path; a cancelled pick leaves fileName
             // as it was.
             fileName = files.Name;
+            NewBackupBar.Text = fileName;
         }
     }
 
