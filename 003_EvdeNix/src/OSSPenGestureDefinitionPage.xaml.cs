@@ -127,10 +127,9 @@ namespace EvdeNix
                                     JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent PenGestureName: {ReadOnlyPenGestureData.PenGestureName}, mCurrentName: {mCurrentName} "
                                                                         + $"PenGestureSpeed: {ReadOnlyPenGestureData.PenGestureSpeed}, sliderIdx: {sliderIdx}");
                                     // mCurrentName holds the untranslated key while PenGestureName
-                                    // holds the translated text, so they match only when the
-                                    // translation returns the key unchanged; otherwise the speed
-                                    // update is skipped.
-                                    if (mCurrentName.Equals(ReadOnlyPenGestureData.PenGestureName))
+                                    // holds the translated text, so the key is translated before
+                                    // the two are compared.
+                                    if (CWinUIResourceManager.GetStringTranslation(mCurrentName).Equals(ReadOnlyPenGestureData.PenGestureName))
                                     {
                                         // The speed property is bound TwoWay to the slider, so
                                         // setting it raises ValueChanged; mBusy stops that from
