@@ -63,8 +63,8 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
 
     /// <summary>
     /// These are static, so they are shared by every instance and kept after the dialog closes.
-    /// Only browsing sets them, and Apply sends them rather than the text box, so they stay empty
-    /// until a file is picked.
+    /// Only browsing sets them, and Apply sends what the dialog shows rather than these, so they
+    /// stay empty until a file is picked.
     /// </summary>
     private static string fileName = string.Empty;
     private static string displayPath = string.Empty;
@@ -192,11 +192,11 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
         }
         // The path and the file name go to the model ahead of the Apply click event.
         JsonObject objdp = new JsonObject();
-        objdp.SetNamedValue("item_data", JsonValue.CreateStringValue(displayPath));
+        objdp.SetNamedValue("item_data", JsonValue.CreateStringValue(OpenRunDisplayPath.Text));
         SendEventToModel("@openapplicationdisplaypath", EWEventID.ESet, "@openrunapplicationdialog", objdp);
 
         JsonObject obj = new JsonObject();
-        obj.SetNamedValue("item_data", JsonValue.CreateStringValue(fileName));
+        obj.SetNamedValue("item_data", JsonValue.CreateStringValue(BrowseBar.Text));
         SendEventToModel("@openapplicationfield", EWEventID.ESet, "@openrunapplicationdialog", obj);
 
         SendEventToModel("@openapplybutton", EWEventID.EClick, "@openrunapplicationdialog", new JsonObject());
