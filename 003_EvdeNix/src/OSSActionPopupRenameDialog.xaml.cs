@@ -148,12 +148,13 @@ namespace EvdeNix
 
 		private void OnOssActionPopupRenameDialog_Opened(ContentDialog sender, ContentDialogOpenedEventArgs e)
 		{
+			var textWillChange = !string.Equals(RenameTextBox.Text, DialogData.PanelName);
 			RenameTextBox.Text = DialogData.PanelName;
 			DialogData.WarningVisibility = Visibility.Collapsed;
 			SendRenameText(string.Empty);
 
 			IsOpen = true;
-			RenameTextFirstLoad = true;
+			RenameTextFirstLoad = textWillChange;
 		}
 
 		private void OnOssActionPopupRenameDialog_Closed(ContentDialog sender, ContentDialogClosedEventArgs e)
@@ -192,7 +193,8 @@ namespace EvdeNix
 			var newName = RenameTextBox.Text;
 			JalleRa.Debug(TraceActive, "OSSActionPopupRenameDialog.RenameTextBox_TextChanged: newName: " + newName);
 
-			// The first change after opening is the name loaded by the Opened handler.
+			// The first change after opening is the name loaded by the Opened handler, when that
+			// load changed the text.
 			if (!RenameTextFirstLoad)
 			{
 				SendRenameText(newName);

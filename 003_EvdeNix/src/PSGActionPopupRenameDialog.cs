@@ -198,13 +198,14 @@ namespace EvdeNix
 
 		void OnPsgActionPopupRenameDialog_Opened(ContentDialog sender, ContentDialogOpenedEventArgs e)
 		{
+			var textWillChange = !string.Equals(RenameTextBox.Text, CurrentName);
 			ClearTextFields();
 			// Resets the model's copy of the typed text to empty on each open before any typing is
 			// forwarded.
 			SendRenameText(string.Empty);
 
 			IsOpen = true;
-			RenameTextFirstLoad = true;
+			RenameTextFirstLoad = textWillChange;
 		}
 
 		void OnPsgActionPopupRenameDialog_Closed(ContentDialog sender, ContentDialogClosedEventArgs e)
@@ -247,8 +248,9 @@ namespace EvdeNix
 			var newName = RenameTextBox.Text;
 			JalleRa.Debug(TraceActive, "RenameTextBox_TextChanged: newName: " + newName);
 
-			// The first TextChanged after opening comes from ClearTextFields loading CurrentName,
-			// not from typing, so it is swallowed to avoid sending the old name back as input.
+			// The first TextChanged after opening comes from ClearTextFields loading CurrentName when
+			// that changes the text, not from typing, so it is swallowed to avoid sending the old
+			// name back as input.
 			if (!RenameTextFirstLoad)
 			{
 				SendRenameText(newName);
