@@ -46,6 +46,15 @@ namespace EvdeNix
             }
         }
 
+        protected override void ClearItems()
+        {
+            foreach (T item in this)
+            {
+                item.PropertyChanged -= new PropertyChangedEventHandler(item_PropertyChanged);
+            }
+            base.ClearItems();
+        }
+
         private void item_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // Reset tells bound views to reread the whole list, since ObservableCollection has no

@@ -58,7 +58,7 @@ namespace EvdeNix.Tests
         }
 
         [Fact]
-        public void TrulyObservableCollection_ResetsOnItemChangeUntilItemRemoved()
+        public void TrulyObservableCollection_ResetsOnItemChangeUntilItemRemovedOrCleared()
         {
             var item = new CBindableValue<string>("a");
             var list = new TrulyObservableCollection<CBindableValue<string>> { item };
@@ -74,6 +74,12 @@ namespace EvdeNix.Tests
             list.Remove(item);
             actions.Clear();
             item.Value = "c";
+            Assert.Empty(actions);
+
+            list.Add(item);
+            list.Clear();
+            actions.Clear();
+            item.Value = "d";
             Assert.Empty(actions);
         }
     }
