@@ -346,9 +346,8 @@ namespace EvdeNix {
         /// trailing percent sign included.
         /// </summary>
         private string GetBatteryString(CWCtrJEvent event_I) {
-            string status = CWinUIResourceManager.GetStringTranslation("BLS_" + event_I.ItemDataObject.GetNamedNumber("BatteryState").ToString())
+            return CWinUIResourceManager.GetStringTranslation("BLS_" + event_I.ItemDataObject.GetNamedNumber("BatteryState").ToString())
                 .Replace("%d%", Math.Round(event_I.ItemDataObject.GetNamedNumber("BatteryLevel") * 100d).ToString());
-            return status;
         }
 
         /// <summary>

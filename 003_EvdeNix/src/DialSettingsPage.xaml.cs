@@ -462,20 +462,20 @@ namespace EvdeNix
         /// Shows or hides one element. Elements inside a mode are matched by target alias and then
         /// parent alias. It returns false, with a warning, when no alias matches.
         /// </summary>
-        private bool UpdateVisibility(string parentID_I, string targetID_I, bool show_I)
+        private bool UpdateVisibility(string parentAlias_I, string targetAlias_I, bool show_I)
         {
             // Page-level link and undo buttons are tried first. Only when that returns false are
             // the aliases matched below.
-            if (SetPSGLinkButtonVisibility(parentID_I, targetID_I, show_I)) { return true; }
+            if (SetPSGLinkButtonVisibility(parentAlias_I, targetAlias_I, show_I)) { return true; }
             Visibility visibilityState = (show_I) ? Visibility.Visible : Visibility.Collapsed;
 
-            switch (targetID_I)
+            switch (targetAlias_I)
             {
                 case "@dialsettingsrightgroup":
                     RightGroupVisibility.Value = visibilityState;
                     break;
                 case "@dialsettingsmodeshortcuttext":
-                    switch (parentID_I)
+                    switch (parentAlias_I)
                     {
                         case "@dialsettingsnonemode1":
                             NoneMode1Data.ShortcutTextVisibility = visibilityState;
@@ -520,7 +520,7 @@ namespace EvdeNix
                     }
                     break;
                 case "@dialsettingsmodeconnectingline":
-                    switch (parentID_I)
+                    switch (parentAlias_I)
                     {
                         case "@dialsettingsnonemode1":
                             NoneMode1Data.ConnectingLineVisibility = visibilityState;
@@ -601,7 +601,7 @@ namespace EvdeNix
                     RightMode4Data.KeystrokePopoverVisibility = visibilityState;
                     break;
                 case "@dialsettingsmodespeedslider":
-                    switch (parentID_I)
+                    switch (parentAlias_I)
                     {
                         case "@dialsettingsnonemode1":
                             // For the speed slider, show and hide switch Enabled instead of
@@ -714,12 +714,12 @@ namespace EvdeNix
         }
 
         private bool SetPSGLinkButtonVisibility(
-            string parentID_I,
+            string parentAlias_I,
             string targetAlias_I,
             bool visible_I
             )
         {
-            if (!parentID_I.Equals("@dialsettingspage")) return false;
+            if (!parentAlias_I.Equals("@dialsettingspage")) return false;
             Visibility visibilityState = (visible_I) ? Visibility.Visible : Visibility.Collapsed;
             switch (targetAlias_I)
             {
@@ -754,13 +754,13 @@ namespace EvdeNix
         }
 
         private bool SetPSGUndoButtonDisabled(
-            string parentID_I,
+            string parentAlias_I,
             string targetAlias_I
             )
         {
             // Only events whose parent is the page itself reach the undo buttons. Mode-level
             // disables fall through so the slider switch can handle them.
-            if (!parentID_I.Equals("@dialsettingspage")) return false;
+            if (!parentAlias_I.Equals("@dialsettingspage")) return false;
             switch (targetAlias_I)
             {
                 case "@psgleftdialundobutton":

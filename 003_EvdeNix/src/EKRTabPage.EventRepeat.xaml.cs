@@ -16,13 +16,13 @@ internal sealed partial class EKRTabPage : Page
     /// </summary>
     internal bool ProcessEvent(EvdeNix.EventData.CWCtrJEvent event_I)
     {
-        CJEventDataHelper event_r = new(event_I);
+        CJEventDataHelper helper = new(event_I);
 
         // The alias comparison is ordinal and case-sensitive, so the sender must use this exact
         // casing.
-        if (event_r.ParentAlias.Equals("@eKRTabPage"))
+        if (helper.ParentAlias.Equals("@eKRTabPage"))
         {
-            switch (event_r.EventID)
+            switch (helper.EventID)
             {
                 default:
                     return true;

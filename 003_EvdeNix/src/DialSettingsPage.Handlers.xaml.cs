@@ -41,8 +41,8 @@ sealed partial class DialSettingsPage : Page
             return;
         }
         // The DataContext must be a CDialModeData; any other type makes this cast throw.
-        Slider s = (Slider) sender;
-        var name = ((CDialModeData)s.DataContext).Name;
+        Slider slider = (Slider) sender;
+        var name = ((CDialModeData)slider.DataContext).Name;
         EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"Slider_Click: {name}");
 
         if (string.IsNullOrEmpty(name))
@@ -52,10 +52,8 @@ sealed partial class DialSettingsPage : Page
             return;
         }
         // The slider value is sent as a JSON number under "item_data".
-        double speedVal = s.Value;
-
         var eventdata = new JsonObject();
-        eventdata.SetNamedValue("item_data", JsonValue.CreateNumberValue(speedVal));
+        eventdata.SetNamedValue("item_data", JsonValue.CreateNumberValue(slider.Value));
 
         CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, name, 0, "@dialsettingsmodespeedslider", eventdata));
     }
@@ -71,8 +69,7 @@ sealed partial class DialSettingsPage : Page
             EvdeNix.Helpers.JalleRa.Error(TraceActive, "DialSettingsPage.FunctionText_PointerReleased - ERROR - empty string");
             return;
         }
-        var funcId = "@dialsettingsmodefunctiontext";
-        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, name, 0, funcId, new JsonObject()));
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, name, 0, "@dialsettingsmodefunctiontext", new JsonObject()));
 
     }
 
@@ -95,9 +92,9 @@ sealed partial class DialSettingsPage : Page
 
         // The group comes from the mode name: "left" is checked before "right", and a name with
         // neither falls into the none group.
-        string groupId = name.Contains("left") ? "@dialsettingsleftgroup" : name.Contains("right") ? "@dialsettingsrightgroup" : "@dialsettingsnonegroup";
-        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EEnter, 0, groupId, 0, name, new JsonObject()));
-        CWinUIElementController.SendQHBNotify(EWEventID.EEnter, groupId, name, 0, 0);
+        string groupAlias = name.Contains("left") ? "@dialsettingsleftgroup" : name.Contains("right") ? "@dialsettingsrightgroup" : "@dialsettingsnonegroup";
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EEnter, 0, groupAlias, 0, name, new JsonObject()));
+        CWinUIElementController.SendQHBNotify(EWEventID.EEnter, groupAlias, name, 0, 0);
     }
 
     private void DialMode_PointerExited(object sender, PointerRoutedEventArgs e)
@@ -105,7 +102,7 @@ sealed partial class DialSettingsPage : Page
         var name = ((CDialModeData)((Border)sender).DataContext).Name;
         EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"Border_PointerEntered: {name}");
 
-        string groupId;
+        string groupAlias;
         if (string.IsNullOrEmpty(name))
         {
             // ERROR, should not be the case, we need the device id of the device
@@ -114,10 +111,10 @@ sealed partial class DialSettingsPage : Page
         }
         else
         {
-            groupId = name.Contains("left") ? "@dialsettingsleftgroup" : name.Contains("right") ? "@dialsettingsrightgroup" : "@dialsettingsnonegroup";
+            groupAlias = name.Contains("left") ? "@dialsettingsleftgroup" : name.Contains("right") ? "@dialsettingsrightgroup" : "@dialsettingsnonegroup";
         }
-        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EExit, 0, groupId, 0, name, new JsonObject()));
-        CWinUIElementController.SendQHBNotify(EWEventID.EExit, groupId, name, 0, 0);
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EExit, 0, groupAlias, 0, name, new JsonObject()));
+        CWinUIElementController.SendQHBNotify(EWEventID.EExit, groupAlias, name, 0, 0);
         return;
     }
 
@@ -170,8 +167,7 @@ sealed partial class DialSettingsPage : Page
                 break;
         }
 
-        var funcId = "@dialsettingsmodefunctiontext";
-        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, name, 0, funcId, new JsonObject()));
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, name, 0, "@dialsettingsmodefunctiontext", new JsonObject()));
     }
 
     /// <summary>
@@ -337,17 +333,17 @@ sealed partial class DialSettingsPage : Page
             leftModeGroupGrid.Margin = new Thickness(-35, 0, 0, 0);
             rightModeGroupGrid.Visibility = Visibility.Collapsed;
         }
-        var s = new CWCtrJEvent(EWEventID.EClick,
+        var clickEvent = new CWCtrJEvent(EWEventID.EClick,
         0,
         "@dialsettingspage",
         0,
         "@psgleftlinkdialbutton",
         new JsonObject());
 
-        CWinUIElementController.NotifyModel(s);
+        CWinUIElementController.NotifyModel(clickEvent);
 
         // The opening event is kept on the main window for later use.
-        App.MainWin.PsgSBOpenEvt = s;
+        App.MainWin.PsgSBOpenEvt = clickEvent;
     }
 
     private void psgLeftUndoButton_Click(object sender, RoutedEventArgs e)
@@ -363,21 +359,21 @@ sealed partial class DialSettingsPage : Page
     private void psgRightLinkButton_Click(object sender, RoutedEventArgs e)
     {
 
-        var s = new CWCtrJEvent(EWEventID.EClick,
+        var clickEvent = new CWCtrJEvent(EWEventID.EClick,
         0,
         "@dialsettingspage",
         0,
         "@psgrightlinkdialbutton",
         new JsonObject());
 
-        CWinUIElementController.NotifyModel(s);
+        CWinUIElementController.NotifyModel(clickEvent);
 
         if (!App.MainWin.isActionSidebarVisible)
         {
             leftModeGroupGrid.Visibility = Visibility.Collapsed;
             rightModeGroupGrid.Margin = new Thickness(-100, 0, 0, 0);
         }
-        App.MainWin.PsgSBOpenEvt = s;
+        App.MainWin.PsgSBOpenEvt = clickEvent;
     }
 
     private void psgRightUndoButton_Click(object sender, RoutedEventArgs e)

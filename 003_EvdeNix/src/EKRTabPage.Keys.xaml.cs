@@ -123,8 +123,8 @@ namespace EvdeNix
         }
         private void Button_Click(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
         {
-            var bButton = (Microsoft.UI.Xaml.Controls.Button)sender;
-            var eKEntry = (CEKData)bButton.DataContext;
+            var button = (Microsoft.UI.Xaml.Controls.Button)sender;
+            var eKEntry = (CEKData)button.DataContext;
             if (eKEntry == null)
                 Helpers.JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
             else
@@ -132,8 +132,8 @@ namespace EvdeNix
         }
         private void Button_PointerEntered(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            var bButton = (Microsoft.UI.Xaml.Controls.Button)sender;
-            var eKEntry = (CEKData)bButton.DataContext;
+            var button = (Microsoft.UI.Xaml.Controls.Button)sender;
+            var eKEntry = (CEKData)button.DataContext;
             if (eKEntry == null)
                 Helpers.JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
             else
@@ -144,8 +144,8 @@ namespace EvdeNix
         }
         private void Button_PointerExited(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
         {
-            Microsoft.UI.Xaml.Controls.Button bButton = (Microsoft.UI.Xaml.Controls.Button)sender;
-            CEKData eKEntry = (CEKData)bButton.DataContext;
+            Microsoft.UI.Xaml.Controls.Button button = (Microsoft.UI.Xaml.Controls.Button)sender;
+            CEKData eKEntry = (CEKData)button.DataContext;
             if (eKEntry == null)
                 Helpers.JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
             else

@@ -802,16 +802,16 @@ namespace EvdeNix
                         if (global::System.String.IsNullOrEmpty(propName))
                         {
                             // If propName is empty, update every binding in this set
-                            if (sender as global::EvdeNix.CBindableValue<string>is { } __cast0)
+                            if (sender as global::EvdeNix.CBindableValue<string>is { } obj)
                             {
-                                bindings.Update_DeviceImageSource_Value(__cast0.Value, DATA_CHANGED);
+                                bindings.Update_DeviceImageSource_Value(obj.Value, DATA_CHANGED);
                             }
                         }
                         else if (propName == "Value")
                         {
-                            if (sender as global::EvdeNix.CBindableValue<string>is { } __cast1)
+                            if (sender as global::EvdeNix.CBindableValue<string>is { } obj)
                             {
-                                bindings.Update_DeviceImageSource_Value(__cast1.Value, DATA_CHANGED);
+                                bindings.Update_DeviceImageSource_Value(obj.Value, DATA_CHANGED);
                             }
                         }
                     }
@@ -840,16 +840,16 @@ namespace EvdeNix
                         if (global::System.String.IsNullOrEmpty(propName))
                         {
                             // If propName is empty, update every binding in this set
-                            if (sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } __cast0)
+                            if (sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } obj)
                             {
-                                bindings.Update_InfoVisibility_Value(__cast0.Value, DATA_CHANGED);
+                                bindings.Update_InfoVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                         }
                         else if (propName == "Value")
                         {
-                            if (sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } __cast1)
+                            if (sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>is { } obj)
                             {
-                                bindings.Update_InfoVisibility_Value(__cast1.Value, DATA_CHANGED);
+                                bindings.Update_InfoVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                         }
                     }

@@ -110,8 +110,7 @@ namespace EvdeNix
 
         static void SendEventToModel(string target_I, EWEventID event_I, string parent_I, JsonObject obj_I)
         {
-            var evt = new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I);
-            CWinUIElementController.NotifyModel(evt);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I));
         }
 
         private void ContentDialog_Loaded(object sender, RoutedEventArgs e)

@@ -18,8 +18,8 @@ namespace EvdeNix
             {
                 public void PropertyChanged_Icon0600(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -27,13 +27,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0600_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0600_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0600_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0600_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -56,8 +56,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0510(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -65,13 +65,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0510_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0510_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0510_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0510_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -94,8 +94,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0509(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -103,13 +103,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0509_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0509_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0509_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0509_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -132,8 +132,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0508(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -141,13 +141,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0508_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0508_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0508_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0508_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -170,8 +170,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0507(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -179,13 +179,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0507_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0507_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0507_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0507_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -208,8 +208,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0506(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -217,13 +217,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0506_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0506_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0506_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0506_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -246,8 +246,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0505(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -255,13 +255,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0505_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0505_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0505_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0505_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -284,8 +284,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0504(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -293,13 +293,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0504_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0504_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0504_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0504_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -322,8 +322,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0503(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -331,13 +331,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0503_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0503_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0503_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0503_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -360,8 +360,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0502(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -369,13 +369,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0502_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0502_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0502_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0502_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -398,8 +398,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0501(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -407,13 +407,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0501_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0501_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0501_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0501_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -436,8 +436,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0500(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -445,13 +445,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0500_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0500_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0500_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0500_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -474,8 +474,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0410(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -483,13 +483,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0410_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0410_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0410_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0410_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -512,8 +512,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0409(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -521,13 +521,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0409_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0409_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0409_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0409_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -550,8 +550,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0408(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -559,13 +559,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0408_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0408_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0408_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0408_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 
@@ -588,8 +588,8 @@ namespace EvdeNix
 
                 public void PropertyChanged_Icon0407(object sender, PropertyChangedEventArgs e)
                 {
-                    DialKeyboardDialog_obj1_Bindings barginBindingsClass = this.TryGetBindingObject();
-                    if (barginBindingsClass == null)
+                    DialKeyboardDialog_obj1_Bindings bindings = this.TryGetBindingObject();
+                    if (bindings == null)
                         return;
                     string propertyName = e.PropertyName;
                     CBindableValue<string> bindableValue = sender as CBindableValue<string>;
@@ -597,13 +597,13 @@ namespace EvdeNix
                     {
                         if (bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0407_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0407_Value(bindableValue.Value, DATA_CHANGED);
                     }
                     else
                     {
                         if (!(propertyName == "Value") || bindableValue == null)
                             return;
-                        barginBindingsClass.Update_Icon0407_Value(bindableValue.Value, DATA_CHANGED);
+                        bindings.Update_Icon0407_Value(bindableValue.Value, DATA_CHANGED);
                     }
                 }
 

@@ -437,21 +437,21 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                     string propName = e.PropertyName;
                     // If the sender is not a CBindableValue<string>, the as-cast yields null and
                     // the event does nothing.
-                    global::EvdeNix.CBindableValue<string> between_DeviceImagePath_and_obj1DataRoot = sender as global::EvdeNix.CBindableValue<string>;
+                    global::EvdeNix.CBindableValue<string> obj = sender as global::EvdeNix.CBindableValue<string>;
                     // A null or empty property name means all properties may have changed, so the
                     // value is re-read in that case too.
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_DeviceImagePath_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_DeviceImagePath_Value(between_DeviceImagePath_and_obj1DataRoot.Value, DATA_CHANGED);
+                            bindings.Update_DeviceImagePath_Value(obj.Value, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Value") // Value
                     {
-                        if (between_DeviceImagePath_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_DeviceImagePath_Value(between_DeviceImagePath_and_obj1DataRoot.Value, DATA_CHANGED);
+                            bindings.Update_DeviceImagePath_Value(obj.Value, DATA_CHANGED);
                         }
                     }
                 }
@@ -493,19 +493,19 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                     string propName = e.PropertyName;
                     // A sender that is not a CBindableValue<double> produces null here, and the
                     // event is dropped.
-                    global::EvdeNix.CBindableValue<double> between_ImagePositionLeft_and_obj1DataRoot = sender as global::EvdeNix.CBindableValue<double>;
+                    global::EvdeNix.CBindableValue<double> obj = sender as global::EvdeNix.CBindableValue<double>;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_ImagePositionLeft_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_ImagePositionLeft_Value(between_ImagePositionLeft_and_obj1DataRoot.Value, DATA_CHANGED);
+                            bindings.Update_ImagePositionLeft_Value(obj.Value, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Value") // Value
                     {
-                        if (between_ImagePositionLeft_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_ImagePositionLeft_Value(between_ImagePositionLeft_and_obj1DataRoot.Value, DATA_CHANGED);
+                            bindings.Update_ImagePositionLeft_Value(obj.Value, DATA_CHANGED);
                         }
                     }
                 }
@@ -540,19 +540,19 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::EvdeNix.CBindableValue<double> between_ImagePositionTop_and_obj1DataRoot = sender as global::EvdeNix.CBindableValue<double>;
+                    global::EvdeNix.CBindableValue<double> obj = sender as global::EvdeNix.CBindableValue<double>;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_ImagePositionTop_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_ImagePositionTop_Value(between_ImagePositionTop_and_obj1DataRoot.Value, DATA_CHANGED);
+                            bindings.Update_ImagePositionTop_Value(obj.Value, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Value") // Value
                     {
-                        if (between_ImagePositionTop_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_ImagePositionTop_Value(between_ImagePositionTop_and_obj1DataRoot.Value, DATA_CHANGED);
+                            bindings.Update_ImagePositionTop_Value(obj.Value, DATA_CHANGED);
                         }
                     }
                 }
@@ -590,53 +590,53 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 {
                     string propName = e.PropertyName;
                     // Any sender that is not a CEKData gives null, and no update happens.
-                    global::EvdeNix.CEKData between_EK1Data_and_obj1DataRoot = sender as global::EvdeNix.CEKData;
+                    global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_EK1Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
                             // On a full refresh the fields are pushed in this fixed order: Left,
                             // Top, Visibility, LineLeft, LineTop.
-                            bindings.Update_EK1Data_Left(between_EK1Data_and_obj1DataRoot.Left, DATA_CHANGED);
-                            bindings.Update_EK1Data_Top(between_EK1Data_and_obj1DataRoot.Top, DATA_CHANGED);
-                            bindings.Update_EK1Data_Visibility(between_EK1Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
-                            bindings.Update_EK1Data_LineLeft(between_EK1Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
-                            bindings.Update_EK1Data_LineTop(between_EK1Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK1Data_Left(obj.Left, DATA_CHANGED);
+                            bindings.Update_EK1Data_Top(obj.Top, DATA_CHANGED);
+                            bindings.Update_EK1Data_Visibility(obj.Visibility, DATA_CHANGED);
+                            bindings.Update_EK1Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK1Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Left") // Left
                     {
-                        if (between_EK1Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK1Data_Left(between_EK1Data_and_obj1DataRoot.Left, DATA_CHANGED);
+                            bindings.Update_EK1Data_Left(obj.Left, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Top") // Top
                     {
-                        if (between_EK1Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK1Data_Top(between_EK1Data_and_obj1DataRoot.Top, DATA_CHANGED);
+                            bindings.Update_EK1Data_Top(obj.Top, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Visibility") // Visibility
                     {
-                        if (between_EK1Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK1Data_Visibility(between_EK1Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
+                            bindings.Update_EK1Data_Visibility(obj.Visibility, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineLeft") // LineLeft
                     {
-                        if (between_EK1Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK1Data_LineLeft(between_EK1Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK1Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineTop") // LineTop
                     {
-                        if (between_EK1Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK1Data_LineTop(between_EK1Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK1Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                 }
@@ -674,51 +674,51 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::EvdeNix.CEKData between_EK2Data_and_obj1DataRoot = sender as global::EvdeNix.CEKData;
+                    global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_EK2Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK2Data_Left(between_EK2Data_and_obj1DataRoot.Left, DATA_CHANGED);
-                            bindings.Update_EK2Data_Top(between_EK2Data_and_obj1DataRoot.Top, DATA_CHANGED);
-                            bindings.Update_EK2Data_Visibility(between_EK2Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
-                            bindings.Update_EK2Data_LineLeft(between_EK2Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
-                            bindings.Update_EK2Data_LineTop(between_EK2Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK2Data_Left(obj.Left, DATA_CHANGED);
+                            bindings.Update_EK2Data_Top(obj.Top, DATA_CHANGED);
+                            bindings.Update_EK2Data_Visibility(obj.Visibility, DATA_CHANGED);
+                            bindings.Update_EK2Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK2Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Left") // Left
                     {
-                        if (between_EK2Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK2Data_Left(between_EK2Data_and_obj1DataRoot.Left, DATA_CHANGED);
+                            bindings.Update_EK2Data_Left(obj.Left, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Top") // Top
                     {
-                        if (between_EK2Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK2Data_Top(between_EK2Data_and_obj1DataRoot.Top, DATA_CHANGED);
+                            bindings.Update_EK2Data_Top(obj.Top, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Visibility") // Visibility
                     {
-                        if (between_EK2Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK2Data_Visibility(between_EK2Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
+                            bindings.Update_EK2Data_Visibility(obj.Visibility, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineLeft") // LineLeft
                     {
-                        if (between_EK2Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK2Data_LineLeft(between_EK2Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK2Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineTop") // LineTop
                     {
-                        if (between_EK2Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK2Data_LineTop(between_EK2Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK2Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                 }
@@ -753,51 +753,51 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::EvdeNix.CEKData between_EK3Data_and_obj1DataRoot = sender as global::EvdeNix.CEKData;
+                    global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_EK3Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK3Data_Left(between_EK3Data_and_obj1DataRoot.Left, DATA_CHANGED);
-                            bindings.Update_EK3Data_Top(between_EK3Data_and_obj1DataRoot.Top, DATA_CHANGED);
-                            bindings.Update_EK3Data_Visibility(between_EK3Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
-                            bindings.Update_EK3Data_LineLeft(between_EK3Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
-                            bindings.Update_EK3Data_LineTop(between_EK3Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK3Data_Left(obj.Left, DATA_CHANGED);
+                            bindings.Update_EK3Data_Top(obj.Top, DATA_CHANGED);
+                            bindings.Update_EK3Data_Visibility(obj.Visibility, DATA_CHANGED);
+                            bindings.Update_EK3Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK3Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Left") // Left
                     {
-                        if (between_EK3Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK3Data_Left(between_EK3Data_and_obj1DataRoot.Left, DATA_CHANGED);
+                            bindings.Update_EK3Data_Left(obj.Left, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Top") // Top
                     {
-                        if (between_EK3Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK3Data_Top(between_EK3Data_and_obj1DataRoot.Top, DATA_CHANGED);
+                            bindings.Update_EK3Data_Top(obj.Top, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Visibility") // Visibility
                     {
-                        if (between_EK3Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK3Data_Visibility(between_EK3Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
+                            bindings.Update_EK3Data_Visibility(obj.Visibility, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineLeft") // LineLeft
                     {
-                        if (between_EK3Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK3Data_LineLeft(between_EK3Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK3Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineTop") // LineTop
                     {
-                        if (between_EK3Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK3Data_LineTop(between_EK3Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK3Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                 }
@@ -832,51 +832,51 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::EvdeNix.CEKData between_EK4Data_and_obj1DataRoot = sender as global::EvdeNix.CEKData;
+                    global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_EK4Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK4Data_Left(between_EK4Data_and_obj1DataRoot.Left, DATA_CHANGED);
-                            bindings.Update_EK4Data_Top(between_EK4Data_and_obj1DataRoot.Top, DATA_CHANGED);
-                            bindings.Update_EK4Data_Visibility(between_EK4Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
-                            bindings.Update_EK4Data_LineLeft(between_EK4Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
-                            bindings.Update_EK4Data_LineTop(between_EK4Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK4Data_Left(obj.Left, DATA_CHANGED);
+                            bindings.Update_EK4Data_Top(obj.Top, DATA_CHANGED);
+                            bindings.Update_EK4Data_Visibility(obj.Visibility, DATA_CHANGED);
+                            bindings.Update_EK4Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK4Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Left") // Left
                     {
-                        if (between_EK4Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK4Data_Left(between_EK4Data_and_obj1DataRoot.Left, DATA_CHANGED);
+                            bindings.Update_EK4Data_Left(obj.Left, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Top") // Top
                     {
-                        if (between_EK4Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK4Data_Top(between_EK4Data_and_obj1DataRoot.Top, DATA_CHANGED);
+                            bindings.Update_EK4Data_Top(obj.Top, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Visibility") // Visibility
                     {
-                        if (between_EK4Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK4Data_Visibility(between_EK4Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
+                            bindings.Update_EK4Data_Visibility(obj.Visibility, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineLeft") // LineLeft
                     {
-                        if (between_EK4Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK4Data_LineLeft(between_EK4Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK4Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineTop") // LineTop
                     {
-                        if (between_EK4Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK4Data_LineTop(between_EK4Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK4Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                 }
@@ -912,51 +912,51 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::EvdeNix.CEKData between_EK5Data_and_obj1DataRoot = sender as global::EvdeNix.CEKData;
+                    global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_EK5Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK5Data_Left(between_EK5Data_and_obj1DataRoot.Left, DATA_CHANGED);
-                            bindings.Update_EK5Data_Top(between_EK5Data_and_obj1DataRoot.Top, DATA_CHANGED);
-                            bindings.Update_EK5Data_Visibility(between_EK5Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
-                            bindings.Update_EK5Data_LineLeft(between_EK5Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
-                            bindings.Update_EK5Data_LineTop(between_EK5Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK5Data_Left(obj.Left, DATA_CHANGED);
+                            bindings.Update_EK5Data_Top(obj.Top, DATA_CHANGED);
+                            bindings.Update_EK5Data_Visibility(obj.Visibility, DATA_CHANGED);
+                            bindings.Update_EK5Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK5Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Left") // Left
                     {
-                        if (between_EK5Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK5Data_Left(between_EK5Data_and_obj1DataRoot.Left, DATA_CHANGED);
+                            bindings.Update_EK5Data_Left(obj.Left, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Top") // Top
                     {
-                        if (between_EK5Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK5Data_Top(between_EK5Data_and_obj1DataRoot.Top, DATA_CHANGED);
+                            bindings.Update_EK5Data_Top(obj.Top, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Visibility") // Visibility
                     {
-                        if (between_EK5Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK5Data_Visibility(between_EK5Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
+                            bindings.Update_EK5Data_Visibility(obj.Visibility, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineLeft") // LineLeft
                     {
-                        if (between_EK5Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK5Data_LineLeft(between_EK5Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK5Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineTop") // LineTop
                     {
-                        if (between_EK5Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK5Data_LineTop(between_EK5Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK5Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                 }
@@ -991,51 +991,51 @@ sealed partial class EKRTabPage : global::Microsoft.UI.Xaml.Controls.Page, globa
                 if (this.TryGetBindingObject() is global::EvdeNix.EKRTabPage.EKRTabPage_obj1_Bindings bindings)
                 {
                     string propName = e.PropertyName;
-                    global::EvdeNix.CEKData between_EK6Data_and_obj1DataRoot = sender as global::EvdeNix.CEKData;
+                    global::EvdeNix.CEKData obj = sender as global::EvdeNix.CEKData;
                     if (string.IsNullOrEmpty(propName))
                     {
-                        if (between_EK6Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK6Data_Left(between_EK6Data_and_obj1DataRoot.Left, DATA_CHANGED);
-                            bindings.Update_EK6Data_Top(between_EK6Data_and_obj1DataRoot.Top, DATA_CHANGED);
-                            bindings.Update_EK6Data_Visibility(between_EK6Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
-                            bindings.Update_EK6Data_LineLeft(between_EK6Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
-                            bindings.Update_EK6Data_LineTop(between_EK6Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK6Data_Left(obj.Left, DATA_CHANGED);
+                            bindings.Update_EK6Data_Top(obj.Top, DATA_CHANGED);
+                            bindings.Update_EK6Data_Visibility(obj.Visibility, DATA_CHANGED);
+                            bindings.Update_EK6Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK6Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Left") // Left
                     {
-                        if (between_EK6Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK6Data_Left(between_EK6Data_and_obj1DataRoot.Left, DATA_CHANGED);
+                            bindings.Update_EK6Data_Left(obj.Left, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Top") // Top
                     {
-                        if (between_EK6Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK6Data_Top(between_EK6Data_and_obj1DataRoot.Top, DATA_CHANGED);
+                            bindings.Update_EK6Data_Top(obj.Top, DATA_CHANGED);
                         }
                     }
                     else if (propName == "Visibility") // Visibility
                     {
-                        if (between_EK6Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK6Data_Visibility(between_EK6Data_and_obj1DataRoot.Visibility, DATA_CHANGED);
+                            bindings.Update_EK6Data_Visibility(obj.Visibility, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineLeft") // LineLeft
                     {
-                        if (between_EK6Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK6Data_LineLeft(between_EK6Data_and_obj1DataRoot.LineLeft, DATA_CHANGED);
+                            bindings.Update_EK6Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                         }
                     }
                     else if (propName == "LineTop") // LineTop
                     {
-                        if (between_EK6Data_and_obj1DataRoot != null)
+                        if (obj != null)
                         {
-                            bindings.Update_EK6Data_LineTop(between_EK6Data_and_obj1DataRoot.LineTop, DATA_CHANGED);
+                            bindings.Update_EK6Data_LineTop(obj.LineTop, DATA_CHANGED);
                         }
                     }
                 }

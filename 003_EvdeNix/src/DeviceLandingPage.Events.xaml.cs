@@ -253,8 +253,6 @@ namespace EvdeNix
                                     if (!String.IsNullOrEmpty(eduVideoSerialNumber))
                                     {
                                         int environment = (int)helper.ItemDataObject.GetNamedNumber("env");
-                                        CElementData eduVideoSource = EduVideoSource;
-                                        String eduVideoText = "DevSettings_EduVideo";
                                         string environmentUrl;
                                         // The environment number chooses which URL string is used:
                                         // 2 gives the dev URL, 1 the QA URL, and any other value
@@ -265,7 +263,7 @@ namespace EvdeNix
                                         // The "%s" placeholder in the translated URL is replaced
                                         // by the serial number; an empty serial number leaves the
                                         // text unchanged.
-                                        eduVideoSource.Text = CWinUIResourceManager.GetStringTranslation($"{eduVideoText}{environmentUrl}").Replace("%s", eduVideoSerialNumber);
+                                        EduVideoSource.Text = CWinUIResourceManager.GetStringTranslation($"DevSettings_EduVideo{environmentUrl}").Replace("%s", eduVideoSerialNumber);
                                     }
                                 }
                             }
