@@ -301,10 +301,9 @@ namespace EvdeNix
             return false;
         }
 
-        static void SendEventToModel(string target_I, EWEventID event_I, string parent_I, JsonObject obj_I)
+        static void SendEventToModel(string target_I, EWEventID eventID_I, string parent_I, JsonObject data_I)
         {
-            var evt = new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I);
-            CWinUIElementController.NotifyModel(evt);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(eventID_I, 0, parent_I, 0, target_I, data_I));
         }
 
         /// <summary>
@@ -396,7 +395,7 @@ namespace EvdeNix
             // "WindowsKey+" choice.
             if (sender is MenuFlyoutItem item)
             {
-                switch ((sender as MenuFlyoutItem).Tag as string)
+                switch (item.Tag as string)
                 {
                     case "AltF4":
                         mKeyManager.AddKey(new KeyStroke(new Modifiers(new[] { VirtualKey.Menu }), VirtualKey.F4));
@@ -552,11 +551,9 @@ namespace EvdeNix
 
         private void KeysInput_PreviewKeyDown(object sender, Microsoft.UI.Xaml.Input.KeyRoutedEventArgs e)
         {
-            // Get the virtual key
-            var key = e.Key;
             // Key codes equal to 255 are ignored here and on key-up, before any modifier or
             // capture handling.
-            if (key.Equals((VirtualKey)255))
+            if (e.Key.Equals((VirtualKey)255))
             {
                 JalleRa.Debug(TraceActive,
                     $"keysInput_PreviewKeyDown {e.Key} is 255");
@@ -653,9 +650,7 @@ namespace EvdeNix
 
         private void KeysInput_PreviewKeyUp(object sender, Microsoft.UI.Xaml.Input.KeyRoutedEventArgs e)
         {
-            // Get the virtual key
-            var key = e.Key;
-            if (key.Equals((VirtualKey)255))
+            if (e.Key.Equals((VirtualKey)255))
             {
                 JalleRa.Debug(TraceActive,
                     $"keysInput_PreviewKeyUp {e.Key} is 255");

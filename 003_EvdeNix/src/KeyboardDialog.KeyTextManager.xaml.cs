@@ -145,9 +145,9 @@ namespace EvdeNix
                 else
                 {
                     // Deletes from the end backward so the lower indices stay valid.
-                    for (var i_x = _keyEndPt - 1; i_x >= _keyInsertPt; --i_x)
+                    for (var i = _keyEndPt - 1; i >= _keyInsertPt; --i)
                     {
-                        DeleteKey(i_x);
+                        DeleteKey(i);
                     }
                     _keyEndPt = _keyInsertPt;
                     _selectStart = _startPos[_keyInsertPt];
