@@ -269,11 +269,10 @@ namespace EvdeNix
                         EDisplayAreaType displayAreaType = (EDisplayAreaType)(int)dataHelper_I.ItemDataNumber;
 
                         // distinguish between xaml initialized (invalid) and engine set for this session
-                        var tmpCurrentDisplayAreaType = CurrentDisplayAreaType;
                         // Only the first value of a session is stored as current. Later values
                         // only move the radio button, so the current type keeps what the engine
                         // first set.
-                        if (tmpCurrentDisplayAreaType.Equals(EDisplayAreaType.Invalid))
+                        if (CurrentDisplayAreaType.Equals(EDisplayAreaType.Invalid))
                         {
                             CurrentDisplayAreaType = displayAreaType;
                         }
@@ -288,8 +287,7 @@ namespace EvdeNix
                         EInputAreaType inputAreaType = (EInputAreaType)(int)dataHelper_I.ItemDataNumber;
 
                         // distinguish between xaml initialized (invalid) and engine set for this session
-                        var tmpCurrentInputAreaType = CurrentInputAreaType;
-                        if (tmpCurrentInputAreaType.Equals(EInputAreaType.Invalid))
+                        if (CurrentInputAreaType.Equals(EInputAreaType.Invalid))
                         {
                             CurrentInputAreaType = inputAreaType;
                         }
@@ -404,9 +402,9 @@ namespace EvdeNix
                     {
                         // The panel is opened or closed on every update. The model is notified
                         // only when the requested state differs from the tracked one.
-                        bool newNumber = (int)dataHelper_I.ItemDataNumber > 0;
-                        OpenCloseAdvancedPanel(newNumber);
-                        if (newNumber.Equals(mMappingAdvancedPanelExpanded))
+                        bool open = (int)dataHelper_I.ItemDataNumber > 0;
+                        OpenCloseAdvancedPanel(open);
+                        if (open.Equals(mMappingAdvancedPanelExpanded))
                         {
                             break; /// Same state - no further action required.
                         }

@@ -149,13 +149,13 @@ namespace EvdeNix
 
                 case EWEventID.EUpdate:
                 {
-                    CJEventDataHelper func = new CJEventDataHelper(event_I);
+                    CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
 
                     switch (event_I.TargetAlias)
                         {
                             case ePSGCREATEDIALOGFUNCLIST:
                             {
-                                    string funcList = func.ItemDataString;
+                                    string funcList = dataHelper.ItemDataString;
                                     // Each ", " becomes a line break, so "Pan, Zoom, Undo" shows
                                     // as three lines.
                                     PSGFuncList.Value = funcList.Replace(", ", "\n"); // cleaner line separation
@@ -164,7 +164,7 @@ namespace EvdeNix
 
                             case ePSGCREATEDIALOGPSGNAME:
                                 {
-                                    string psgName = func.ItemDataString;
+                                    string psgName = dataHelper.ItemDataString;
                                     // The model should only send the custom entry's marker name to
                                     // this dialog; any other name is logged as an error and
                                     // otherwise ignored.

@@ -101,8 +101,8 @@ internal sealed partial class MappingSettingsPage : Page
         var deviceImageOffset = new Point((MappingSettingsPageData.CanvasSize.Width - mDeviceImageWidth) / 2, mBottomScreenImageYOffset);
         MappingSettingsPageData.DeviceImageRect = new Rect(deviceImageOffset, new Size(mDeviceImageWidth, mDeviceImageHeight));
         
-        JalleRa.Info((bool)TraceActive, $"Image dimensions: {imageDimensions.Width},{imageDimensions.Height}"); 
-        JalleRa.Info((bool)TraceActive, $"Image dimensions (scaled: {mDeviceImageWidth},{mDeviceImageHeight}");
+        JalleRa.Info(TraceActive, $"Image dimensions: {imageDimensions.Width},{imageDimensions.Height}"); 
+        JalleRa.Info(TraceActive, $"Image dimensions (scaled: {mDeviceImageWidth},{mDeviceImageHeight}");
     }
 
     private void UpdateTopImageLayout()
@@ -111,7 +111,7 @@ internal sealed partial class MappingSettingsPage : Page
         // then be meaningless, so the top rectangle is left unchanged.
         if (CScreenCaptureHelper.DesktopRect.Width.Equals(0f))
         {
-            JalleRa.Error((bool)TraceActive, "UpdateTopImageLayout - DesktopRect width is zero!");
+            JalleRa.Error(TraceActive, "UpdateTopImageLayout - DesktopRect width is zero!");
             return;
         }
         double desktopAspectRatio = CScreenCaptureHelper.DesktopRect.Width / CScreenCaptureHelper.DesktopRect.Height;
@@ -181,13 +181,13 @@ internal sealed partial class MappingSettingsPage : Page
         }
         else if (BBoxTop != null)
         {
-            var ballis = BBoxTop.DeviceRect();
-            CWUtilFunc.Rect captureRect = new CWUtilFunc.Rect() { X = (int)ballis.X, Y = (int)ballis.Y, Width = (int)ballis.Width, Height = (int)ballis.Height };
+            var deviceRect = BBoxTop.DeviceRect();
+            CWUtilFunc.Rect captureRect = new CWUtilFunc.Rect() { X = (int)deviceRect.X, Y = (int)deviceRect.Y, Width = (int)deviceRect.Width, Height = (int)deviceRect.Height };
             // Truncating to int can leave a zero-sized capture rectangle. That is treated as fatal
             // instead of capturing an empty bitmap.
             if (captureRect.Width.Equals(0) || captureRect.Height.Equals(0))
             {
-                JalleRa.Error((bool)TraceActive, "UpdateBBoxBottomImage - Oops - zero width or height");
+                JalleRa.Error(TraceActive, "UpdateBBoxBottomImage - Oops - zero width or height");
                 throw new Exception("UpdateBBoxBottomImage - Oops - zero width or height");
             }
             // When the top box covers exactly the whole captured desktop, the top bitmap is reused
@@ -207,7 +207,7 @@ internal sealed partial class MappingSettingsPage : Page
         // nothing.
         if (MappingSettingsPageData.BottomScreenBitmapImage == null)
         {
-            JalleRa.Error((bool)TraceActive, "UpdateBBoxBottomImage - Oops - Null bitmap image");
+            JalleRa.Error(TraceActive, "UpdateBBoxBottomImage - Oops - Null bitmap image");
             throw new Exception("UpdateBBoxBottomImage - Oops - Null bitmap image");
         }
     }

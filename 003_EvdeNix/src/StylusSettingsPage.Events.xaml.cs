@@ -246,11 +246,11 @@ namespace EvdeNix
                                 PenAlignmentCanvasManager.SetFromUpdate = true;
                                 if (dataHelper.ItemDataNumber >= 0)
                                 {
-                                    PenAlignmentCanvasManager.HorizontalOffset = System.Math.Round((double)dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToPositiveInfinity);
+                                    PenAlignmentCanvasManager.HorizontalOffset = System.Math.Round(dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToPositiveInfinity);
                                 }
                                 else if (dataHelper.ItemDataNumber < 0)
                                 {
-                                    PenAlignmentCanvasManager.HorizontalOffset = System.Math.Round((double)dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToNegativeInfinity);
+                                    PenAlignmentCanvasManager.HorizontalOffset = System.Math.Round(dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToNegativeInfinity);
                                 }
                                 PenAlignmentCanvasManager.UpdateDragPoint();
                                 PenAlignmentCanvasManager.SetFromUpdate = false;
@@ -259,11 +259,11 @@ namespace EvdeNix
                                 PenAlignmentCanvasManager.SetFromUpdate = true;
                                 if (dataHelper.ItemDataNumber >= 0)
                                 {
-                                    PenAlignmentCanvasManager.VerticalOffset = System.Math.Round((double)dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToPositiveInfinity);
+                                    PenAlignmentCanvasManager.VerticalOffset = System.Math.Round(dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToPositiveInfinity);
                                 }
                                 else if (dataHelper.ItemDataNumber < 0)
                                 {
-                                    PenAlignmentCanvasManager.VerticalOffset = System.Math.Round((double)dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToNegativeInfinity);
+                                    PenAlignmentCanvasManager.VerticalOffset = System.Math.Round(dataHelper.ItemDataNumber / EvdeNix.Helpers.WCUtils.GetScalingFactor(), System.MidpointRounding.ToNegativeInfinity);
                                 }
                                 PenAlignmentCanvasManager.UpdateDragPoint();
                                 PenAlignmentCanvasManager.SetFromUpdate = false;
