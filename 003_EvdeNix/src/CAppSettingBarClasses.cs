@@ -256,7 +256,7 @@ namespace EvdeNix
             {
                 // Position 2 is the first workflow slot (MinWorkflowListTag). The new slot's
                 // separator is hidden once that slot is marked defined.
-                WorkflowItemList[last].SeparatorVisibility.Value = WorkflowItemList[2].Defined.Value ? Visibility.Collapsed : Visibility.Visible;
+                WorkflowItemList[last].SeparatorVisibility.Value = WorkflowItemList[(int)CWorkflowItemData.MinWorkflowListTag].Defined.Value ? Visibility.Collapsed : Visibility.Visible;
             }
         }
 

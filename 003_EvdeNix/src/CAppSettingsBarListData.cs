@@ -831,13 +831,13 @@ namespace EvdeNix
             string mapStr = "[DUMPMAP:" + msg_I + "]>>>  ------------------------------\n";
 
             var appSettingsItemMap = CachedAppSettingsMap.ToList();
-            foreach (var arg in appSettingsItemMap)
+            foreach (var entry in appSettingsItemMap)
             {
-                string item = ($">>> Key: [0x{arg.Key:X}]\t" +
-                                $"ItemName: [{CachedAppSettingsMap[arg.Key].ItemName.Value}], " +
-                                $"SelectIndex: [{CachedAppSettingsMap[arg.Key].SelectIndex.Value}], " +
-                                $"appID: [{CachedAppSettingsMap[arg.Key].ApplicationID.Value}], " +
-                                $"workflowID: [{CachedAppSettingsMap[arg.Key].WorkflowID.Value}]\n");
+                string item = ($">>> Key: [0x{entry.Key:X}]\t" +
+                                $"ItemName: [{CachedAppSettingsMap[entry.Key].ItemName.Value}], " +
+                                $"SelectIndex: [{CachedAppSettingsMap[entry.Key].SelectIndex.Value}], " +
+                                $"appID: [{CachedAppSettingsMap[entry.Key].ApplicationID.Value}], " +
+                                $"workflowID: [{CachedAppSettingsMap[entry.Key].WorkflowID.Value}]\n");
 
                 mapStr += "    " + item;
             }

@@ -270,7 +270,7 @@ namespace EvdeNix
                 case EBoxSide.Bottom : p1 = 2; break;
                 case EBoxSide.Left   : p1 = 3; break;
                 // An unknown side gets an out-of-range index, so the array write below throws.
-                default              : p1 = 0xffffffff; break;
+                default              : p1 = uint.MaxValue; break;
             }
 
             // Wraps the Left side back to corner 0, because (3 + 1) % 4 is 0.

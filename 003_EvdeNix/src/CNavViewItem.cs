@@ -215,13 +215,13 @@ namespace EvdeNix
         internal void OnNavViewItem_PointerEntered(object sender, PointerRoutedEventArgs e)
         {
             Debug(TraceActive, "CNavViewItem.OnNavViewItem_PointerEntered");
-            NavigationViewItem vi_l = (NavigationViewItem)sender;
+            NavigationViewItem navViewItem = (NavigationViewItem)sender;
             // Tag.ToString throws when the control has no Tag. A mismatch means the handler is
             // attached to a control belonging to another entry, so it is logged and not forwarded.
-            if (NavViewTag.Equals(vi_l.Tag.ToString()))
+            if (NavViewTag.Equals(navViewItem.Tag.ToString()))
             {
                 // Enter is not reported while the item is expanded.
-                if (!vi_l.IsExpanded)
+                if (!navViewItem.IsExpanded)
                 {
                     MainWindow.AsbSidebarMgr.NotifyModelControlEvent(NavViewTag, EWEventID.EEnter);
                 }
@@ -241,9 +241,9 @@ namespace EvdeNix
         {
             Debug(TraceActive, "CNavViewItem.OnNavViewItem_PointerExited");
 
-            NavigationViewItem vi_l = (NavigationViewItem)sender;
+            NavigationViewItem navViewItem = (NavigationViewItem)sender;
             // Exit is forwarded whether or not the item is expanded, unlike enter.
-            if (NavViewTag.Equals(vi_l.Tag.ToString()))
+            if (NavViewTag.Equals(navViewItem.Tag.ToString()))
             {
                 // This point is reached in any case both, is the cursor moves in or out the parent item expand area 
                 // we want to send this event 

@@ -454,7 +454,7 @@ namespace EvdeNix
         {
             get
             {
-                UInt64 resID = 18446744073709551615;
+                UInt64 resID = UInt64.MaxValue;
                 if ((EventID == EWEventID.EUpdate) && TargetIDAlias.Contains("itemresourceid") &&
                     Data.ContainsKey("item_data"))
                 {

@@ -221,13 +221,13 @@ namespace EvdeNix
 					JsonObject? selectedObj = GetASBDataByValueType(itemsObj.GetNamedValue("Selected"));
 					if (selectedObj != null)
 					{
-						string selectedSrt = selectedObj.ToString();
+						string selectedStr = selectedObj.ToString();
 
 						JalleRa.Debug("CWinUIActionSidebarManager.UpdateMenuItem: searching for item to select...");
 						// find item with matching item data
 						foreach (var item in mCachedItemsList)
 						{
-							if (item.Value.ItemDataObject.ToString() == selectedSrt)
+							if (item.Value.ItemDataObject.ToString() == selectedStr)
 							{
 								// Rebuilds the select event from the cached item's own IDs so
 								// SelectMenuItem sees it as if the user had picked it.

@@ -6,7 +6,7 @@ using Windows.Data.Json;
 
 namespace EvdeNix
 {
-	[SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Step 4 interface compliance")]
+	[SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Interface compliance")]
 	 public class CWinUIAppSettingsManager
 	 {
 		/// <summary>

@@ -164,11 +164,11 @@ namespace EvdeNix.Helpers
         /// </summary>
         public CNavViewItem GetItemByTag(string tag_I)
         {
-            foreach (var xx in mCachedItemsList.ToList())
+            foreach (var cachedEntry in mCachedItemsList.ToList())
             {
-                if (xx.Value.NavViewTag == tag_I)
+                if (cachedEntry.Value.NavViewTag == tag_I)
                 {
-                    return xx.Value;
+                    return cachedEntry.Value;
                 }
             }
             return null;
@@ -363,9 +363,9 @@ namespace EvdeNix.Helpers
 
             //remove items that are pending removal
             if (SidebarItems.Count > 1) {
-                foreach (CNavViewItem xx in SidebarItems.ToList()) {
-                    if (xx.IsPendingRemove) {
-                        int idx = SidebarItems.IndexOf(xx);
+                foreach (CNavViewItem sidebarItem in SidebarItems.ToList()) {
+                    if (sidebarItem.IsPendingRemove) {
+                        int idx = SidebarItems.IndexOf(sidebarItem);
                         if (idx != -1) {
                             SidebarItems.RemoveAt(idx);
                         }
@@ -385,10 +385,10 @@ namespace EvdeNix.Helpers
         protected int NumSidebarItems()
         {
             int items = 0;
-            foreach (CNavViewItem xx in SidebarItems.ToList())
+            foreach (CNavViewItem sidebarItem in SidebarItems.ToList())
             {
                 items += 1;
-                items += xx.Children.Count;
+                items += sidebarItem.Children.Count;
             }
             return items;
         }
@@ -655,14 +655,14 @@ namespace EvdeNix.Helpers
                 case EWEventID.EClick:
                 case EWEventID.EExpand:
                 case EWEventID.ECollapse:
-                    foreach (var xx in mCachedItemsList)
+                    foreach (var cachedEntry in mCachedItemsList)
                     {
                         //detect tag in ChildItems
-                        if (xx.Value.NavViewTag == itemTag_I || xx.Value.ItemAlias == itemTag_I)
+                        if (cachedEntry.Value.NavViewTag == itemTag_I || cachedEntry.Value.ItemAlias == itemTag_I)
                         {
                             CWCtrJEvent jevent = new CWCtrJEvent(event_I,
-                                xx.Value.ItemParentId, xx.Value.ItemParentAlias,
-                                xx.Value.ItemId, xx.Value.ItemAlias, (data_I != null) ? data_I : new JsonObject()) { ItemIndex = itemIndex_I };
+                                cachedEntry.Value.ItemParentId, cachedEntry.Value.ItemParentAlias,
+                                cachedEntry.Value.ItemId, cachedEntry.Value.ItemAlias, (data_I != null) ? data_I : new JsonObject()) { ItemIndex = itemIndex_I };
                             CWinUIElementController.NotifyModel(jevent);
 
                             return true;
@@ -692,12 +692,12 @@ namespace EvdeNix.Helpers
                 case EWEventID.EExpand:
                 case EWEventID.ECollapse:
                     //find matching item by tag
-                    foreach (var xx in mCachedItemsList) {
+                    foreach (var cachedEntry in mCachedItemsList) {
                         //detect tag in ChildItems
-                        if ((TagPrefix + xx.Value.ItemParentId.ToString() == parentTag_I) && xx.Value.ItemAlias == itemAlias_I) {
+                        if ((TagPrefix + cachedEntry.Value.ItemParentId.ToString() == parentTag_I) && cachedEntry.Value.ItemAlias == itemAlias_I) {
                             CWCtrJEvent jevent = new CWCtrJEvent(event_I,
-                                xx.Value.ItemParentId, xx.Value.ItemParentAlias,
-                                xx.Value.ItemId, xx.Value.ItemAlias, new JsonObject());
+                                cachedEntry.Value.ItemParentId, cachedEntry.Value.ItemParentAlias,
+                                cachedEntry.Value.ItemId, cachedEntry.Value.ItemAlias, new JsonObject());
                             CWinUIElementController.NotifyModel(jevent);
 
                             return true;
@@ -787,14 +787,14 @@ namespace EvdeNix.Helpers
         {
             if (target_tag_I != "")
             {
-                CNavViewItem xx = CheckSidebarForItem(target_tag_I);
-                if (xx != null)
+                CNavViewItem item = CheckSidebarForItem(target_tag_I);
+                if (item != null)
                 {
                     //avoid unwanted highlight in a different sidebar
                     UnselectAllItems();
                     NavView.UpdateLayout();
 
-                    NavView.SelectedItem = xx;
+                    NavView.SelectedItem = item;
                     NavView.UpdateLayout();
                     return true;
                 }
@@ -802,14 +802,14 @@ namespace EvdeNix.Helpers
 
             if (parent_tag_I != "")
             {
-                CNavViewItem xx = CheckSidebarForItem(parent_tag_I);
-                if (xx != null)
+                CNavViewItem item = CheckSidebarForItem(parent_tag_I);
+                if (item != null)
                 {
                     //avoid unwanted highlight in a different sidebar
                     UnselectAllItems();
                     NavView.UpdateLayout();
 
-                    NavView.SelectedItem = xx;
+                    NavView.SelectedItem = item;
                     NavView.UpdateLayout();
                     return true;
                 }
@@ -837,11 +837,11 @@ namespace EvdeNix.Helpers
                     return;
                 }
                 ExpandSelectedItem = false;
-                NavigationViewItem xx = (NavigationViewItem)NavView.ContainerFromMenuItem(SidebarItems[selIdx]);
-                if (xx != null)
+                NavigationViewItem container = (NavigationViewItem)NavView.ContainerFromMenuItem(SidebarItems[selIdx]);
+                if (container != null)
                 {
                     JalleRa.Debug($"ExpandSelectedItemIfEnabled: expanding item: {selIdx}");
-                    xx.IsExpanded = true;
+                    container.IsExpanded = true;
                 }
             }
         }
@@ -860,9 +860,9 @@ namespace EvdeNix.Helpers
                 cachedSelected = selInfo;
                 foreach (CNavViewItem item in SidebarItems) {
                     //search children for selected index
-                    foreach (CNavViewItem x in item.Children)
+                    foreach (CNavViewItem child in item.Children)
                     {
-                        if (x == selInfo) {
+                        if (child == selInfo) {
                             //expand WinUI menu
                             NavigationViewItem cont = NavView.ContainerFromMenuItem(item) as NavigationViewItem;
                             if (cont != null) {

@@ -115,8 +115,8 @@ namespace EvdeNix
         EvdeNix.Helpers.JalleRa.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
         return;
       }
-      EvdeNix.EventData.CWCtrJEvent evdtBtnClick = new EvdeNix.EventData.CWCtrJEvent(EWEventID.EClick, 0, "@dialogorientation", 0, CUIAlias.ElementIDToAlias(buttonName), new JsonObject());
-      EvdeNix.Interface.CWinUIElementController.NotifyModel(evdtBtnClick);
+      EvdeNix.EventData.CWCtrJEvent clickEvent = new EvdeNix.EventData.CWCtrJEvent(EWEventID.EClick, 0, "@dialogorientation", 0, CUIAlias.ElementIDToAlias(buttonName), new JsonObject());
+      EvdeNix.Interface.CWinUIElementController.NotifyModel(clickEvent);
     }
   }
 }

@@ -113,14 +113,14 @@ namespace EvdeNix
 
                     if (event_I.TargetAlias.Equals("@editpendialogname"))
                     {
-                        var pentts = event_I.ItemDataObject.GetNamedString("name");
+                        var penName = event_I.ItemDataObject.GetNamedString("name");
                         // An empty pen name falls back to a translation key built from item_data.
                         // For example, 42 gives "TTS_42". The cast truncates any fraction.
-                        if (string.IsNullOrEmpty(pentts)) {
+                        if (string.IsNullOrEmpty(penName)) {
                             int iIDR_PEN = (int)event_I.ItemDataObject.GetNamedNumber("item_data");
-                            pentts = CWinUIResourceManager.GetStringTranslation($"TTS_{iIDR_PEN}");
+                            penName = CWinUIResourceManager.GetStringTranslation($"TTS_{iIDR_PEN}");
                         }
-                        ProductName.Text = pentts;
+                        ProductName.Text = penName;
                     }
                     break;
 

@@ -22,13 +22,13 @@ namespace EvdeNix
         /// </summary>
         internal bool ProcessEvent(CWCtrJEvent event_I)
         {
-            CJEventDataHelper event_r = new(event_I);
+            CJEventDataHelper dataHelper = new(event_I);
 
             // The dialog's own show and hide name it as target; its items name it as parent (the
             // alias the OK-button click is sent under). string.Equals is case-sensitive.
-            if (event_r.TargetAlias.Equals("@expresskeysmoreinfodialog") || event_r.ParentAlias.Equals("@expresskeysmoreinfodialog"))
+            if (dataHelper.TargetAlias.Equals("@expresskeysmoreinfodialog") || dataHelper.ParentAlias.Equals("@expresskeysmoreinfodialog"))
             {
-                switch (event_r.EventID)
+                switch (dataHelper.EventID)
                 {
                     case EWEventID.EShow:
                         App.MainWin.ShowContentDialog(this);

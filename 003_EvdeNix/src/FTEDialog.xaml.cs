@@ -224,7 +224,7 @@ internal sealed partial class FTEDialog : ContentDialog
                         case "@ftepreimport":
                         // Import pages carry a JSON object whose "Name" is substituted for "%s" in
                         // the translated text.
-                        case "@ftepostimport": ImportName = ((JsonObject)event_I.ItemDataObject).GetNamedString("Name"); break;
+                        case "@ftepostimport": ImportName = event_I.ItemDataObject.GetNamedString("Name"); break;
                         default: JalleRa.Warning(TraceActive, "FTE HandleTextEvent: Unhandled"); break;
                     }
                     SetStaticTextBlock(textElement, event_I.ParentAlias);
@@ -249,12 +249,12 @@ internal sealed partial class FTEDialog : ContentDialog
                         case "@fteorientation":
                             // Both keys must be present; otherwise the stored orientation and
                             // sensor ID stay as they were. The button is still redrawn afterwards.
-                            if (!(((JsonObject)event_I.ItemDataObject).ContainsKey("Orientation")
-                                  && ((JsonObject)event_I.ItemDataObject).ContainsKey("SensorID")))
+                            if (!(event_I.ItemDataObject.ContainsKey("Orientation")
+                                  && event_I.ItemDataObject.ContainsKey("SensorID")))
                                 break;
                             // JSON numbers arrive as double and are truncated when cast to UInt64.
-                            Orientation = (UInt64)((JsonObject)event_I.ItemDataObject).GetNamedNumber("Orientation");
-                            SensorID = (UInt64)((JsonObject)event_I.ItemDataObject).GetNamedNumber("SensorID");
+                            Orientation = (UInt64)event_I.ItemDataObject.GetNamedNumber("Orientation");
+                            SensorID = (UInt64)event_I.ItemDataObject.GetNamedNumber("SensorID");
                             break;
                         case "@ftedistortionfreedrawing":
                             // Any nonzero value turns proportional drawing on.
@@ -303,11 +303,11 @@ internal sealed partial class FTEDialog : ContentDialog
                             {
                                 // Both keys must be present; otherwise the previous orientation
                                 // and sensor ID are used for the image key.
-                                if (!(((JsonObject)event_I.ItemDataObject).ContainsKey("Orientation")
-                                      && ((JsonObject)event_I.ItemDataObject).ContainsKey("SensorID")))
+                                if (!(event_I.ItemDataObject.ContainsKey("Orientation")
+                                      && event_I.ItemDataObject.ContainsKey("SensorID")))
                                     break;
-                                Orientation = (UInt64)((JsonObject)event_I.ItemDataObject).GetNamedNumber("Orientation");
-                                SensorID = (UInt64)((JsonObject)event_I.ItemDataObject).GetNamedNumber("SensorID");
+                                Orientation = (UInt64)event_I.ItemDataObject.GetNamedNumber("Orientation");
+                                SensorID = (UInt64)event_I.ItemDataObject.GetNamedNumber("SensorID");
                                 break;
                             }
                         default: JalleRa.Warning(TraceActive, "FTE HandleImageEvent: Unhandled"); break;
@@ -342,12 +342,12 @@ internal sealed partial class FTEDialog : ContentDialog
             case EWEventID.EUpdate:
                 {
                     // Without both "Count" and "Current", the existing dots are left unchanged.
-                    if (((JsonObject)event_I.ItemDataObject).ContainsKey("Count")
-                        && ((JsonObject)event_I.ItemDataObject).ContainsKey("Current"))
+                    if (event_I.ItemDataObject.ContainsKey("Count")
+                        && event_I.ItemDataObject.ContainsKey("Current"))
                     {
                         panel.Children.Clear();
-                        var count = (int)((JsonObject)event_I.ItemDataObject).GetNamedNumber("Count");
-                        var current = (int)((JsonObject)event_I.ItemDataObject).GetNamedNumber("Current");
+                        var count = (int)event_I.ItemDataObject.GetNamedNumber("Count");
+                        var current = (int)event_I.ItemDataObject.GetNamedNumber("Current");
                         // The dot at index "Current" is drawn larger and in the accent brush. For
                         // example, Count 4 and Current 1 gives small, large, small, small. When
                         // Current is outside 0..Count-1, no dot is highlighted, and a Count of

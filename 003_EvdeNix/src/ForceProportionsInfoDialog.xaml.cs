@@ -36,13 +36,13 @@ internal sealed partial class ForceProportionsInfoDialog : ContentDialog
     /// <returns>True if handled; otherwise, false.</returns>
     internal bool ProcessEvent(CWCtrJEvent event_I)
     {
-        CJEventDataHelper jEDH = new CJEventDataHelper(event_I);
+        CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
 
         // Only events aimed at this dialog's alias are consumed; returns true even for event IDs
         // other than show and hide, so they don't pass on to other handlers.
-        if (jEDH.TargetAlias.Equals("@forceproportionsinfodialog"))
+        if (dataHelper.TargetAlias.Equals("@forceproportionsinfodialog"))
         {
-            switch (jEDH.EventID)
+            switch (dataHelper.EventID)
             {
                 case EWEventID.EShow:
                     App.MainWin.ShowContentDialog(this);

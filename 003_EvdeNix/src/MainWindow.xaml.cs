@@ -732,7 +732,7 @@ namespace EvdeNix
         }
 
         // launch 3-dot button popup here
-        // step 1 create & show WorkflowMenuItemTip popup
+        // create & show WorkflowMenuItemTip popup
         private void WorkflowThreeDotButton_Click(object sender, RoutedEventArgs e) {
             FrameworkElement fe = (FrameworkElement)sender;
             JalleRa.Debug(true, $"WorkflowThreeDotButton_Click tag: {fe.Tag}");

@@ -37,22 +37,20 @@ namespace EvdeNix
                                     // Init is called before MonitorList is enumerated; keep that
                                     // order.
                                     CScreenCaptureHelper.Init();
-                                    foreach (CIxnetecCenterLibraryUtilFunc.MonitorInfo MonitorInfo in CScreenCaptureHelper.MonitorList)
+                                    foreach (CIxnetecCenterLibraryUtilFunc.MonitorInfo monitorInfo in CScreenCaptureHelper.MonitorList)
                                     {
-                                        CIxnetecCenterLibraryUtilFunc.MonitorInfo MonitorInfo_T = MonitorInfo;
-
                                         // The flag is true only for the monitor whose top-left is
                                         // at (0,0), which on Windows is the primary display.
-                                        mOverlayWindows.Add(new MappingDisplayAreaWindow(MonitorInfo_T, MonitorInfo.monitor.Top.Equals(0) && MonitorInfo.monitor.Left.Equals(0)));
+                                        mOverlayWindows.Add(new MappingDisplayAreaWindow(monitorInfo, monitorInfo.monitor.Top.Equals(0) && monitorInfo.monitor.Left.Equals(0)));
                                     }
                                 }
                                 break;
 
                             case EWEventID.EHide:
                                 {
-                                    foreach (MappingDisplayAreaWindow OverlayWindow in mOverlayWindows)
+                                    foreach (MappingDisplayAreaWindow overlayWindow in mOverlayWindows)
                                     {
-                                        OverlayWindow.HideWindow();
+                                        overlayWindow.HideWindow();
                                     }
 
                                     // After clearing, later updates loop over an empty list and do
@@ -86,21 +84,21 @@ namespace EvdeNix
                                     {
                                         case var _ when event_I.TargetAlias.Equals("@mappingdisplayportionclicktodefinetext"):
                                             {
-                                                foreach (MappingDisplayAreaWindow OverlayWindow in mOverlayWindows)
+                                                foreach (MappingDisplayAreaWindow overlayWindow in mOverlayWindows)
                                                 {
-                                                    OverlayWindow.UpdateText();
+                                                    overlayWindow.UpdateText();
                                                 }
                                             }
                                             break;
 
                                         case var _ when event_I.TargetAlias.Equals("@mappingdisplayportionclicktodefinecoordinates"):
                                             {
-                                                foreach (MappingDisplayAreaWindow OverlayWindow in mOverlayWindows)
+                                                foreach (MappingDisplayAreaWindow overlayWindow in mOverlayWindows)
                                                 {
                                                     // Every window gets the same rectangle. Rect(Point,
                                                     // Point) spans both corners whatever their order,
                                                     // e.g. Left 100 and Right 40 give X 40, Width 60.
-                                                    OverlayWindow.mappingInfo = new Rect(
+                                                    overlayWindow.mappingInfo = new Rect(
                                                         new Point(
                                                             event_I.ItemDataObject.GetNamedNumber("Left"),
                                                             event_I.ItemDataObject.GetNamedNumber("Top")),

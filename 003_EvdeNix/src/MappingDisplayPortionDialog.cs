@@ -594,7 +594,7 @@ namespace EvdeNix
                         }
                         // Stored only after both checks pass. A rejected value is put back into
                         // the box, and the mapped data is left unchanged.
-                        MappingObjectPortionData.MappedCoordTopValue = (double)args.NewValue;
+                        MappingObjectPortionData.MappedCoordTopValue = args.NewValue;
                         WarningText.Visibility = Visibility.Collapsed;
                         break;
                     case "LeftNumberBox":
@@ -619,7 +619,7 @@ namespace EvdeNix
                             WarningText.Visibility = Visibility.Visible;
                             break;
                         }
-                        MappingObjectPortionData.MappedCoordLeftValue = (double)args.NewValue;
+                        MappingObjectPortionData.MappedCoordLeftValue = args.NewValue;
                         WarningText.Visibility = Visibility.Collapsed;
                         break;
                     case "RightNumberBox":
@@ -644,7 +644,7 @@ namespace EvdeNix
                             WarningText.Visibility = Visibility.Visible;
                             break;
                         }
-                        MappingObjectPortionData.MappedCoordRightValue = (double)args.NewValue;
+                        MappingObjectPortionData.MappedCoordRightValue = args.NewValue;
                         WarningText.Visibility = Visibility.Collapsed;
                         break;
                     case "BottomNumberBox":
@@ -669,7 +669,7 @@ namespace EvdeNix
                             WarningText.Visibility = Visibility.Visible;
                             break;
                         }
-                        MappingObjectPortionData.MappedCoordBottomValue = (double)args.NewValue;
+                        MappingObjectPortionData.MappedCoordBottomValue = args.NewValue;
                         WarningText.Visibility = Visibility.Collapsed;
                         break;
                 }

@@ -164,20 +164,19 @@ namespace EvdeNix
             int prefixOffset = 0;
             foreach (MonitorInfo mon in CScreenCaptureHelper.MonitorList  )
             {
-                MonitorInfo mon2 = mon;
                 // MonID is 1-based in enumeration order, not in screen order, so "Display 2" may
                 // appear left of "Display 1".
                 int monId = prefixOffset + 1;
 
-                string imgName = CScreenCaptureHelper.GetMonitorImagePath(mon2);
+                string imgName = CScreenCaptureHelper.GetMonitorImagePath(mon);
                 string displayName = $"{CWinUIResourceManager.GetStringTranslation("Common_Display")} {Convert.ToString(monId)}";
 
-                JalleRa.Debug(TraceActive, $"Inserting {displayName}: {mon2.monitor.Left}");
+                JalleRa.Debug(TraceActive, $"Inserting {displayName}: {mon.monitor.Left}");
                 // Each monitor is inserted at its sorted position among those already added, so
                 // the list ends ordered by left edge.
-                int listIndex = FindDisplayListIndex(mon2, ref lastmonLeft);
-                JalleRa.Debug(TraceActive, $"Inserting {displayName}: {mon2.monitor.Left} at idx: {listIndex}");
-                DisplayItems.Insert(listIndex, new CDisplayItemData(imgName, "***", displayName, monId, mon2));
+                int listIndex = FindDisplayListIndex(mon, ref lastmonLeft);
+                JalleRa.Debug(TraceActive, $"Inserting {displayName}: {mon.monitor.Left} at idx: {listIndex}");
+                DisplayItems.Insert(listIndex, new CDisplayItemData(imgName, "***", displayName, monId, mon));
 
                 prefixOffset++;
             }
@@ -276,10 +275,10 @@ namespace EvdeNix
             // Apply with no selection sends nothing and leaves the dialog open.
             if(DisplayItems.SelectedIndex >= 0 && DisplayItems.SelectedIndex < DisplayItems.Count)
             {
-                int mondID = DisplayItems[DisplayItems.SelectedIndex].MonID;
+                int monID = DisplayItems[DisplayItems.SelectedIndex].MonID;
                 // Converts the 1-based monitor ID to the area-type value: monitor 1 becomes 2,
                 // monitor 3 becomes 5.
-                int lastPrefixedID = 2 + mondID;   // because if mondID is 1 then its the first monitor, and the prefixed type enum for monitors is 2...
+                int lastPrefixedID = 2 + monID;   // because if monID is 1 then its the first monitor, and the prefixed type enum for monitors is 2...
                 result.SetNamedValue("item_data", JsonValue.CreateNumberValue(lastPrefixedID));
 
                 CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@mappingselectdisplaydialog", 0, "@mappingscreenarea", result));

@@ -48,7 +48,7 @@ namespace EvdeNix
         #region MODEL NOTIFICATION
         internal bool ProcessEvent(CWCtrJEvent event_I)
         {
-            CJEventDataHelper etoButtonJData = new CJEventDataHelper(event_I);
+            CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
             // Events whose parent or target is the overlay return false before any other check,
             // leaving them to another handler.
             if (event_I.ParentAlias.Equals("@mappingtabletportionclicktodefineoverlay") ||
@@ -56,10 +56,10 @@ namespace EvdeNix
             {
                 return false; // Do not process overlay events in this dialog.
             }
-            if (etoButtonJData.TargetAlias.Equals("@mappingtabletportiondialog"))
+            if (dataHelper.TargetAlias.Equals("@mappingtabletportiondialog"))
             {
-                JalleRa.Debug(TraceActive, $"MappingTabletPortionDialog -> {etoButtonJData.EventID.ToString()}");
-                switch (etoButtonJData.EventID)
+                JalleRa.Debug(TraceActive, $"MappingTabletPortionDialog -> {dataHelper.EventID.ToString()}");
+                switch (dataHelper.EventID)
                 {
                     case EWEventID.EShow:
                         App.MainWin.ShowContentDialog(this);
@@ -76,16 +76,16 @@ namespace EvdeNix
             }
             // Events from the dialog's children are likewise always claimed once the parent alias
             // matches.
-            if (etoButtonJData.ParentAlias.Equals("@mappingtabletportiondialog"))
+            if (dataHelper.ParentAlias.Equals("@mappingtabletportiondialog"))
             {
-                JalleRa.Debug(TraceActive, $"MappingTabletPortionDialog -> {etoButtonJData.EventID.ToString()}");
-                switch (etoButtonJData.EventID)
+                JalleRa.Debug(TraceActive, $"MappingTabletPortionDialog -> {dataHelper.EventID.ToString()}");
+                switch (dataHelper.EventID)
                 {
                     case EWEventID.EUpdate:
-                        switch (etoButtonJData.TargetAlias)
+                        switch (dataHelper.TargetAlias)
                         {
                             case "@mappingtabletportiontabletorientation":
-                                mOrientation = (ETabletOrientation)etoButtonJData.ItemDataNumber;
+                                mOrientation = (ETabletOrientation)dataHelper.ItemDataNumber;
                                 UpdateCanvasOrientation();
                                 break;
                             case "@mappingtabletportiontabletrect":
@@ -100,20 +100,20 @@ namespace EvdeNix
                                         // give the box (50, 600)-(300, 900).
                                         // NumberBox_ValueChanged repeats these formulas, so change
                                         // all three places together.
-                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(etoButtonJData.Top, TabletImageBBox.DeviceExtents.Height - etoButtonJData.Right),
-                                            new Point(etoButtonJData.Bottom, TabletImageBBox.DeviceExtents.Height - etoButtonJData.Left)), true);
+                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(dataHelper.Top, TabletImageBBox.DeviceExtents.Height - dataHelper.Right),
+                                            new Point(dataHelper.Bottom, TabletImageBBox.DeviceExtents.Height - dataHelper.Left)), true);
                                         break;
                                     case ETabletOrientation.eTabletOrientationLandscape:
-                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(etoButtonJData.Left, etoButtonJData.Top),
-                                            new Point(etoButtonJData.Right, etoButtonJData.Bottom)), true);
+                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(dataHelper.Left, dataHelper.Top),
+                                            new Point(dataHelper.Right, dataHelper.Bottom)), true);
                                         break;
                                     case ETabletOrientation.eTabletOrientationPortraitFlipped:
                                         // With DeviceExtents.Width 1000, the edges Left 100, Top
                                         // 50, Right 400 and Bottom 300 give the box (700,
                                         // 100)-(950, 400). UpdateDeviceReadouts maps that box back
                                         // to the same four edges.
-                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(TabletImageBBox.DeviceExtents.Width - etoButtonJData.Bottom, etoButtonJData.Left),
-                                            new Point(TabletImageBBox.DeviceExtents.Width - etoButtonJData.Top, etoButtonJData.Right)), true);
+                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(TabletImageBBox.DeviceExtents.Width - dataHelper.Bottom, dataHelper.Left),
+                                            new Point(TabletImageBBox.DeviceExtents.Width - dataHelper.Top, dataHelper.Right)), true);
                                         break;
                                     case ETabletOrientation.eTabletOrientationLandscapeFlipped:
                                         // Flipped landscape mirrors both axes. With extents 1000
@@ -122,8 +122,8 @@ namespace EvdeNix
                                         // Rect(Point, Point) builds the smallest rectangle holding
                                         // both points, so mirrored corners still give a positive
                                         // width and height.
-                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(TabletImageBBox.DeviceExtents.Width - etoButtonJData.Right, TabletImageBBox.DeviceExtents.Height - etoButtonJData.Bottom),
-                                            new Point(TabletImageBBox.DeviceExtents.Width - etoButtonJData.Left, TabletImageBBox.DeviceExtents.Height - etoButtonJData.Top)), true);
+                                        TabletImageBBox.DeviceBoxToImageBox(new Rect(new Point(TabletImageBBox.DeviceExtents.Width - dataHelper.Right, TabletImageBBox.DeviceExtents.Height - dataHelper.Bottom),
+                                            new Point(TabletImageBBox.DeviceExtents.Width - dataHelper.Left, TabletImageBBox.DeviceExtents.Height - dataHelper.Top)), true);
                                         break;
                                 }
                                 // Once the box has been moved from the model's rect, the portion
@@ -134,12 +134,12 @@ namespace EvdeNix
                             case "@mappingtabletportiontabletimage":
                                 // The number is cast to 16 bits and written as four upper-case hex
                                 // digits, so 42 gives "Tablet_002A".
-                                MappingObjectPortionData.ImagePath = CWinUIResourceManager.GetImageAssetPath($"Tablet_{(ushort)etoButtonJData.ItemDataNumber:X4}");
+                                MappingObjectPortionData.ImagePath = CWinUIResourceManager.GetImageAssetPath($"Tablet_{(ushort)dataHelper.ItemDataNumber:X4}");
                                 break;
                             case "@mappingtabletportionthumbnailimage":
                                 // The margins depend on this ID and on the current
                                 // UIMappedImageRect. An unknown ID leaves them unchanged.
-                                mTabletID = (ETabletThumbnailID)etoButtonJData.ItemDataNumber;
+                                mTabletID = (ETabletThumbnailID)dataHelper.ItemDataNumber;
                                 SyncBBoxToOrientation(TabletImageBBox);
                                 break;
                             case "@mappingtabletportiontabletrange":
@@ -153,25 +153,25 @@ namespace EvdeNix
                                 switch (mOrientation)
                                 {
                                     case ETabletOrientation.eTabletOrientationLandscape:
-                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, etoButtonJData.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"),
-                                            etoButtonJData.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"));
+                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, dataHelper.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"),
+                                            dataHelper.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"));
                                         break;
                                     case ETabletOrientation.eTabletOrientationPortrait:
-                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, etoButtonJData.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"),
-                                            etoButtonJData.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"));
+                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, dataHelper.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"),
+                                            dataHelper.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"));
                                         break;
                                     case ETabletOrientation.eTabletOrientationLandscapeFlipped:
-                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, etoButtonJData.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"),
-                                            etoButtonJData.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"));
+                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, dataHelper.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"),
+                                            dataHelper.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"));
                                         break;
                                     case ETabletOrientation.eTabletOrientationPortraitFlipped:
-                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, etoButtonJData.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"),
-                                            etoButtonJData.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"));
+                                        TabletImageBBox.DeviceExtents = new Rect(0, 0, dataHelper.ItemDataObject.GetNamedObject("y").GetNamedNumber("max"),
+                                            dataHelper.ItemDataObject.GetNamedObject("x").GetNamedNumber("max"));
                                         break;
                                 }
                                 break;
                             case "@mappingtabletportiontabletresolution":
-                                mTabletResolution = etoButtonJData.ItemDataNumber;
+                                mTabletResolution = dataHelper.ItemDataNumber;
                                 // This is a square of mTabletResolution counts per side, measured
                                 // from the origin. Converted to image pixels, it becomes the size
                                 // limit handed to the grabber checks while dragging. It matches

@@ -15,7 +15,7 @@ namespace EvdeNix
             this.InitializeComponent();
         }
 
-        private void okButton_Click(object sender, RoutedEventArgs es)
+        private void okButton_Click(object sender, RoutedEventArgs e)
         {
             ProcessStartInfo start = new ProcessStartInfo();
             start.Arguments = "/K /silent /restart";

@@ -191,9 +191,9 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
             }
         }
         // The path and the file name go to the model ahead of the Apply click event.
-        JsonObject objdp = new JsonObject();
-        objdp.SetNamedValue("item_data", JsonValue.CreateStringValue(OpenRunDisplayPath.Text));
-        SendEventToModel("@openapplicationdisplaypath", EWEventID.ESet, "@openrunapplicationdialog", objdp);
+        JsonObject displayPathObj = new JsonObject();
+        displayPathObj.SetNamedValue("item_data", JsonValue.CreateStringValue(OpenRunDisplayPath.Text));
+        SendEventToModel("@openapplicationdisplaypath", EWEventID.ESet, "@openrunapplicationdialog", displayPathObj);
 
         JsonObject obj = new JsonObject();
         obj.SetNamedValue("item_data", JsonValue.CreateStringValue(BrowseBar.Text));
