@@ -644,18 +644,18 @@ namespace HubWPF
                 SelectCurrentCategory();
 
                 // Check for dark mode
-                object obr = Microsoft.Win32.Registry.GetValue(
+                object appsUseLightTheme = Microsoft.Win32.Registry.GetValue(
                     @"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Themes\Personalize",
                     "AppsUseLightTheme",
                     1);
-                if (null == obr)
+                if (null == appsUseLightTheme)
                 {
                     mbIsDarkMode = false;
                 }
                 else
                 {
                     // AppsUseLightTheme 0 gives dark mode; 1 or any other number gives light.
-                    mbIsDarkMode = (0 == System.Convert.ToInt32(obr, CultureInfo.InvariantCulture)) ? true : false;
+                    mbIsDarkMode = (0 == System.Convert.ToInt32(appsUseLightTheme, CultureInfo.InvariantCulture)) ? true : false;
                 }
                 // Must run after the registry read. It replaces the dark dictionary merged in the
                 // XAML and reloads the logo for the chosen theme.
@@ -1306,23 +1306,23 @@ namespace HubWPF
             string param1 = HubXMLConfigData.GetParam1(data_I);
 
             // seek out the tablet button for the tablet ID
-            UITabletButton itb = mDeviceList.GetTabletButton(tabletID);
+            UITabletButton tabletButton = mDeviceList.GetTabletButton(tabletID);
             // Notifications for a button that is not real are ignored, icon update included.
-            if (itb.IsReal())
+            if (tabletButton.IsReal())
             {
                 // set the charging state icon
                 if (XmlTagMatches(tag, "Level"))
                 {
-                    itb.SetBatteryLevelByString(param1);
+                    tabletButton.SetBatteryLevelByString(param1);
                 }
                 else if (XmlTagMatches(tag, "State"))
                 {
                     if (XmlTagMatches(param1, "Low"))
                     {
                         // dialog only shows if tablet's not already charging
-                        if (itb.BatteryState == HubUIBatteryState.eBatteryStateNotCharging)
+                        if (tabletButton.BatteryState == HubUIBatteryState.eBatteryStateNotCharging)
                         {
-                            ShowHubTransientNotifier(param1, itb.TabletName);
+                            ShowHubTransientNotifier(param1, tabletButton.TabletName);
                         }
                     }
                     else
@@ -1335,9 +1335,9 @@ namespace HubWPF
                 {
                     // The state is stored before the notifier call, and the Draining states are
                     // filtered out inside ShowHubTransientNotifier.
-                    itb.BatteryState = GetBatteryState(param1);
+                    tabletButton.BatteryState = GetBatteryState(param1);
                     // pop up a transient notifier if it's a low battery
-                    ShowHubTransientNotifier(param1, itb.TabletName);
+                    ShowHubTransientNotifier(param1, tabletButton.TabletName);
                 }
                 else
                 {
@@ -1346,7 +1346,7 @@ namespace HubWPF
                 }
 
                 // Runs after every level or state change so the icon reflects both.
-                itb.UpdateBatteryIcon();
+                tabletButton.UpdateBatteryIcon();
             }
         }   // end HandleBatteryChange
 
@@ -2263,11 +2263,11 @@ namespace HubWPF
         /// <param name="e">The event data.</param>
         public void GrpCatButton_Click(object sender, RoutedEventArgs e)
         {
-            Button gc = (Button)sender;
+            Button categoryButton = (Button)sender;
 
             //  Find the grid that goes with this button - "Grid" appended to button name.
-            string gridName = gc.Name + "Grid";
-            string categoryName = gc.Name;
+            string gridName = categoryButton.Name + "Grid";
+            string categoryName = categoryButton.Name;
             Grid category = (Grid)this.FindName(gridName);
             // The Name is split into keys, and only the Category part selects the property list.
             HubDataKeys hubDataKeys = new HubDataKeys();
@@ -2302,7 +2302,7 @@ namespace HubWPF
             {
                 mCurrentCategoryButton.ClearValue(Page.ForegroundProperty);
             }
-            mCurrentCategoryButton = gc;
+            mCurrentCategoryButton = categoryButton;
             mCurrentCategoryButton.Foreground = mHighlightedBrush;
             mCurrentGrid = category;
 
@@ -2510,7 +2510,7 @@ namespace HubWPF
                 {
                     if (tblt.IsReal())
                     {
-                        UITabletUpdatePanel itPanel = new UITabletUpdatePanel(this, tblt.TabletID, tblt.TabletName);
+                        UITabletUpdatePanel tabletUpdatePanel = new UITabletUpdatePanel(this, tblt.TabletID, tblt.TabletName);
 
                         // Get content
                         string tabletUpdateQueryResultXml = HubXMLConfigData.SendHubUItoHubHostQueryXmlChunk(tblt.TabletID, HubUIProperty.eHubUIPropertyTabletUpdates, HubUIQueryType.eQueryTypeSynch);
@@ -2520,11 +2520,11 @@ namespace HubWPF
                         string newFwVersion = HubXMLConfigData.ParseHubXmlChunk(tabletUpdateQueryResultXml, "HubUIQueryData", "BIOSNewVersion");
 
                         // Set config
-                        itPanel.SetWireless(bIsWireless);
-                        itPanel.HandleFWButton(bHasFwUpdates);
-                        itPanel.HandleBIOSButton(currentFwVersion, newFwVersion);
+                        tabletUpdatePanel.SetWireless(bIsWireless);
+                        tabletUpdatePanel.HandleFWButton(bHasFwUpdates);
+                        tabletUpdatePanel.HandleBIOSButton(currentFwVersion, newFwVersion);
                         // and add the content to grid
-                        UpdatesPanel.Children.Add(itPanel);
+                        UpdatesPanel.Children.Add(tabletUpdatePanel);
                     }
                 }
             }

@@ -9,7 +9,7 @@ using Xunit;
 namespace EvdeNix.Tests
 {
     /// <summary>
-    /// Assigning functions (issue 9): the keystroke dialog's key text manager and what Apply
+    /// Assigning functions: the keystroke dialog's key text manager and what Apply
     /// encodes from it, and the icon pickers' keys. Only character strokes without modifiers are
     /// used: any other stroke reaches KeystrokeHelper, whose static constructor calls user32's
     /// ToUnicode.

@@ -5,7 +5,7 @@ using Xunit;
 namespace EvdeNix.Tests
 {
     /// <summary>
-    /// Global settings, backups, help and content pages (issue 14): the alias rules their event
+    /// Global settings, backups, help and content pages: the alias rules their event
     /// chains rest on. The pages and dialogs themselves are WinUI objects and are not made here.
     /// </summary>
     public class GlobalSettingsTests

@@ -582,13 +582,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
             // This local is only a landing spot for the managed out parameter. Its starting value
             // is never written to the caller, because the out call always overwrites it before the
             // copy below.
-            global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits unitsComapiValue = global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits.Number;
+            global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits __units = global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits.Number;
             try
             {
                 // The managed getter returns the number and gives the units through out. Both are
                 // copied to the caller only after it returns without throwing.
-                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement>(thisPtr).GetLengthAttribute(global::WinRT.MarshalString.FromAbi(attributeName), out unitsComapiValue);
-                *(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits*)units = unitsComapiValue;
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement>(thisPtr).GetLengthAttribute(global::WinRT.MarshalString.FromAbi(attributeName), out __units);
+                *(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgLengthUnits*)units = __units;
                 *value = __result;
             }
             catch (global::System.Exception __exception__)
@@ -620,11 +620,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
             *(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectAlignment*)alignment = default;
             // This starting value only fills the local until the out parameter overwrites it. The
             // caller never receives it.
-            global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling meetOrSliceComapiValue = global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling.Meet;
+            global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling __meetOrSlice = global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling.Meet;
             try
             {
-                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement>(thisPtr).GetAspectRatioAttribute(global::WinRT.MarshalString.FromAbi(attributeName), out meetOrSliceComapiValue);
-                *(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling*)meetOrSlice = meetOrSliceComapiValue;
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement>(thisPtr).GetAspectRatioAttribute(global::WinRT.MarshalString.FromAbi(attributeName), out __meetOrSlice);
+                *(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectScaling*)meetOrSlice = __meetOrSlice;
                 *(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgAspectAlignment*)alignment = __result;
             }
             catch (global::System.Exception __exception__)

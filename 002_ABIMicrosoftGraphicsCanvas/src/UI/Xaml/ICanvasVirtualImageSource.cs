@@ -227,13 +227,11 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             // The out slot is zeroed before the call, so native code reads a defined value even
             // when the getter throws.
-            global::Microsoft.Graphics.Canvas.CanvasAlphaMode __value_inited = default;
             *value = default;
             try
             {
                 var __result = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).AlphaMode;
-                __value_inited = __result;
-                *value = (global::Microsoft.Graphics.Canvas.CanvasAlphaMode)__result;
+                *value = __result;
             }
             catch (Exception __exception__)
             {
@@ -256,14 +254,14 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             try
             {
-                var renderScripter = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr);
+                var __this = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr);
                 // Nothing is unsubscribed unless the object exists, has a token table, and the
                 // token is found in it; an unknown or repeated token is ignored and still reports
                 // success.
-                if (renderScripter is not null && _RegionsInvalidated_TokenTables.TryGetValue(renderScripter, out var __table) && __table.RemoveEventHandler(token, out var handler))
+                if (__this is not null && _RegionsInvalidated_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler))
                 {
                     // Detaches exactly the delegate that was recorded under this token.
-                    renderScripter.RegionsInvalidated -= handler;
+                    __this.RegionsInvalidated -= handler;
                 }
                 return 0;
             }
