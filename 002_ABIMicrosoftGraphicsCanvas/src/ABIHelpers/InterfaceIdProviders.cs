@@ -3,47 +3,48 @@ using System;
 namespace ABI.Microsoft.Graphics.Canvas
 {
     /// <summary>
-    /// Interface identifiers asked for by the marshalers under short names, each handed on to its
-    /// entry in <see cref="InterfaceIds"/>, which holds every identifier of the projection.
+    /// The default interface identifier of each class, asked for by its marshaler under the class's
+    /// name and handed on to its entry in <see cref="InterfaceIds"/>, which holds every identifier
+    /// of the projection.
     /// </summary>
-    internal static class fv
+    internal static class DefaultInterfaceIds
     {
-        internal static ReadOnlySpan<byte> aob() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AB86BD6E();
-        internal static ReadOnlySpan<byte> aoc() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AA86BD6F();
-        internal static ReadOnlySpan<byte> aod() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AA86BD70();
-        internal static ReadOnlySpan<byte> aoe() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AA86BD6D();
-        internal static ReadOnlySpan<byte> aof() => InterfaceIds.IID_0A6A80A0_B07D_4DB2_BDEB_0368BB18C0F8();
-        internal static ReadOnlySpan<byte> aog() => InterfaceIds.IID_08CA99A2_5801_4EA4_8687_896CBDA69A47();
-        internal static ReadOnlySpan<byte> ape() => InterfaceIds.IID_BE161A9F_43D2_5613_8600_D51E3D7CE288();
-        internal static ReadOnlySpan<byte> apf() => InterfaceIds.IID_5D155C4B_0882_506A_A8E1_12E1EAD17F0A();
-        internal static ReadOnlySpan<byte> apg() => InterfaceIds.IID_7F1F54F9_21B5_5B91_9506_832C536FDDFA();
-        internal static ReadOnlySpan<byte> aph() => InterfaceIds.IID_45F57C50_D4D9_5AF1_8A6B_50378F3498A2();
-        internal static ReadOnlySpan<byte> api() => InterfaceIds.IID_D501B10B_B445_50F4_8B8F_CDECFCDD1321();
-        internal static ReadOnlySpan<byte> apj() => InterfaceIds.IID_A7A828DF_3072_545F_8D75_86C100F03231();
-        internal static ReadOnlySpan<byte> apq() => InterfaceIds.IID_A82EC394_6734_5830_9123_2C82B27DD3C0();
-        internal static ReadOnlySpan<byte> apr() => InterfaceIds.IID_78E13B83_0638_53F8_B0B3_5B0B320A9AD2();
-        internal static ReadOnlySpan<byte> aps() => InterfaceIds.IID_7F90BE14_267E_5088_BC36_2E0AAD869B52();
-        internal static ReadOnlySpan<byte> apt() => InterfaceIds.IID_C172EBF2_E35F_58AE_AD2C_561ECEAF2694();
-        internal static ReadOnlySpan<byte> apu() => InterfaceIds.IID_1E97C12C_B743_53D0_88C4_8435272B0A3D();
-        internal static ReadOnlySpan<byte> aqh() => InterfaceIds.IID_F85A5ED7_7212_57A6_B357_61038961C58D();
-        internal static ReadOnlySpan<byte> aqi() => InterfaceIds.IID_7522AE90_BEC2_512C_BCC0_4D6A97E3ED34();
-        internal static ReadOnlySpan<byte> aqj() => InterfaceIds.IID_F933471F_A7AF_5521_BE79_B0DA22976CFF();
-        internal static ReadOnlySpan<byte> aqk() => InterfaceIds.IID_3947C621_78DA_5489_9927_BE655F4576E2();
-        internal static ReadOnlySpan<byte> aql() => InterfaceIds.IID_7EFEF0A1_7578_5F62_8364_46145674EF7E();
-        internal static ReadOnlySpan<byte> aqm() => InterfaceIds.IID_B3DCBE44_1DD7_5CB3_95E5_A48974CD12E8();
-        internal static ReadOnlySpan<byte> aqn() => InterfaceIds.IID_83AE4CD0_80AA_5783_8572_F15E5F85329E();
-        internal static ReadOnlySpan<byte> aqo() => InterfaceIds.IID_965FC262_2EBA_59E6_935F_2389CB5A305A();
-        internal static ReadOnlySpan<byte> aqp() => InterfaceIds.IID_EF09C6E0_9437_53F7_B7B4_B53C79A0BC37();
-        internal static ReadOnlySpan<byte> aqq() => InterfaceIds.IID_BF0B63B6_FE77_5198_A2A1_3FB80C268B8F();
-        internal static ReadOnlySpan<byte> aqr() => InterfaceIds.IID_8AE43E02_2619_5D78_8980_4ED569549BD8();
-        internal static ReadOnlySpan<byte> aqs() => InterfaceIds.IID_78A809CB_1154_5AD6_A880_E3A175772815();
-        internal static ReadOnlySpan<byte> aqt() => InterfaceIds.IID_729A21EA_C61E_5308_9EAE_D638AA1F5B8C();
-        internal static ReadOnlySpan<byte> aqu() => InterfaceIds.IID_4467D118_33E7_5B1A_87C2_0F1F0497353D();
-        internal static ReadOnlySpan<byte> aqv() => InterfaceIds.IID_3025ED7F_8F25_5E0B_80C9_56BBDD3E8A10();
-        internal static ReadOnlySpan<byte> aqw() => InterfaceIds.IID_1CB1B33D_20E9_564B_856E_37E9FA1D0016();
-        internal static ReadOnlySpan<byte> aqx() => InterfaceIds.IID_73098BB4_DCF1_5403_AF44_3344D2982D40();
-        internal static ReadOnlySpan<byte> aqy() => InterfaceIds.IID_574D0F9F_EEC7_5989_AC53_135868CF5E0C();
-        internal static ReadOnlySpan<byte> aqz() => InterfaceIds.IID_5A21C4E7_D450_4942_8BBD_F017097AB763();
+        internal static ReadOnlySpan<byte> CanvasSvgPathAttribute() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AB86BD6E();
+        internal static ReadOnlySpan<byte> CanvasSvgPointsAttribute() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AA86BD6F();
+        internal static ReadOnlySpan<byte> CanvasSvgStrokeDashArrayAttribute() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AA86BD70();
+        internal static ReadOnlySpan<byte> CanvasSvgTextElement() => InterfaceIds.IID_652786A8_F3AB_4083_991D_9748AA86BD6D();
+        internal static ReadOnlySpan<byte> CanvasPreviewEventArgs() => InterfaceIds.IID_0A6A80A0_B07D_4DB2_BDEB_0368BB18C0F8();
+        internal static ReadOnlySpan<byte> CanvasPrintDeferral() => InterfaceIds.IID_08CA99A2_5801_4EA4_8687_896CBDA69A47();
+        internal static ReadOnlySpan<byte> CrossFadeEffect() => InterfaceIds.IID_BE161A9F_43D2_5613_8600_D51E3D7CE288();
+        internal static ReadOnlySpan<byte> DirectionalBlurEffect() => InterfaceIds.IID_5D155C4B_0882_506A_A8E1_12E1EAD17F0A();
+        internal static ReadOnlySpan<byte> DiscreteTransferEffect() => InterfaceIds.IID_7F1F54F9_21B5_5B91_9506_832C536FDDFA();
+        internal static ReadOnlySpan<byte> DisplacementMapEffect() => InterfaceIds.IID_45F57C50_D4D9_5AF1_8A6B_50378F3498A2();
+        internal static ReadOnlySpan<byte> DistantDiffuseEffect() => InterfaceIds.IID_D501B10B_B445_50F4_8B8F_CDECFCDD1321();
+        internal static ReadOnlySpan<byte> DistantSpecularEffect() => InterfaceIds.IID_A7A828DF_3072_545F_8D75_86C100F03231();
+        internal static ReadOnlySpan<byte> GaussianBlurEffect() => InterfaceIds.IID_A82EC394_6734_5830_9123_2C82B27DD3C0();
+        internal static ReadOnlySpan<byte> GrayscaleEffect() => InterfaceIds.IID_78E13B83_0638_53F8_B0B3_5B0B320A9AD2();
+        internal static ReadOnlySpan<byte> HighlightsAndShadowsEffect() => InterfaceIds.IID_7F90BE14_267E_5088_BC36_2E0AAD869B52();
+        internal static ReadOnlySpan<byte> HueRotationEffect() => InterfaceIds.IID_C172EBF2_E35F_58AE_AD2C_561ECEAF2694();
+        internal static ReadOnlySpan<byte> HueToRgbEffect() => InterfaceIds.IID_1E97C12C_B743_53D0_88C4_8435272B0A3D();
+        internal static ReadOnlySpan<byte> SaturationEffect() => InterfaceIds.IID_F85A5ED7_7212_57A6_B357_61038961C58D();
+        internal static ReadOnlySpan<byte> ScaleEffect() => InterfaceIds.IID_7522AE90_BEC2_512C_BCC0_4D6A97E3ED34();
+        internal static ReadOnlySpan<byte> SepiaEffect() => InterfaceIds.IID_F933471F_A7AF_5521_BE79_B0DA22976CFF();
+        internal static ReadOnlySpan<byte> ShadowEffect() => InterfaceIds.IID_3947C621_78DA_5489_9927_BE655F4576E2();
+        internal static ReadOnlySpan<byte> SharpenEffect() => InterfaceIds.IID_7EFEF0A1_7578_5F62_8364_46145674EF7E();
+        internal static ReadOnlySpan<byte> SpotDiffuseEffect() => InterfaceIds.IID_B3DCBE44_1DD7_5CB3_95E5_A48974CD12E8();
+        internal static ReadOnlySpan<byte> SpotSpecularEffect() => InterfaceIds.IID_83AE4CD0_80AA_5783_8572_F15E5F85329E();
+        internal static ReadOnlySpan<byte> StraightenEffect() => InterfaceIds.IID_965FC262_2EBA_59E6_935F_2389CB5A305A();
+        internal static ReadOnlySpan<byte> TableTransfer3DEffect() => InterfaceIds.IID_EF09C6E0_9437_53F7_B7B4_B53C79A0BC37();
+        internal static ReadOnlySpan<byte> TableTransferEffect() => InterfaceIds.IID_BF0B63B6_FE77_5198_A2A1_3FB80C268B8F();
+        internal static ReadOnlySpan<byte> TemperatureAndTintEffect() => InterfaceIds.IID_8AE43E02_2619_5D78_8980_4ED569549BD8();
+        internal static ReadOnlySpan<byte> TileEffect() => InterfaceIds.IID_78A809CB_1154_5AD6_A880_E3A175772815();
+        internal static ReadOnlySpan<byte> TintEffect() => InterfaceIds.IID_729A21EA_C61E_5308_9EAE_D638AA1F5B8C();
+        internal static ReadOnlySpan<byte> Transform2DEffect() => InterfaceIds.IID_4467D118_33E7_5B1A_87C2_0F1F0497353D();
+        internal static ReadOnlySpan<byte> Transform3DEffect() => InterfaceIds.IID_3025ED7F_8F25_5E0B_80C9_56BBDD3E8A10();
+        internal static ReadOnlySpan<byte> TurbulenceEffect() => InterfaceIds.IID_1CB1B33D_20E9_564B_856E_37E9FA1D0016();
+        internal static ReadOnlySpan<byte> UnPremultiplyEffect() => InterfaceIds.IID_73098BB4_DCF1_5403_AF44_3344D2982D40();
+        internal static ReadOnlySpan<byte> VignetteEffect() => InterfaceIds.IID_574D0F9F_EEC7_5989_AC53_135868CF5E0C();
+        internal static ReadOnlySpan<byte> CanvasImageBrush() => InterfaceIds.IID_5A21C4E7_D450_4942_8BBD_F017097AB763();
     }
 
     /// <summary>

@@ -8,10 +8,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct GaussianBlurEffect
     {
         /// <summary>
-        /// The reference is narrowed to the interface whose IID fv.apq() yields, so native code
+        /// The reference is narrowed to the interface whose IID DefaultInterfaceIds.GaussianBlurEffect() yields, so native code
         /// receives that interface and not the raw inspectable.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.apq())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.GaussianBlurEffect())) : null;
     
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
     

@@ -8,10 +8,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct HighlightsAndShadowsEffect
     {
         /// <summary>
-        /// Narrows to the interface named by the IID from fv.aps(); native callers expect that
+        /// Narrows to the interface named by the IID from DefaultInterfaceIds.HighlightsAndShadowsEffect(); native callers expect that
         /// interface pointer, not the raw inspectable object.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aps())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.HighlightsAndShadowsEffect())) : null;
     
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
     

@@ -20,7 +20,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             // built on this line, so native code receives that interface and not a bare IUnknown.
             // The returned reference owns a count and must go to DisposeMarshaler once the native
             // call is done.
-            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.CrossFadeEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.ape())) : null;
+            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.CrossFadeEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.CrossFadeEffect())) : null;
         }
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
@@ -97,7 +97,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             // Same pattern as CrossFadeEffect, with its own interface id. A null effect gives a
             // null marshaler.
-            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DirectionalBlurEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.apf())) : null;
+            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DirectionalBlurEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.DirectionalBlurEffect())) : null;
         }
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
@@ -137,7 +137,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             // Same pattern as CrossFadeEffect, with its own interface id. A null effect gives a
             // null marshaler.
-            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DiscreteTransferEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.apg())) : null;
+            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DiscreteTransferEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.DiscreteTransferEffect())) : null;
         }
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
@@ -177,7 +177,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             // Same pattern as CrossFadeEffect, with its own interface id. A null effect gives a
             // null marshaler.
-            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DisplacementMapEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aph())) : null;
+            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DisplacementMapEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.DisplacementMapEffect())) : null;
         }
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
@@ -217,7 +217,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             // Same pattern as CrossFadeEffect, with its own interface id. A null effect gives a
             // null marshaler.
-            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DistantDiffuseEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.api())) : null;
+            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DistantDiffuseEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.DistantDiffuseEffect())) : null;
         }
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
@@ -257,7 +257,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             // Same pattern as CrossFadeEffect, with its own interface id. A null effect gives a
             // null marshaler.
-            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DistantSpecularEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.apj())) : null;
+            return (obj != null) ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.DistantSpecularEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.DistantSpecularEffect())) : null;
         }
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)

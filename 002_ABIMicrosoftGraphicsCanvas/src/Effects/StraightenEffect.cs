@@ -8,10 +8,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         /// <summary>
         /// Wraps the effect in a reference that is then queried for the interface whose identifier
-        /// comes from fv.aqo(). A null effect yields a null reference and no interface query is
+        /// comes from DefaultInterfaceIds.StraightenEffect(). A null effect yields a null reference and no interface query is
         /// made.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.StraightenEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.StraightenEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqo())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.StraightenEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.StraightenEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.StraightenEffect())) : null;
 
         /// <summary>
         /// A null reference maps to a zero pointer, so callers can pass a missing marshaler

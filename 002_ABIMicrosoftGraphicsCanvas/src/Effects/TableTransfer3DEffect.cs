@@ -7,10 +7,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct TableTransfer3DEffect
     {
         /// <summary>
-        /// Same pattern as the other effects. Only the interface identifier, taken from fv.aqp(),
+        /// Same pattern as the other effects. Only the interface identifier, taken from DefaultInterfaceIds.TableTransfer3DEffect(),
         /// differs. A null effect returns null before that identifier is used.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqp())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TableTransfer3DEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.TableTransfer3DEffect())) : null;
 
         /// <summary>
         /// Maps a null reference to a zero pointer, so nothing is dereferenced when no marshaler

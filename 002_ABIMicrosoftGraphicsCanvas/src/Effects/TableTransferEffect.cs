@@ -8,9 +8,9 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         /// <summary>
         /// Identical to the sibling wrappers except for the interface identifier taken from
-        /// fv.aqq(). A null effect short-circuits to null.
+        /// DefaultInterfaceIds.TableTransferEffect(). A null effect short-circuits to null.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TableTransferEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TableTransferEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqq())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TableTransferEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TableTransferEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.TableTransferEffect())) : null;
 
         /// <summary>
         /// A missing marshaler becomes a zero pointer instead of throwing.

@@ -7,10 +7,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct TemperatureAndTintEffect
     {
         /// <summary>
-        /// Uses the interface identifier from fv.aqr(). In every other respect this matches the
+        /// Uses the interface identifier from DefaultInterfaceIds.TemperatureAndTintEffect(). In every other respect this matches the
         /// other effect wrappers, and null input gives null.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TemperatureAndTintEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TemperatureAndTintEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqr())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TemperatureAndTintEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TemperatureAndTintEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.TemperatureAndTintEffect())) : null;
 
         /// <summary>
         /// A null reference gives a zero pointer, so an absent effect crosses the boundary as a

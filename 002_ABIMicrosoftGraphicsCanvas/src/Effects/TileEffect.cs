@@ -7,10 +7,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct TileEffect
     {
         /// <summary>
-        /// Queries the interface named by fv.aqs(). A null effect returns null without making the
+        /// Queries the interface named by DefaultInterfaceIds.TileEffect(). A null effect returns null without making the
         /// query.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TileEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqs())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TileEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.TileEffect())) : null;
 
         /// <summary>
         /// A null reference yields a zero pointer.

@@ -7,10 +7,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct TintEffect
     {
         /// <summary>
-        /// Queries the interface named by fv.aqt(). A null effect returns null without making the
+        /// Queries the interface named by DefaultInterfaceIds.TintEffect(). A null effect returns null without making the
         /// query.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TintEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TintEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqt())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler (global::Microsoft.Graphics.Canvas.Effects.TintEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TintEffect>.CreateMarshaler (obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.TintEffect())) : null;
 
         /// <summary>
         /// A null reference yields a zero pointer.

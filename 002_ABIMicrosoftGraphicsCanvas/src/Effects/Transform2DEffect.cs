@@ -12,7 +12,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The As call is made against the interface id built here. If that id changes, the native
         /// side receives a different vtable or the cast fails.
         /// </summary>
-        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.Transform2DEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.Transform2DEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqu())) : null;
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.Transform2DEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.Transform2DEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.Transform2DEffect())) : null;
         public static unsafe nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static unsafe global::Microsoft.Graphics.Canvas.Effects.Transform2DEffect FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Effects.Transform2DEffect.FromAbi(thisPtr);
         /// <summary>

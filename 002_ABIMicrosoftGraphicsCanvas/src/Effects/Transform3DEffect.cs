@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The interface id passed to As fixes which native interface is exposed. Changing it to a
         /// different id breaks every caller that expects the effect's own vtable.
         /// </summary>
-        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.Transform3DEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.Transform3DEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqv())) : null;
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.Transform3DEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.Transform3DEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.Transform3DEffect())) : null;
         public static unsafe nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static unsafe global::Microsoft.Graphics.Canvas.Effects.Transform3DEffect FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Effects.Transform3DEffect.FromAbi(thisPtr);
         /// <summary>

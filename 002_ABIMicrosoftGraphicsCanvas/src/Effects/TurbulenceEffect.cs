@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The Guid passed to As decides the native interface handed across. The marshaler is null
         /// when obj is null, so callers must accept a null IObjectReference.
         /// </summary>
-        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqw())) : null;
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.TurbulenceEffect())) : null;
         /// <summary>
         /// GetAbi only borrows the pointer without adding a reference. The pointer is valid only
         /// while the marshaler lives, so do not dispose the marshaler before the native call

@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The interface id given to As selects the vtable the native code receives. Keep it
         /// matched to the effect type, or the query for that interface fails.
         /// </summary>
-        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqx())) : null;
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.UnPremultiplyEffect())) : null;
         /// <summary>
         /// The pointer returned here is borrowed from the marshaler. It stays valid only until
         /// DisposeMarshaler runs on that marshaler.

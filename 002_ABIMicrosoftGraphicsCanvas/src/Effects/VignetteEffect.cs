@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         /// The id used for As determines which native interface is exposed. A null obj skips
         /// marshaler creation and yields null.
         /// </summary>
-        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.VignetteEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.VignetteEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqy())) : null;
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.VignetteEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.VignetteEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.VignetteEffect())) : null;
         /// <summary>
         /// The result is a borrowed pointer whose lifetime is tied to the marshaler passed in. Keep
         /// the marshaler alive until native use ends.

@@ -11,11 +11,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct ScaleEffect
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface named by the identifier from fv.aqi. Callers
+        /// The marshaler is narrowed to the interface named by the identifier from DefaultInterfaceIds.ScaleEffect. Callers
         /// get that interface pointer, not the bare object.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ScaleEffect obj) => 
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ScaleEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(fv.aqi()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ScaleEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(DefaultInterfaceIds.ScaleEffect()));
         
         public static nint GetAbi(global::WinRT.IObjectReference value) => 
             value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);

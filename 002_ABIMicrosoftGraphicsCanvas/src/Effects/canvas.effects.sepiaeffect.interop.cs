@@ -9,11 +9,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct SepiaEffect
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface named by the identifier from fv.aqj, so
+        /// The marshaler is narrowed to the interface named by the identifier from DefaultInterfaceIds.SepiaEffect, so
         /// native callers receive that interface pointer.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.SepiaEffect obj) => 
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SepiaEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aqj()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SepiaEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.SepiaEffect()));
         
         public static nint GetAbi(global::WinRT.IObjectReference value) => 
             value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);

@@ -11,11 +11,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct ShadowEffect
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface named by the identifier from fv.aqk. Native
+        /// The marshaler is narrowed to the interface named by the identifier from DefaultInterfaceIds.ShadowEffect. Native
         /// code gets that interface, not the object's default one.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ShadowEffect obj) => 
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ShadowEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(fv.aqk()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ShadowEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(DefaultInterfaceIds.ShadowEffect()));
         
         public static nint GetAbi(global::WinRT.IObjectReference value) => 
             value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);

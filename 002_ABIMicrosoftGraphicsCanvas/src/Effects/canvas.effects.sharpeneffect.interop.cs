@@ -11,11 +11,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct SharpenEffect
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface named by the identifier from fv.aql, and
+        /// The marshaler is narrowed to the interface named by the identifier from DefaultInterfaceIds.SharpenEffect, and
         /// native callers receive that interface.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.SharpenEffect obj) => 
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SharpenEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(fv.aql()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SharpenEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(DefaultInterfaceIds.SharpenEffect()));
         
         public static nint GetAbi(global::WinRT.IObjectReference value) => 
             value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);

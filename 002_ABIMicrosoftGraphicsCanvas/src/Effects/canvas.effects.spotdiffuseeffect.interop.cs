@@ -11,11 +11,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct SpotDiffuseEffect
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface named by the identifier from fv.aqm. Native
+        /// The marshaler is narrowed to the interface named by the identifier from DefaultInterfaceIds.SpotDiffuseEffect. Native
         /// code receives that interface pointer.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect obj) => 
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(fv.aqm()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotDiffuseEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(DefaultInterfaceIds.SpotDiffuseEffect()));
         
         public static nint GetAbi(global::WinRT.IObjectReference value) => 
             value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);

@@ -11,11 +11,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     public struct SpotSpecularEffect
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface named by the identifier from fv.aqn. Native
+        /// The marshaler is narrowed to the interface named by the identifier from DefaultInterfaceIds.SpotSpecularEffect. Native
         /// callers get that interface pointer.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect obj) => 
-            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(fv.aqn()));
+            obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.SpotSpecularEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new Guid(DefaultInterfaceIds.SpotSpecularEffect()));
         
         public static nint GetAbi(global::WinRT.IObjectReference value) => 
             value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);

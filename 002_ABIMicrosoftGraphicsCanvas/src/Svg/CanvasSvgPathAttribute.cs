@@ -13,10 +13,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     public struct CanvasSvgPathAttribute
     {
         /// <summary>
-        /// The marshaler is narrowed to the interface whose IID comes from fv.aob(), so the
+        /// The marshaler is narrowed to the interface whose IID comes from DefaultInterfaceIds.CanvasSvgPathAttribute(), so the
         /// returned reference points at that interface and not at the object's default one.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aob()));
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.CanvasSvgPathAttribute()));
         /// <summary>
         /// A null reference gives IntPtr.Zero. Any other pointer stays owned by the reference and
         /// is only valid while that reference is alive.

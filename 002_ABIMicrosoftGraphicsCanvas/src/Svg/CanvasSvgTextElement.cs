@@ -13,10 +13,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     public struct CanvasSvgTextElement
     {
         /// <summary>
-        /// The text element is exposed through the interface IID from fv.aoe(), and the marshaler
+        /// The text element is exposed through the interface IID from DefaultInterfaceIds.CanvasSvgTextElement(), and the marshaler
         /// is narrowed to that interface.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aoe()));
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.CanvasSvgTextElement()));
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement.FromAbi(thisPtr);
         /// <summary>

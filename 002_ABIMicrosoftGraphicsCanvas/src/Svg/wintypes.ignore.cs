@@ -476,10 +476,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
     {
         /// <summary>
         /// A null object yields a null marshaler. Otherwise the object is wrapped and then queried
-        /// for the interface identified by the Guid from fv.aof(), so the native side receives that
+        /// for the interface identified by the Guid from DefaultInterfaceIds.CanvasPreviewEventArgs(), so the native side receives that
         /// interface and not plain IInspectable.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aof()));
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.CanvasPreviewEventArgs()));
         /// <summary>
         /// A null marshaler maps to IntPtr.Zero, which is how null crosses the boundary.
         /// </summary>
@@ -513,7 +513,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
 
     /// <summary>
     /// This is the same marshaling helper shape for CanvasPrintDeferral. The only difference is
-    /// that it queries for the interface Guid taken from fv.aog().
+    /// that it queries for the interface Guid taken from DefaultInterfaceIds.CanvasPrintDeferral().
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct CanvasPrintDeferral
@@ -522,7 +522,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
         /// As with the preview event args, null stays null, and a non-null deferral is exposed
         /// through the interface named by the Guid.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(fv.aog()));
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(DefaultInterfaceIds.CanvasPrintDeferral()));
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : value.ThisPtr;
         public static global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral.FromAbi(thisPtr);
         /// <summary>
