@@ -49,7 +49,7 @@ namespace EvdeNix
                         App.MainWin.HideContentDialog(this);
                         break;
                     default:
-                        JalleRa.Warning(true, $"AddAppDialog.ProcessEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
+                        Logger.Warning(true, $"AddAppDialog.ProcessEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
                         break;
                 }
                 return true;

@@ -22,7 +22,7 @@ namespace EvdeNix
     {
 
         // Tracing state.
-        static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(AdvancedGesturesPage));
+        static readonly bool TraceActive = Logger.IsTraceActive(typeof(AdvancedGesturesPage));
 
         internal CBindableValue<Visibility> DragBehaviorVisibility { get; set; } = new(Visibility.Collapsed);
         internal CBindableValue<Visibility> AdvancedGesturesVisibility { get; set; } = new(Visibility.Collapsed);
@@ -58,7 +58,7 @@ namespace EvdeNix
             // IsMyEvent calls Equals on ParentAlias, so a null parent must be rejected first.
             if (event_I.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "AdvancedGesturesPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "AdvancedGesturesPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -127,7 +127,7 @@ namespace EvdeNix
                     AdvRadioButton.IsEnabled = mIsTouchState;
                     return ProcessStateEvent(mIsTouchState);
                 default:
-                    JalleRa.Warning(TraceActive, $"AdvancedGesturesPage.ProcessEvent - not handled unknown TargetAlias: {event_I.TargetAlias}");
+                    Logger.Warning(TraceActive, $"AdvancedGesturesPage.ProcessEvent - not handled unknown TargetAlias: {event_I.TargetAlias}");
                     return false;
             }
         }
@@ -208,7 +208,7 @@ namespace EvdeNix
                         item.IsEnabled = false;
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "Unhandled");
+                        Logger.Warning(TraceActive, "Unhandled");
                         break;
                 }
             }
@@ -232,7 +232,7 @@ namespace EvdeNix
                         item.IsEnabled = false;
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "Unhandled");
+                        Logger.Warning(TraceActive, "Unhandled");
                         break;
                 }
             }
@@ -253,7 +253,7 @@ namespace EvdeNix
                         item.Text = KeyStroke.KeystrokeEntityToText(event_I.ItemDataString);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "Unhandled");
+                        Logger.Warning(TraceActive, "Unhandled");
                         break;
                 }
             }
@@ -276,7 +276,7 @@ namespace EvdeNix
                     case EWEventID.EHide:
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "Unhandled Enable event");
+                        Logger.Warning(TraceActive, "Unhandled Enable event");
                         break;
                 }
             }
@@ -302,7 +302,7 @@ namespace EvdeNix
                         item.IsEnabled = false;
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "Unhandled");
+                        Logger.Warning(TraceActive, "Unhandled");
                         break;
                 }
             }
@@ -323,7 +323,7 @@ namespace EvdeNix
                         (item.Source as BitmapImage).UriSource = new Uri(CWinUIResourceManager.GetImageAssetPath($"TouchGesture_{(int)event_I.ItemDataNumber}"));
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "Unhandled");
+                        Logger.Warning(TraceActive, "Unhandled");
                         break;
                 }
             }
@@ -376,7 +376,7 @@ namespace EvdeNix
                 case "@adv5fingerswipedownshouldbeenable":
                     return "@adv5fingerswipedownfunction";
             }
-            JalleRa.Warning(TraceActive, "Unhandled enable event");
+            Logger.Warning(TraceActive, "Unhandled enable event");
             return string.Empty;
         }
 
@@ -413,7 +413,7 @@ namespace EvdeNix
         {
             int index = ((ComboBox)sender).SelectedIndex;
 
-            JalleRa.Info(true, $"AdvancedGesturesPage.ComboBox_SelectionChanged - selectedIndex: {index}");
+            Logger.Info(true, $"AdvancedGesturesPage.ComboBox_SelectionChanged - selectedIndex: {index}");
 
             JsonObject obj = new JsonObject();
             obj.SetNamedValue("item_data", JsonValue.CreateNumberValue(index));

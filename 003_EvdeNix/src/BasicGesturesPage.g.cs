@@ -74,7 +74,7 @@ namespace EvdeNix
         {
             if (event_I.ParentAlias == null)
             {
-                EvdeNix.Helpers.JalleRa.Error(TraceActive, "BasicGesturesPage.ProcessEvent - ERROR - ParentAlias is null!");
+                EvdeNix.Helpers.Logger.Error(TraceActive, "BasicGesturesPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -99,7 +99,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    EvdeNix.Helpers.JalleRa.Warning(TraceActive, $"BasicGesturesPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    EvdeNix.Helpers.Logger.Warning(TraceActive, $"BasicGesturesPage.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
             return true;
@@ -220,7 +220,7 @@ namespace EvdeNix
         {
             int selectedIndex = (sender as Microsoft.UI.Xaml.Controls.ComboBox).SelectedIndex;
             
-            EvdeNix.Helpers.JalleRa.Info(TraceActive, $"BasicGesturesPage.ComboBox_SelectionChanged - selectedIndex: {selectedIndex}");
+            EvdeNix.Helpers.Logger.Info(TraceActive, $"BasicGesturesPage.ComboBox_SelectionChanged - selectedIndex: {selectedIndex}");
             
             Windows.Data.Json.JsonObject jsonObj = new Windows.Data.Json.JsonObject();
             jsonObj.SetNamedValue("item_data", Windows.Data.Json.JsonValue.CreateNumberValue(selectedIndex));

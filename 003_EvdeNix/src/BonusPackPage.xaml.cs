@@ -4,7 +4,7 @@ namespace EvdeNix
 {
   internal sealed partial class BonusPackPage : Microsoft.UI.Xaml.Controls.Page
   {
-    private static readonly bool TraceActive = EvdeNix.Helpers.JalleRa.IsTraceActive(typeof(BonusPackPage));
+    private static readonly bool TraceActive = EvdeNix.Helpers.Logger.IsTraceActive(typeof(BonusPackPage));
 
     private string URL { get; set; }
 
@@ -27,7 +27,7 @@ namespace EvdeNix
       // Checked here because IsMyEvent calls Equals on ParentAlias.
       if (event_I.ParentAlias == null)
       {
-        EvdeNix.Helpers.JalleRa.Error(TraceActive, "BonusPackPage.ProcessEvent - ERROR - ParentAlias is null!");
+        EvdeNix.Helpers.Logger.Error(TraceActive, "BonusPackPage.ProcessEvent - ERROR - ParentAlias is null!");
         return false;
       }
 
@@ -61,7 +61,7 @@ namespace EvdeNix
         break;
         default:
         {
-          EvdeNix.Helpers.JalleRa.Warning(TraceActive, $"BonusPackPage.ProcessEvent - event not handled: {event_I.EventID}");
+          EvdeNix.Helpers.Logger.Warning(TraceActive, $"BonusPackPage.ProcessEvent - event not handled: {event_I.EventID}");
         }
         break;
       }

@@ -206,12 +206,12 @@ namespace EvdeNix
 
         internal void DumpWorkflowItemList()
         {
-            JalleRa.Info(true, "");
-            JalleRa.Info(true, "[WFLIST]>>> ");
+            Logger.Info(true, "");
+            Logger.Info(true, "[WFLIST]>>> ");
             // Logs a snapshot, so edits made to the list during logging do not break the loop.
             foreach (CWorkflowItemData WFItem in WorkflowItemList.ToList())
             {
-                JalleRa.Info(true, "[WFLIST]>>> " + 
+                Logger.Info(true, "[WFLIST]>>> " + 
                                   $"Tag:  {WFItem.Tag.Value}, " +
                                   $"Name: {WFItem.ItemName.Value}, " +
                                   $"WFID: {WFItem.WorkflowID.Value}, " +

@@ -151,7 +151,7 @@ namespace EvdeNix
                 event_I.ItemIndex < 0)
             {
                 // Rejects the event without touching the cache.
-                JalleRa.Error(true, $"CM_AddCacheSettingsItem - bad event");
+                Logger.Error(true, $"CM_AddCacheSettingsItem - bad event");
                 return false;
             }
 
@@ -163,7 +163,7 @@ namespace EvdeNix
             // verify a good key
             if (CachedAppSettingsMap.ContainsKey(key))
             {
-                JalleRa.Error(true, $"CM_AddCacheSettingsItem - unique key already exists: {key}");
+                Logger.Error(true, $"CM_AddCacheSettingsItem - unique key already exists: {key}");
                 return false;
             }
 
@@ -199,7 +199,7 @@ namespace EvdeNix
                 event_I.TargetAlias != "@appsettingsbarlistitem" ||
                 event_I.ItemIndex < 0)
             {
-                JalleRa.Error(true, $"CM_RemoveCacheSettingsItem - bad event");
+                Logger.Error(true, $"CM_RemoveCacheSettingsItem - bad event");
                 return false;
             }
 
@@ -248,7 +248,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Warning(true, $"CM_RemoveCacheSettingsItem - key: {key} not found!");
+            Logger.Warning(true, $"CM_RemoveCacheSettingsItem - key: {key} not found!");
             return false;
         }
 
@@ -268,7 +268,7 @@ namespace EvdeNix
                 event_I.TargetAlias != "@wsworkflowlistid" ||
                 !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_AddCacheSettingsItem - bad event");
+                Logger.Error(true, $"CM_AddCacheSettingsItem - bad event");
                 return false;
             }
 
@@ -287,7 +287,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowID - key not found in map: {key}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowID - key not found in map: {key}");
             return false;
         }
 
@@ -307,7 +307,7 @@ namespace EvdeNix
                     event_I.TargetAlias != "@wsworkflowlistname" ||
                     !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_UpdateCacheSettingsItemWorkflowName - bad event");
+                Logger.Error(true, $"CM_UpdateCacheSettingsItemWorkflowName - bad event");
                 return false;
             }
 
@@ -325,7 +325,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowName - key not found in map: {key}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowName - key not found in map: {key}");
 
             return false;
         }
@@ -346,7 +346,7 @@ namespace EvdeNix
                         event_I.TargetAlias != "@wsworkflowlisticonid" ||
                         !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_UpdateCacheSettingsItemWorkflowIconID - bad event");
+                Logger.Error(true, $"CM_UpdateCacheSettingsItemWorkflowIconID - bad event");
                 return false;
             }
 
@@ -356,7 +356,7 @@ namespace EvdeNix
 
             if (string.IsNullOrEmpty(imageName))
             {
-                JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowIconID - iconID null or empty");
+                Logger.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowIconID - iconID null or empty");
                 return false;
             }
 
@@ -375,7 +375,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowIconID - key not found in map: {key}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowIconID - key not found in map: {key}");
 
             return false;
         }
@@ -396,7 +396,7 @@ namespace EvdeNix
                         event_I.TargetAlias != "@wsworkflowlistdefined" ||
                         !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_UpdateCacheSettingsItemWorkflowDefined - bad event");
+                Logger.Error(true, $"CM_UpdateCacheSettingsItemWorkflowDefined - bad event");
                 return false;
             }
 
@@ -416,7 +416,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowDefined - key not found in map: {key}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemWorkflowDefined - key not found in map: {key}");
 
             return false;
         }
@@ -436,7 +436,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetWorkflowID - childSelectIndex not found in map: {eventIndex_I}");
+            Logger.Warning(true, $"CM_GetWorkflowID - childSelectIndex not found in map: {eventIndex_I}");
 
             return uint.MaxValue;
         }
@@ -456,7 +456,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetWorkflowItemData - childSelectIndex not found in map: {eventIndex_I}");
+            Logger.Warning(true, $"CM_GetWorkflowItemData - childSelectIndex not found in map: {eventIndex_I}");
 
             return null;
         }
@@ -477,7 +477,7 @@ namespace EvdeNix
             if (event_I.ParentAlias != "@appsettingsbarlistitem" ||
                         !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_AddCacheSettingsItem - bad event");
+                Logger.Error(true, $"CM_AddCacheSettingsItem - bad event");
                 return false;
             }
 
@@ -496,7 +496,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemAppID - key not found in map: {cacheKey}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemAppID - key not found in map: {cacheKey}");
 
             return false;
         }
@@ -517,7 +517,7 @@ namespace EvdeNix
                 event_I.TargetAlias != "@appsettingsbarappname" ||
                 !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_UpdateCacheSettingsItemASBAppName - bad event");
+                Logger.Error(true, $"CM_UpdateCacheSettingsItemASBAppName - bad event");
                 return false;
             }
 
@@ -535,7 +535,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemASBAppName - key not found in map: {key}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemASBAppName - key not found in map: {key}");
 
             return false;
         }
@@ -556,7 +556,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetASBAppName - childSelectIndex not found in map: {eventIndex_I}");
+            Logger.Warning(true, $"CM_GetASBAppName - childSelectIndex not found in map: {eventIndex_I}");
 
             return string.Empty;
         }
@@ -578,7 +578,7 @@ namespace EvdeNix
                 event_I.TargetAlias != "@appsettingsbarappimage" ||
                 !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_UpdateCacheSettingsItemASBAppName - bad event");
+                Logger.Error(true, $"CM_UpdateCacheSettingsItemASBAppName - bad event");
                 return false;
             }
 
@@ -596,7 +596,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemASBAppName - key not found in map: {key}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemASBAppName - key not found in map: {key}");
 
             return false;
         }
@@ -617,7 +617,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetASBAppImage - childSelectIndex not found in map: {eventIndex_I}");
+            Logger.Warning(true, $"CM_GetASBAppImage - childSelectIndex not found in map: {eventIndex_I}");
 
             return string.Empty;
         }
@@ -636,7 +636,7 @@ namespace EvdeNix
             if (event_I.ParentAlias != "@appsettingsbarlistitem" ||
                         !event_I.Data.ContainsKey("item_data"))
             {
-                JalleRa.Error(true, $"CM_AddCacheSettingsItem - bad event");
+                Logger.Error(true, $"CM_AddCacheSettingsItem - bad event");
                 return false;
             }
 
@@ -655,7 +655,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_UpdateCacheSettingsItemSelectIndex - key not found in map: {cacheKey}");
+            Logger.Warning(true, $"CM_UpdateCacheSettingsItemSelectIndex - key not found in map: {cacheKey}");
 
             return false;
         }
@@ -675,7 +675,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetCacheSettingsItemIndex - index not found with uniqueId: {uniqueID_I}, appID: {appID_I}");
+            Logger.Warning(true, $"CM_GetCacheSettingsItemIndex - index not found with uniqueId: {uniqueID_I}, appID: {appID_I}");
 
             return -1;
         }
@@ -696,7 +696,7 @@ namespace EvdeNix
             } // end for
 
             // When deleting - or anytime an item is already deleted - we will get this.
-            JalleRa.Warning(true, $"GetUniqueIDF - could not match on appID: {appID_I} and {workflowID_I}");
+            Logger.Warning(true, $"GetUniqueIDF - could not match on appID: {appID_I} and {workflowID_I}");
             return ulong.MaxValue;
         }
 
@@ -715,7 +715,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetParentIDFromIndex - ParentID not found from event: {eventIndex_I}");
+            Logger.Warning(true, $"CM_GetParentIDFromIndex - ParentID not found from event: {eventIndex_I}");
 
             return ulong.MaxValue;
         }
@@ -735,7 +735,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetParentIDFromIndex - TargetID not found from eventIndex: {eventIndex_I}");
+            Logger.Warning(true, $"CM_GetParentIDFromIndex - TargetID not found from eventIndex: {eventIndex_I}");
 
             return ulong.MaxValue;
         }
@@ -755,7 +755,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetTargetIDFromIDs - TargetID not found from appID: {appID_I} and workflowID: {workflowID_I}");
+            Logger.Warning(true, $"CM_GetTargetIDFromIDs - TargetID not found from appID: {appID_I} and workflowID: {workflowID_I}");
 
             return ulong.MaxValue;
         }
@@ -775,7 +775,7 @@ namespace EvdeNix
                 }
             } // end for
 
-            JalleRa.Warning(true, $"CM_GetTargetIDFromIDs - ParentID not found from appID: {appID_I} and workflowID: {workflowID_I}");
+            Logger.Warning(true, $"CM_GetTargetIDFromIDs - ParentID not found from appID: {appID_I} and workflowID: {workflowID_I}");
 
             return ulong.MaxValue;
         }
@@ -878,7 +878,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Error(true, $"CM_CCEventIndexToUIIndex - selectEventIndex {selectEventIndex_I} couldn't match to an appID");
+                Logger.Error(true, $"CM_CCEventIndexToUIIndex - selectEventIndex {selectEventIndex_I} couldn't match to an appID");
                 return -1;
             }
         }
@@ -937,7 +937,7 @@ namespace EvdeNix
                 }
             }
 
-            JalleRa.Error(true, $"GetAppSettingsBarListItemUniqueIDForWorkflowID - can't find uniqueID for workflowID: {workflowID_I}");
+            Logger.Error(true, $"GetAppSettingsBarListItemUniqueIDForWorkflowID - can't find uniqueID for workflowID: {workflowID_I}");
             return ulong.MaxValue;
         }
     } // end class CAppSettingsBarListData

@@ -3,7 +3,7 @@ using System.Linq;
 
 using Windows.Data.Json;
 
-using static EvdeNix.Helpers.JalleRa;
+using static EvdeNix.Helpers.Logger;
 namespace EvdeNix
 {
     /// <summary>

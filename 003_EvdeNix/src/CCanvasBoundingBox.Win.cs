@@ -418,7 +418,7 @@ namespace EvdeNix
 
             DrawnRect = new Rect(xMin, yMin, imageWidth, imageHeight);
 
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"DrawnRect: {DrawnRect}");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, $"DrawnRect: {DrawnRect}");
 
             // With false, only DrawnRect changes; corners, paths and grabbers keep their old
             // values.
@@ -440,7 +440,7 @@ namespace EvdeNix
         internal void DeviceBoxToDrawnRect()
         {
             DrawnRect = AdjustedImageRect;
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"DrawnRect: {DrawnRect}");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, $"DrawnRect: {DrawnRect}");
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ namespace EvdeNix
             double deviceYMin = Math.Round(DeviceExtents.Top + ((imageRect_I.Top - AdjustedImageRect.Top) * scaleY));
             double deviceYMax = Math.Round(DeviceExtents.Top + ((imageRect_I.Bottom - AdjustedImageRect.Top) * scaleY));
 
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"DeviceImage: {deviceXMin},{deviceYMin},{deviceXMax},{deviceYMax}");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, $"DeviceImage: {deviceXMin},{deviceYMin},{deviceXMax},{deviceYMax}");
 
             return new Rect(deviceXMin, deviceYMin, deviceXMax - deviceXMin, deviceYMax - deviceYMin);
         }

@@ -233,7 +233,7 @@ namespace EvdeNix
                     ShowTarget(event_I.EventID.Equals(EWEventID.ESelect));
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"CEKData.ProcessEvent - event not handled: {event_I.EventID}, target: {target}");
+                    Logger.Warning(TraceActive, $"CEKData.ProcessEvent - event not handled: {event_I.EventID}, target: {target}");
                     break;
             }
             return true;

@@ -15,7 +15,7 @@ namespace EvdeNix
         private const string LibraryName = "IxnetecCenterLibrary";
 
         /// <summary>
-        /// Non-zero while the backend has logging switched on (JalleRa.EnableDisableLogging).
+        /// Non-zero while the backend has logging switched on (Logger.EnableDisableLogging).
         /// </summary>
         [DllImport(LibraryName, CallingConvention = CallingConvention.Cdecl)]
         internal static extern int WCGetLoggingEnabled();

@@ -9,7 +9,7 @@ using Microsoft.UI.Xaml.Input;
 
 using Windows.Data.Json;
 
-using static EvdeNix.Helpers.JalleRa;
+using static EvdeNix.Helpers.Logger;
 namespace EvdeNix
 {
     /// <summary>

@@ -43,7 +43,7 @@ namespace EvdeNix
         /// </summary>
         internal void UpdateButtonPositions(string assetId_I)
         {
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"CPenButtonManager.UpdateButtonPositions: {assetId_I}");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, $"CPenButtonManager.UpdateButtonPositions: {assetId_I}");
 
             Place(EraserData, kEraserStation);
             Place(UpperData, kUpperStation);

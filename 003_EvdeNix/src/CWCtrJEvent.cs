@@ -38,7 +38,7 @@ namespace EvdeNix
             }
 
             if (!mData.ContainsKey("eID") || (mData["eID"].ValueType != JsonValueType.Number))
-                JalleRa.Warning("WARNING: Missing eventId value");
+                Logger.Warning("WARNING: Missing eventId value");
 
             // GetNamedNumber throws when "eID" is missing or not a number, so the warning above is
             // logged first and construction then fails. A fractional value is truncated by the
@@ -46,7 +46,7 @@ namespace EvdeNix
             EventID = (EWEventID)mData.GetNamedNumber("eID");
 
             if (!mData.ContainsKey("tID") || (mData["tID"].ValueType != JsonValueType.Object))
-                JalleRa.Warning("WARNING: Missing TID data value");
+                Logger.Warning("WARNING: Missing TID data value");
 
             // Like "eID", a missing or non-object "tID" is only logged above, and this call then
             // throws.
@@ -56,7 +56,7 @@ namespace EvdeNix
             if (TIDObj.ContainsKey("lID"))
                 TargetID = (UInt64)TIDObj.GetNamedNumber("lID");
             if (!TIDObj.ContainsKey("elID"))
-                JalleRa.Warning("Missing TID data value");
+                Logger.Warning("Missing TID data value");
 
             // "elID" is required in practice. The warning does not stop GetNamedString from
             // throwing when the key is absent.
@@ -72,7 +72,7 @@ namespace EvdeNix
             else
             {
                 if (mData["pID"].ValueType != JsonValueType.Object)
-                    JalleRa.Warning("Missing PID data value");
+                    Logger.Warning("Missing PID data value");
 
                 var PIDObj = mData.GetNamedObject("pID");
 
@@ -80,7 +80,7 @@ namespace EvdeNix
                 // Both keys are only warned about. Either one missing makes the following Get
                 // calls throw.
                 if (!PIDObj.ContainsKey("lID") || !PIDObj.ContainsKey("elID"))
-                    JalleRa.Warning("Missing PID data value");
+                    Logger.Warning("Missing PID data value");
 
                 ParentID = (UInt64)PIDObj.GetNamedNumber("lID");
                 ParentIDAlias = PIDObj.GetNamedString("elID");
@@ -311,14 +311,14 @@ namespace EvdeNix
                 // object.
                 if (!(mData.ContainsKey("data")) || (mData["data"].ValueType != JsonValueType.Object))
                 {
-                    JalleRa.Warning("CWCtrJEvent.Data - WARNING - Bad data value");
+                    Logger.Warning("CWCtrJEvent.Data - WARNING - Bad data value");
                 }
                 return mData.GetNamedObject("data");
             }
             set
             {
                 // A null is logged but still stored.
-                if (value == null) { JalleRa.Warning("CWCtrJEvent.Data - WARNING - Bad data value"); }
+                if (value == null) { Logger.Warning("CWCtrJEvent.Data - WARNING - Bad data value"); }
                 mData["data"] = value;
             }
         }
@@ -335,7 +335,7 @@ namespace EvdeNix
                 {
                     return Data.GetNamedObject("item_data");
                 }
-                JalleRa.Warning($"ItemDataObject WARNING - missing key or incorrect datatype for: item_data, Data: {((Data != null) ? Data.ToString() : Data)}");
+                Logger.Warning($"ItemDataObject WARNING - missing key or incorrect datatype for: item_data, Data: {((Data != null) ? Data.ToString() : Data)}");
                 JsonObject res = new JsonObject();
 
                 res.Add("nodata", JsonValue.CreateStringValue("no data"));
@@ -354,7 +354,7 @@ namespace EvdeNix
                 {
                     return Data.GetNamedString("item_data");
                 }
-                JalleRa.Warning($"ItemDataString WARNING - missing key or incorrect datatype for: item_data, Data: {((Data != null) ? Data.ToString() : Data)}");
+                Logger.Warning($"ItemDataString WARNING - missing key or incorrect datatype for: item_data, Data: {((Data != null) ? Data.ToString() : Data)}");
                 return string.Empty;
             }
         }
@@ -369,7 +369,7 @@ namespace EvdeNix
                 {
                     return Data.GetNamedNumber("item_data");
                 }
-                JalleRa.Warning($"ItemDataNumber WARNING - missing key or incorrect datatype for: item_data, Data: {((Data != null) ? Data.ToString() : Data)}");
+                Logger.Warning($"ItemDataNumber WARNING - missing key or incorrect datatype for: item_data, Data: {((Data != null) ? Data.ToString() : Data)}");
                 // Sentinel for "no number". As a double, UInt64.MaxValue becomes 2^64 =
                 // 18446744073709551616, which is larger than any Int32 or UInt64. Compare against
                 // the same literal rather than UInt64.MaxValue after casting.
@@ -386,7 +386,7 @@ namespace EvdeNix
                 return dataObj_I.GetNamedArray("list_data_array");
             else
             {
-                JalleRa.Warning("WARNING - missing key: list_data_array");
+                Logger.Warning("WARNING - missing key: list_data_array");
                 return null;
             }
         }
@@ -418,7 +418,7 @@ namespace EvdeNix
                         resID = $"TTS_{(textObj.GetNamedNumber("item_data"))}";
                     }
                     if (resID == string.Empty)
-                        JalleRa.Warning("TextResourceID - WARNING: empty name resourceID!");
+                        Logger.Warning("TextResourceID - WARNING: empty name resourceID!");
                 }
                 return resID;
             }
@@ -437,7 +437,7 @@ namespace EvdeNix
                     if (Data["item_data"].ValueType == JsonValueType.String)
                         text = Data["item_data"].GetString();
                     if (text == string.Empty)
-                        JalleRa.Warning("TextResourceText - WARNING: empty name resource!");
+                        Logger.Warning("TextResourceText - WARNING: empty name resource!");
                 }
                 return text;
             }

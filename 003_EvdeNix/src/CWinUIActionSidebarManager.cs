@@ -125,7 +125,7 @@ namespace EvdeNix
 					TrulyObservableCollection<CNavViewItem> newNavView_IO = new TrulyObservableCollection<CNavViewItem>();
 
 					var contentsObj = itemsObj.GetNamedArray("Contents");
-					JalleRa.Debug("CWinUIActionSidebarManager.UpdateMenuItem: updating menu items from Contents array...");
+					Logger.Debug("CWinUIActionSidebarManager.UpdateMenuItem: updating menu items from Contents array...");
 					// Kept to compare against mPrevASBContents once the loop is done.
 					string prevContents = contentsObj.ToString();
 
@@ -168,13 +168,13 @@ namespace EvdeNix
 										JsonObject? grandChildObj = GetASBDataByValueType(grandChildElementObj);
 										if (grandChildObj != null && mCachedItemsList.ContainsKey(fakeID))
 										{
-											JalleRa.Debug($"CWinUIActionSidebarManager.UpdateMenuItem: HandleAddMenuItem - fakeChild: {fakeID}, fakeGrandChild: {fakeGrandChildID}, index{index}");
+											Logger.Debug($"CWinUIActionSidebarManager.UpdateMenuItem: HandleAddMenuItem - fakeChild: {fakeID}, fakeGrandChild: {fakeGrandChildID}, index{index}");
 											// The grandchild is attached to the child whose ID is
 											// fakeID; when that child was skipped because its data
 											// was null, the check above skips the grandchild too.
 											CNavViewItem newGrandChildNavViewItem = HandleAddMenuItem(newNavView_IO, fakeID, "@child", fakeGrandChildID, "@grandchild", index, grandChildObj);
 											newGrandChildNavViewItem.Text = grandChildObj.GetNamedObject("item_data").GetNamedString("Name");
-											JalleRa.Debug("CWinUIActionSidebarManager.UpdateMenuItem: text: " + newGrandChildNavViewItem.Text);
+											Logger.Debug("CWinUIActionSidebarManager.UpdateMenuItem: text: " + newGrandChildNavViewItem.Text);
 											newGrandChildNavViewItem.ImageAssetPath = CWinUIResourceManager.GetImageAssetPath(grandChildObj.GetNamedObject("item_data").GetNamedString("ImageResID"));
 
 											if (newGrandChildNavViewItem.ImageAssetPath.Contains("NoImage"))
@@ -223,7 +223,7 @@ namespace EvdeNix
 					{
 						string selectedStr = selectedObj.ToString();
 
-						JalleRa.Debug("CWinUIActionSidebarManager.UpdateMenuItem: searching for item to select...");
+						Logger.Debug("CWinUIActionSidebarManager.UpdateMenuItem: searching for item to select...");
 						// find item with matching item data
 						foreach (var item in mCachedItemsList)
 						{
@@ -234,7 +234,7 @@ namespace EvdeNix
 								CWCtrJEvent callEvent = new CWCtrJEvent(EWEventID.ESelect, item.Value.ItemParentId, item.Value.ItemParentAlias, item.Value.ItemId, item.Value.ItemAlias, new JsonObject());
 								callEvent.ItemIndex = item.Value.ItemIndex;
 								callEvent.Data = selectedObj;
-								JalleRa.Debug($"CWinUIActionSidebarManager.UpdateMenuItem: selecting: {callEvent.TargetIDAlias}, [{callEvent.TargetID}]");
+								Logger.Debug($"CWinUIActionSidebarManager.UpdateMenuItem: selecting: {callEvent.TargetIDAlias}, [{callEvent.TargetID}]");
 
 								// Use the ItemList info to recreate the selected call
 								SelectMenuItem(new CJEventDataHelper(callEvent));
@@ -246,7 +246,7 @@ namespace EvdeNix
 			}
 			catch (Exception e)
 			{
-				JalleRa.Error("CWinUIActionSidebarManager.UpdateMenuItem: " + e.Message);
+				Logger.Error("CWinUIActionSidebarManager.UpdateMenuItem: " + e.Message);
 			}
 		}
 
@@ -405,12 +405,12 @@ namespace EvdeNix
 			{
 				if (itemHelper.ItemIndex >= 0 && itemHelper.ItemIndex < newNavView_IO.Count)
 				{
-					JalleRa.Debug($"HandleAddMenuItem - Insert item: {newNavViewItem.ItemId}");
+					Logger.Debug($"HandleAddMenuItem - Insert item: {newNavViewItem.ItemId}");
 					newNavView_IO.Insert(itemHelper.ItemIndex, newNavViewItem);
 				}
 				else
 				{
-					JalleRa.Debug($"HandleAddMenuItem - Add item: {newNavViewItem.ItemId}");
+					Logger.Debug($"HandleAddMenuItem - Add item: {newNavViewItem.ItemId}");
 					newNavView_IO.Add(newNavViewItem); // add to the list of all sidebar menu items
 				}
 				// Dictionary.Add throws on a duplicate ID, and the exception is caught by
@@ -423,7 +423,7 @@ namespace EvdeNix
 				{
 					if (newNavViewItem.ItemParentId == item.ItemId)
 					{
-						JalleRa.Debug($"HandleAddMenuItem - Add child item: {newNavViewItem.ItemId}");
+						Logger.Debug($"HandleAddMenuItem - Add child item: {newNavViewItem.ItemId}");
 						item.Children.Add(newNavViewItem);
 						mCachedItemsList.Add(newNavViewItem.ItemId, newNavViewItem);
 						break;
@@ -521,12 +521,12 @@ namespace EvdeNix
 							JsonObject itemDataObj = item.Value.ItemDataObject;
 							if (itemDataObj == null)
 							{
-								JalleRa.Error("CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing item data; bailing out...");
+								Logger.Error("CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing item data; bailing out...");
 								return false;
 							}
 							if (mPrimaryDataHelper == null)
 							{
-								JalleRa.Error("CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
+								Logger.Error("CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
 								return false;
 							}
 
@@ -541,7 +541,7 @@ namespace EvdeNix
 							return true;
 						}
 					}
-					JalleRa.Warning("CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
+					Logger.Warning("CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
 					return false;
 
 				case EWEventID.EAdd:
@@ -553,7 +553,7 @@ namespace EvdeNix
 							JsonObject itemDataObj = item.Value.ItemDataObject;
 							if (mPrimaryDataHelper == null)
 							{
-								JalleRa.Error("CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
+								Logger.Error("CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
 								return false;
 							}
 							CWCtrJEvent callEvent = new CWCtrJEvent(event_I, mPrimaryDataHelper.ParentID, mPrimaryDataHelper.ParentIDAlias, mPrimaryDataHelper.TargetID, mPrimaryDataHelper.TargetIDAlias, itemDataObj);
@@ -564,11 +564,11 @@ namespace EvdeNix
 							return true;
 						}
 					}
-					JalleRa.Warning("CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
+					Logger.Warning("CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
 					return false;
 
 				default:
-					JalleRa.Warning($"CWinUIActionSidebarManager.NotifyModelControlEvent - event {event_I} not handled");
+					Logger.Warning($"CWinUIActionSidebarManager.NotifyModelControlEvent - event {event_I} not handled");
 					return false;
 			}
 		}

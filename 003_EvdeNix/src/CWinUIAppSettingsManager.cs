@@ -52,7 +52,7 @@ namespace EvdeNix
 					return false;
 
 				default:
-					JalleRa.Warning("Unhandled");
+					Logger.Warning("Unhandled");
 					return false;
 			}
 		}
@@ -76,7 +76,7 @@ namespace EvdeNix
 					break;
 
 				default:
-					JalleRa.Warning("Unhandled");
+					Logger.Warning("Unhandled");
 					break;
 			}
 			return true;
@@ -128,7 +128,7 @@ namespace EvdeNix
 					break;
 
 				default:
-					JalleRa.Warning("Unhandled");
+					Logger.Warning("Unhandled");
 					break;
 			}
 			return true;
@@ -158,7 +158,7 @@ namespace EvdeNix
 					break;
 
 				default:
-					JalleRa.Warning("Unhandled");
+					Logger.Warning("Unhandled");
 					break;
 			}
 
@@ -180,7 +180,7 @@ namespace EvdeNix
 					break;
 
 				default:
-					JalleRa.Warning("Unhandled");
+					Logger.Warning("Unhandled");
 					break;
 			}
 			return true;
@@ -201,7 +201,7 @@ namespace EvdeNix
 					break;
 
 				default:
-					JalleRa.Warning("Unhandled");
+					Logger.Warning("Unhandled");
 					break;
 			}
 			return true;

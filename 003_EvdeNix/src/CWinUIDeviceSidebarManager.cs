@@ -176,7 +176,7 @@ namespace EvdeNix
                 else
                 {
                     // Device and Unknown have no default text key, so they end up here.
-                    JalleRa.Error("UpdateMenuItem: ERROR - empty item text");
+                    Logger.Error("UpdateMenuItem: ERROR - empty item text");
                 }
             }
 
@@ -236,7 +236,7 @@ namespace EvdeNix
         {
             if (dataHelper_I == null)
             {
-                JalleRa.Error("CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
+                Logger.Error("CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
                 return;
             }
             ExpandSelectedItem = true;
@@ -328,7 +328,7 @@ namespace EvdeNix
                             {
                                 // Scanning continues after a type with no hover text, so a later
                                 // cached item with the same alias and id can still match.
-                                JalleRa.Warning($"CWinUIDeviceSidebarManager.ProcessQHBEvent - Warning: QHB text for {tempID} not found");
+                                Logger.Warning($"CWinUIDeviceSidebarManager.ProcessQHBEvent - Warning: QHB text for {tempID} not found");
                             }
                         }
                     }
@@ -375,7 +375,7 @@ namespace EvdeNix
                 CNavViewItem item = list.Value;
                 if (item.NavViewTag == pageTag_I)
                 {
-                    JalleRa.Debug(true, $"CWinUIDeviceSidebarManager.GetPageClassType - matched on pageTag: {pageTag_I}");
+                    Logger.Debug(true, $"CWinUIDeviceSidebarManager.GetPageClassType - matched on pageTag: {pageTag_I}");
                     switch (item.DeviceSettingType)
                     {
                         case EDeviceSettingType.Pen:
@@ -396,7 +396,7 @@ namespace EvdeNix
                         case EDeviceSettingType.DisplayToggle:
                             return typeof(DisplayToggleSettingsPage);
                         default:
-                            JalleRa.Warning($"GetPageClassType - WARNING: pagetype not found");
+                            Logger.Warning($"GetPageClassType - WARNING: pagetype not found");
                             break;
 
                     }
@@ -436,7 +436,7 @@ namespace EvdeNix
                 }
                 else
                 {
-                    JalleRa.Warning($"CWinUIDeviceSidebarManager.NotifyModelControlEvent is already handling EEnter for item: {mEEnterItem}");
+                    Logger.Warning($"CWinUIDeviceSidebarManager.NotifyModelControlEvent is already handling EEnter for item: {mEEnterItem}");
                     return false;
                 }
             }

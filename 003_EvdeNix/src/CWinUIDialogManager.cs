@@ -263,7 +263,7 @@ namespace EvdeNix
                 return mNewsDialog.ProcessEvent(event_I);
             }
 
-            JalleRa.Warning("Unhandled Dialog message!");
+            Logger.Warning("Unhandled Dialog message!");
 
             return false;
         }
@@ -292,7 +292,7 @@ namespace EvdeNix
         {
             if (jEvent_I.Data == null)
             {
-                JalleRa.Warning("WARNING - Null Data");
+                Logger.Warning("WARNING - Null Data");
             }
             mJEvent = jEvent_I;
         }
@@ -396,7 +396,7 @@ namespace EvdeNix
                 string tag = string.Empty;
                 if(!mJEvent.IsParentNavbar)
                 {
-                    JalleRa.Error("ERROR - This event is not for the navbar");
+                    Logger.Error("ERROR - This event is not for the navbar");
                 }
 
                 if (EventID == EWEventID.EUpdate || EventID == EWEventID.ESelect || EventID == EWEventID.EShow)
@@ -405,12 +405,12 @@ namespace EvdeNix
                 }
                 else
                 {
-                    JalleRa.Warning($"WARNING - NavViewItem: unhandled event: {EventID}");
+                    Logger.Warning($"WARNING - NavViewItem: unhandled event: {EventID}");
                 }
 
                 if (tag == string.Empty)
                 {
-                    JalleRa.Warning($"WARNING - NavViewItem: navItem not found");
+                    Logger.Warning($"WARNING - NavViewItem: navItem not found");
                 }
 
                 return tag;
@@ -432,12 +432,12 @@ namespace EvdeNix
                 }
                 else
                 {
-                    JalleRa.Warning("GetRectForKey: - " + key_I + " in data not found");
+                    Logger.Warning("GetRectForKey: - " + key_I + " in data not found");
                 }
             }
             catch (Exception e)
             {
-                JalleRa.Warning("GetRectForKey: " + e.Message);
+                Logger.Warning("GetRectForKey: " + e.Message);
             }
 
             return rect;
@@ -454,7 +454,7 @@ namespace EvdeNix
             }
             catch (Exception e)
             {
-                JalleRa.Warning("GetItemDataSize: " + e.Message);
+                Logger.Warning("GetItemDataSize: " + e.Message);
             }
 
             return xyDimensions;
@@ -473,7 +473,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Warning("GetItemDataRange: - " + key_I + " in data not found");
+                Logger.Warning("GetItemDataRange: - " + key_I + " in data not found");
             }
 
             return range;
@@ -485,7 +485,7 @@ namespace EvdeNix
             {
                 return obj_I.GetNamedString(key_I);
             }
-            JalleRa.Warning("WARNING - " + key_I + " in data not found");
+            Logger.Warning("WARNING - " + key_I + " in data not found");
             return string.Empty;
         }
 
@@ -500,7 +500,7 @@ namespace EvdeNix
             {
                 return obj_I.GetNamedNumber(key_I);
             }
-            JalleRa.Warning("WARNING - " + key_I + " in data not found");
+            Logger.Warning("WARNING - " + key_I + " in data not found");
             return 0;
         }
 
@@ -515,7 +515,7 @@ namespace EvdeNix
             {
                 return obj_I.GetNamedObject(key_I);
             }
-            JalleRa.Warning("WARNING - " + key_I + " in data not found");
+            Logger.Warning("WARNING - " + key_I + " in data not found");
             return null;
         }
     }

@@ -56,7 +56,7 @@ namespace EvdeNix
             mLibIf = new CWinUIIxnetecCenterLibraryInterface();
             // A constructor call never yields null in C#, so this warning never fires.
             if (mLibIf == null)
-                JalleRa.Warning("WARNING: Init - mLibIf is null");
+                Logger.Warning("WARNING: Init - mLibIf is null");
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace EvdeNix
             if (mLibIf != null)
                 mLibIf.Connect(UpdateUICallback);
             else
-                JalleRa.Warning("WARNING: ConnectIF - mLibIf is null");
+                Logger.Warning("WARNING: ConnectIF - mLibIf is null");
         }
 
         static public void DisconnectIF()
@@ -122,7 +122,7 @@ namespace EvdeNix
             if (mLibIf != null)
                 mLibIf.Disconnect();
             else
-                JalleRa.Warning("WARNING: DisconnectIF - mLibIf is null");
+                Logger.Warning("WARNING: DisconnectIF - mLibIf is null");
         }
 
         /// <summary>
@@ -134,13 +134,13 @@ namespace EvdeNix
             // process the event
             if(event_I == null)
             {
-                JalleRa.Warning("ProcessEvent - Bad data - bailing out...");
+                Logger.Warning("ProcessEvent - Bad data - bailing out...");
                 return false;
             }
 
             if(!event_I.Valid)
             {
-                JalleRa.Warning("ProcessEvent - Bad data - bailing out...");
+                Logger.Warning("ProcessEvent - Bad data - bailing out...");
                 return false;
             }
             // Tags the event with the client count that was just raised in the dispatched lambda,
@@ -163,10 +163,10 @@ namespace EvdeNix
                     if(event_I.Valid)
                         return mLibIf.SendEventData(event_I.ToJsonObject());
                 }
-                JalleRa.Error("NotifyModel - ERROR - invalid jEvent");
+                Logger.Error("NotifyModel - ERROR - invalid jEvent");
             }
             else
-                JalleRa.Error("NotifyModel - ERROR - mLibIf is null");
+                Logger.Error("NotifyModel - ERROR - mLibIf is null");
 
             return true;
         }
@@ -191,7 +191,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Error($"SendQHBNotify - ERROR: unhandled event: {event_I}");
+                Logger.Error($"SendQHBNotify - ERROR: unhandled event: {event_I}");
             }
             
         }
@@ -202,8 +202,8 @@ namespace EvdeNix
         /// </summary>
         static private void UpdateUICallback(JsonObject jobj_I)
         {
-            JalleRa.Debug(mDebugEnable, "UpdateCallback - launching Dispatcher for JsonObject: " + jobj_I.Stringify() );
-            JalleRa.Debug(mDebugEnable, $"Server Event#: {mDebugServerEventNum}");
+            Logger.Debug(mDebugEnable, "UpdateCallback - launching Dispatcher for JsonObject: " + jobj_I.Stringify() );
+            Logger.Debug(mDebugEnable, $"Server Event#: {mDebugServerEventNum}");
             mDebugServerEventNum++;
 
          
@@ -212,11 +212,11 @@ namespace EvdeNix
             var ret = App.MainWin.DispatcherQueue.TryEnqueue(
             () => {
                 mDebugClientEventNum++;
-                JalleRa.Debug(mDebugEnable, $"CWinUIElementController.ProcessEvent - start client event: {mDebugClientEventNum} ...");
+                Logger.Debug(mDebugEnable, $"CWinUIElementController.ProcessEvent - start client event: {mDebugClientEventNum} ...");
                 ProcessEvent(new CWCtrJEvent(jobj_I));
             });
             if (!ret)
-                JalleRa.Error("ERROR: Couldn't launch dispatcher");
+                Logger.Error("ERROR: Couldn't launch dispatcher");
         }
 
         /// <summary>
@@ -227,11 +227,11 @@ namespace EvdeNix
         {
             var ret = App.MainWin.DispatcherQueue.TryEnqueue(
             () => {
-                JalleRa.Debug("CWinUIElementController.DisconnectInterface - enqueuing DisconnectIF...");
+                Logger.Debug("CWinUIElementController.DisconnectInterface - enqueuing DisconnectIF...");
                 DisconnectIF();
             });
             if (!ret)
-                JalleRa.Warning("CWinUIElementController.DisconnectInterface - WARNING: Could not enqueue Disconnect");
+                Logger.Warning("CWinUIElementController.DisconnectInterface - WARNING: Could not enqueue Disconnect");
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace EvdeNix
         static bool RouteJEvent(CWCtrJEvent event_I)
         {
             // Logs at info level on every event, whatever mDebugEnable is set to.
-            JalleRa.Info(true, $"RouteJEvent: for [E:{event_I.DbgEventNum}]: {event_I.EventID}, parent: {event_I.ParentIDAlias} [{event_I.ParentID}], target: {event_I.TargetIDAlias} [{event_I.TargetID}], data: {event_I.Data.ToString()}");
+            Logger.Info(true, $"RouteJEvent: for [E:{event_I.DbgEventNum}]: {event_I.EventID}, parent: {event_I.ParentIDAlias} [{event_I.ParentID}], target: {event_I.TargetIDAlias} [{event_I.TargetID}], data: {event_I.Data.ToString()}");
             LastEvent = event_I;
 
             if (ProcessedByPage(event_I))
@@ -259,7 +259,7 @@ namespace EvdeNix
             if (mLibIf != null)
                 mLibIf.SetFastHeartbeat();
             else
-                JalleRa.Warning("WARNING: SetHeartbeatFast - mLibIf is null");
+                Logger.Warning("WARNING: SetHeartbeatFast - mLibIf is null");
         }
 
         static public void SetHeartbeatNormal()
@@ -267,7 +267,7 @@ namespace EvdeNix
             if (mLibIf != null)
                 mLibIf.SetNormalHeartbeat();
             else
-                JalleRa.Warning("WARNING: SetHeartbeatNormal - mLibIf is null");
+                Logger.Warning("WARNING: SetHeartbeatNormal - mLibIf is null");
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace EvdeNix
         /// </summary>
         static bool ProcessedByPage(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(mDebugEnable, $"ProcessedByPage: processing event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
+            Logger.Debug(mDebugEnable, $"ProcessedByPage: processing event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
 
             foreach(var item in mPageList)
             {
@@ -289,7 +289,7 @@ namespace EvdeNix
                     case "NoDevicePage":
                         if(((NoDevicePage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
 
@@ -298,7 +298,7 @@ namespace EvdeNix
                     case "LegacyDeviceLandingPage":
                         if (((LegacyDeviceLandingPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
 
@@ -307,7 +307,7 @@ namespace EvdeNix
                     case "DeviceLandingPage":
                         if (((DeviceLandingPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
 
@@ -316,7 +316,7 @@ namespace EvdeNix
                     case "DisplaySettingsPage":
                         if (((DisplaySettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
 
@@ -325,7 +325,7 @@ namespace EvdeNix
                     case "DisplayToggleSettingsPage":
                         if (((DisplayToggleSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
 
@@ -334,7 +334,7 @@ namespace EvdeNix
                     case "OSDPage":
                         if (((OSDPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -342,7 +342,7 @@ namespace EvdeNix
                     case "ExpressKeysSettingsPage":
                         if (((ExpressKeysSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -350,7 +350,7 @@ namespace EvdeNix
                     case "DialSettingsPage":
                         if (((DialSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -358,7 +358,7 @@ namespace EvdeNix
                     case "StylusSettingsPage":
                         if (((StylusSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -368,7 +368,7 @@ namespace EvdeNix
                     case "TouchAndGesturesSettingsPage":
                         if (((TouchAndGestureSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -376,7 +376,7 @@ namespace EvdeNix
                     case "TouchSettingsPage":
                         if (((TouchSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -384,7 +384,7 @@ namespace EvdeNix
                     case "BasicGesturesPage":
                         if (((BasicGesturesPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -392,7 +392,7 @@ namespace EvdeNix
                     case "AdvancedGesturesPage":
                         if (((AdvancedGesturesPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -400,7 +400,7 @@ namespace EvdeNix
                     case "OSSLandingPage":
                         if (((OSSLandingPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -408,7 +408,7 @@ namespace EvdeNix
                     case "OSSGridPanelDefinitionPage":
                         if (((OSSGridPanelDefinitionPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -416,7 +416,7 @@ namespace EvdeNix
                     case "OSSGridPanelLayoutPage":
                         if (((OSSGridPanelLayoutPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -424,7 +424,7 @@ namespace EvdeNix
                     case "OSSRadialMenuDefinitionPage":
                         if (((OSSRadialMenuDefinitionPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -432,7 +432,7 @@ namespace EvdeNix
                     case "OSSRadialMenuLayoutPage":
                         if (((OSSRadialMenuLayoutPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -440,7 +440,7 @@ namespace EvdeNix
                     case "OSSPenGestureDefinitionPage":
                         if (((OSSPenGestureDefinitionPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -450,7 +450,7 @@ namespace EvdeNix
                     case "ProfileLandingPage":
                         if (((ProfileView)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -458,7 +458,7 @@ namespace EvdeNix
                     case "ProfileIxnetecIDPage":
                         if (((ProfileIxnetecIDPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -466,7 +466,7 @@ namespace EvdeNix
                     case "DeviceManagerPage":
                         if (((DeviceManagerPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -474,7 +474,7 @@ namespace EvdeNix
                     case "BonusPackPage":
                         if (((BonusPackPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -482,7 +482,7 @@ namespace EvdeNix
                     case "ProfileDeviceRegistrationPage":
                         if (((ProfileDeviceRegisterPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -490,7 +490,7 @@ namespace EvdeNix
                     case "GlobalSettingsLandingPage":
                         if (((GlobalSettingsView)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -498,7 +498,7 @@ namespace EvdeNix
                     case "GlobalSettingsGeneralPage":
                         if (((GlobalSettingsGeneral)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -506,7 +506,7 @@ namespace EvdeNix
                     case "GlobalSettingsBackupRestorePage":
                         if (((GlobalSettingsBackupRestore)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -514,7 +514,7 @@ namespace EvdeNix
                     case "MappingSettingsPage":
                         if (((MappingSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -522,7 +522,7 @@ namespace EvdeNix
                     case "InstantStrokelinePage":
                         if (((InstantStrokelinePage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
@@ -530,14 +530,14 @@ namespace EvdeNix
                     case "StratoVirtualTabletPage":
                         if (((StratoVirtualTabletPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
+                            Logger.Debug(mDebugEnable, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {pageType}");
                             return true;
                         }
                         break;
                 }
                 
             }
-            JalleRa.Debug(mDebugEnable, $"ProcessedByPage: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
+            Logger.Debug(mDebugEnable, $"ProcessedByPage: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
             return false;
         }
 
@@ -546,7 +546,7 @@ namespace EvdeNix
         /// </summary>
         static bool ProcessedByDialog(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(mDebugEnable, $"ProcessedByDialog: processing event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
+            Logger.Debug(mDebugEnable, $"ProcessedByDialog: processing event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
 
             foreach (var item in mDialogList)
             {
@@ -557,7 +557,7 @@ namespace EvdeNix
                     case "OSSActionPopupRenameDialog":
                         if (((OSSActionPopupRenameDialog)dialog).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
+                            Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
                             return true;
                         }
 
@@ -566,7 +566,7 @@ namespace EvdeNix
                     case "OSSActionPopupDeleteDialog":
                         if (((OSSActionPopupDeleteDialog)dialog).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
+                            Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
                             return true;
                         }
 
@@ -575,7 +575,7 @@ namespace EvdeNix
                     case "PSGActionPopupRenameDialog":
                         if (((PSGActionPopupRenameDialog)dialog).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
+                            Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
                             return true;
                         }
 
@@ -584,14 +584,14 @@ namespace EvdeNix
                     case "PSGActionPopupDeleteDialog":
                         if (((PSGActionPopupDeleteDialog)dialog).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
+                            Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by {dialogType}");
                             return true;
                         }
 
                         break;
                 }
             }
-            JalleRa.Debug(mDebugEnable, $"ProcessedByDialog: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
+            Logger.Debug(mDebugEnable, $"ProcessedByDialog: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
             return false;
         }
 
@@ -602,57 +602,57 @@ namespace EvdeNix
         /// </summary>
         static bool ProcessedByManager(CWCtrJEvent event_I)
         { 
-            JalleRa.Debug(mDebugEnable, $"ProcessedByManager: processing event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
+            Logger.Debug(mDebugEnable, $"ProcessedByManager: processing event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
 
             if (MainWindow.NavbarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by NavbarMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by NavbarMgr");
                 return true;
             }
 
             if (MainWindow.DevSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by DevSidebarMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by DevSidebarMgr");
                 return true;
             }
 
             if (MainWindow.OssSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by OssSidebarMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by OssSidebarMgr");
                 return true;
             }
 
             if (MainWindow.QuickHelpbarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by QuickHelpbarMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by QuickHelpbarMgr");
                 return true;
             }
 
             if (MainWindow.AsbSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by AsbSidebarMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by AsbSidebarMgr");
                 return true;
             }
 
             if (MainWindow.AppSettingsMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by AppSettingsMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by AppSettingsMgr");
                 return true;
             }
 
             if (MainWindow.DialogMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by DialogMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by DialogMgr");
                 return true;
             }
             // PsgSidebarMgr may be null and is then skipped.
             if (MainWindow.PsgSidebarMgr != null && MainWindow.PsgSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by PSGSidebarMgr");
+                Logger.Debug(mDebugEnable, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias} processed by PSGSidebarMgr");
                 return true;
             }
 
-            JalleRa.Debug(mDebugEnable, $"ProcessedByManager: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
+            Logger.Debug(mDebugEnable, $"ProcessedByManager: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentIDAlias}, target: {event_I.TargetIDAlias}");
             return false;
         }
 
@@ -664,7 +664,7 @@ namespace EvdeNix
         {
             if (event_I.ParentIDAlias == parent_I && event_I.TargetIDAlias == target_I && event_I.EventID == wevent_I)
             {
-                JalleRa.Debug(mDebugEnable, $"HOOK @[E:{event_I.DbgEventNum}] event: {event_I.EventID}, parent: {event_I.ParentIDAlias} [{event_I.ParentID}], target: {event_I.TargetIDAlias} [{event_I.TargetID}]");
+                Logger.Debug(mDebugEnable, $"HOOK @[E:{event_I.DbgEventNum}] event: {event_I.EventID}, parent: {event_I.ParentIDAlias} [{event_I.ParentID}], target: {event_I.TargetIDAlias} [{event_I.TargetID}]");
                 if (break_I)
                     System.Diagnostics.Debugger.Break();
             }

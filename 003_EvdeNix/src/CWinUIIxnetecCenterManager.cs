@@ -17,7 +17,7 @@ namespace EvdeNix.Helpers
             CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
 
             if (!IsMyEvent(dataHelper)) {
-                JalleRa.Debug($"CWinUIIxnetecCenterManager.ProcessEvent: {dataHelper.EventID} ignored");
+                Logger.Debug($"CWinUIIxnetecCenterManager.ProcessEvent: {dataHelper.EventID} ignored");
                 return false;
             }
 
@@ -26,13 +26,13 @@ namespace EvdeNix.Helpers
                 switch (dataHelper.EventID)
                 {
                     default:
-                        JalleRa.Warning($"CWinUIIxnetecCenterManager.ProcessEvent - unhandled for {dataHelper}");
+                        Logger.Warning($"CWinUIIxnetecCenterManager.ProcessEvent - unhandled for {dataHelper}");
                         break;
                 }
             }
             catch (Exception e)
             {
-                JalleRa.Error(e.Message);
+                Logger.Error(e.Message);
                 return false;
             }
 

@@ -30,14 +30,14 @@ namespace EvdeNix
         //return true if we processed the event, false otherwise
         public bool ProcessEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug("CWinUINavigationBarManager.ProcessEvent...");
+            Logger.Debug("CWinUINavigationBarManager.ProcessEvent...");
             // Every decision below reads ids and aliases through this helper rather than from the
             // raw event.
             var dataHelper = new CJEventDataHelper(event_I);
             // Returning false lets the caller offer the event to another manager.
             if (!IsMyEvent(dataHelper))
             {
-                JalleRa.Debug($"CWinUINavigationBarManager.ProcessEvent: {dataHelper.EventID} ignored");
+                Logger.Debug($"CWinUINavigationBarManager.ProcessEvent: {dataHelper.EventID} ignored");
                 return false;
             }
             try
@@ -56,12 +56,12 @@ namespace EvdeNix
                                 App.MainWin.SetProfileAlert(event_I.ItemDataNumber == 1);
                                 break;
                             default:
-                                JalleRa.Warning($"CWinUINavigationBarManager.ProcessEvent - EUpdate unhandled for {dataHelper}");
+                                Logger.Warning($"CWinUINavigationBarManager.ProcessEvent - EUpdate unhandled for {dataHelper}");
                                 break;
                         }
                         break;
                     case EWEventID.ESelect:
-                        JalleRa.Debug($"CWinUINavigationBarManager.ProcessEvent - ESelect for {dataHelper.NavViewItem}");
+                        Logger.Debug($"CWinUINavigationBarManager.ProcessEvent - ESelect for {dataHelper.NavViewItem}");
                         // The help button opens a flyout instead of a page, so it gets no page
                         // navigation and no bar selection.
                         if (dataHelper.TargetIDAlias == "@helpbutton")
@@ -163,7 +163,7 @@ namespace EvdeNix
                         }
                         else
                         {
-                            JalleRa.Warning($"CWinUINavigationBarManager.Update - WARNING - unhandled EShow event - tag not found");
+                            Logger.Warning($"CWinUINavigationBarManager.Update - WARNING - unhandled EShow event - tag not found");
                         }
                         break;
                     case EWEventID.EHide:
@@ -193,7 +193,7 @@ namespace EvdeNix
                         HandleEnableDisableArrowButton(dataHelper, false);
                         break;
                     default:
-                        JalleRa.Warning($"CWinUINavigationBarManager.ProcessEvent - WARNING - unhandled event: {dataHelper.EventID}");
+                        Logger.Warning($"CWinUINavigationBarManager.ProcessEvent - WARNING - unhandled event: {dataHelper.EventID}");
                         break;
                 }
             }
@@ -201,7 +201,7 @@ namespace EvdeNix
             {
                 // Any exception is logged and reported as not processed, so the caller cannot tell
                 // a failure apart from an event that was not ours.
-                JalleRa.Error(e.Message);
+                Logger.Error(e.Message);
                 return false;
             }
             return true;
@@ -265,7 +265,7 @@ namespace EvdeNix
             // false.
             if (event_I != EWEventID.EClick && event_I != EWEventID.ESelect && event_I != EWEventID.EUpdate)
             {
-                JalleRa.Warning($"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
+                Logger.Warning($"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
                 return false;
             }
             CNavViewItem foundItem = null;
@@ -294,7 +294,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Warning($"CWinUINavigationBarManager.NotifyModelControlEvent - couldn't resolve {itemTag_I}");
+                Logger.Warning($"CWinUINavigationBarManager.NotifyModelControlEvent - couldn't resolve {itemTag_I}");
                 return false;
             }
             return true;
@@ -306,7 +306,7 @@ namespace EvdeNix
         {
             if (event_I != EWEventID.EClick && event_I != EWEventID.ESelect && event_I != EWEventID.EUpdate)
             {
-                JalleRa.Warning($"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
+                Logger.Warning($"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
                 return false;
             }
             return CWinUIElementController.NotifyModel(
@@ -391,11 +391,11 @@ namespace EvdeNix
         /// </summary>
         private void DumpCachedItemList()
         {
-            JalleRa.Debug("Navbar Cached Items:");
+            Logger.Debug("Navbar Cached Items:");
             foreach (var pair in mCachedItemsList.ToList())
             {
                 var item = pair.Value;
-                JalleRa.Debug($"  key: [{pair.Key}], tag: [{item.NavViewTag}], tID: [{item.ItemId}], tIDAlias: [{item.ItemAlias}], pID: [{item.ItemParentId}], pIDAlias: [{item.ItemParentAlias}]");
+                Logger.Debug($"  key: [{pair.Key}], tag: [{item.NavViewTag}], tID: [{item.ItemId}], tIDAlias: [{item.ItemAlias}], pID: [{item.ItemParentId}], pIDAlias: [{item.ItemParentAlias}]");
             }
         }
 

@@ -220,7 +220,7 @@ namespace EvdeNix
                         assetPath = CWinUIResourceManager.GetImageAssetPath("OSS_PenGesture_Vertical_Icon");
                         break;
                     default:
-                        JalleRa.Warning($"WARNING: unknown resourceID: {layoutType}");
+                        Logger.Warning($"WARNING: unknown resourceID: {layoutType}");
                         break;
                 }
                 // Unknown layout types keep the item's current image.
@@ -327,7 +327,7 @@ namespace EvdeNix
             // every list selection and opens the landing page.
             if (dataHelper_I == null)
             {
-                JalleRa.Error("ERROR - SelectMenuItem - null dataHelper");
+                Logger.Error("ERROR - SelectMenuItem - null dataHelper");
                 return;
             }
             else if (dataHelper_I.TargetIDAlias == "@osshomebuttonlistitem")
@@ -350,7 +350,7 @@ namespace EvdeNix
         {
             if (dataHelper_I == null)
             {
-                JalleRa.Error("CWinUIOSSSidebarManager.ShowMenuItem - ERROR - null dataHelper");
+                Logger.Error("CWinUIOSSSidebarManager.ShowMenuItem - ERROR - null dataHelper");
                 return;
             }
 
@@ -380,7 +380,7 @@ namespace EvdeNix
             //test to see if this should be a navigation
             if (GetPageClassType(tag) != null)
             {
-                JalleRa.Debug("CWinUIOSSSidebarManager.ShowMenuItem - NavigateToPage: " + tag);
+                Logger.Debug("CWinUIOSSSidebarManager.ShowMenuItem - NavigateToPage: " + tag);
                 App.MainWin.NavigateToPage(tag);
                 return;
             }
@@ -426,7 +426,7 @@ namespace EvdeNix
         private void HandleActionPopupShow(CJEventDataHelper dataHelper_I)
         {
             string tag = CUIAlias.AliasToElementID(dataHelper_I.TargetIDAlias);
-            JalleRa.Debug($"HandleActionPopupShow - tag: {tag}");
+            Logger.Debug($"HandleActionPopupShow - tag: {tag}");
             if (tag == string.Empty)
             {
                 return;

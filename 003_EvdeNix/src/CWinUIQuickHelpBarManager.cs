@@ -36,7 +36,7 @@ namespace EvdeNix.Helpers
         return false;
       }
 
-      JalleRa.Debug($"CWinUIQuickHelpBarManager.ProcessEvent - event: {event_I.EventID}, data: {event_I.Data.ToString()}");
+      Logger.Debug($"CWinUIQuickHelpBarManager.ProcessEvent - event: {event_I.EventID}, data: {event_I.Data.ToString()}");
       CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
 
       // Only update events change the help text. The devices sidebar manager gets the first chance
@@ -83,7 +83,7 @@ namespace EvdeNix.Helpers
 
           updateStr = AliasToQHBString(elementAlias);
 
-          JalleRa.Debug($"ProcessEvent - QHB target: {elementAlias}, [{logicalID}]; msg: {updateStr}");
+          Logger.Debug($"ProcessEvent - QHB target: {elementAlias}, [{logicalID}]; msg: {updateStr}");
         }
       }
 
@@ -107,7 +107,7 @@ namespace EvdeNix.Helpers
       }
       else
       {
-        JalleRa.Warning("QHB - WARNING - missing alias key " + elemAlias_I);
+        Logger.Warning("QHB - WARNING - missing alias key " + elemAlias_I);
       }
 
       return ret_str;
@@ -121,7 +121,7 @@ namespace EvdeNix.Helpers
     /// <returns></returns>
     public bool NotifyModelControlEvent(string itemTag_I, EWEventID event_I)
     {
-      JalleRa.Warning("CWinUIDevicesSideBarManager.NotifyModelControlEvent - WARNING - not implemented");
+      Logger.Warning("CWinUIDevicesSideBarManager.NotifyModelControlEvent - WARNING - not implemented");
 
       return false;
     }

@@ -116,12 +116,12 @@ namespace EvdeNix.Helpers
           }
         }
 
-        JalleRa.Warning("CWinUIStringResourceHelper.GetAssetPath - resourceId is empty; returning default string");
+        Logger.Warning("CWinUIStringResourceHelper.GetAssetPath - resourceId is empty; returning default string");
         return loader.GetString("Default");
       }
       catch (Exception e)
       {
-        JalleRa.Error(e.Message);
+        Logger.Error(e.Message);
         return DefaultImageAssetPath;
       }
     }
@@ -141,7 +141,7 @@ namespace EvdeNix.Helpers
     {
       if (string.IsNullOrEmpty(resourceId_I))
       {
-        JalleRa.Error("CWinUIStringResourceHelper.GetTranslation - resourceId is empty; returning default string");
+        Logger.Error("CWinUIStringResourceHelper.GetTranslation - resourceId is empty; returning default string");
         return DefaultString;
       }
 
@@ -160,12 +160,12 @@ namespace EvdeNix.Helpers
           return ret;
         }
 
-        JalleRa.Error("CWinUIStringResourceHelper.GetTranslation - no translation; returning base string");
+        Logger.Error("CWinUIStringResourceHelper.GetTranslation - no translation; returning base string");
         return resourceId_I;
       }
       catch (Exception e)
       {
-        JalleRa.Error(e.Message);
+        Logger.Error(e.Message);
         return resourceId_I;
       }
     }

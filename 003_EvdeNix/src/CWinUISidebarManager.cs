@@ -91,10 +91,10 @@ namespace EvdeNix.Helpers
                 return false;
             }
 
-            JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: [ITEM] {dataHelper.EventID}: targetID: {dataHelper.TargetID},[{dataHelper.TargetAlias}] " +
+            Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: [ITEM] {dataHelper.EventID}: targetID: {dataHelper.TargetID},[{dataHelper.TargetAlias}] " +
                 $"parentID: {dataHelper.ParentID}, [{dataHelper.ParentAlias}], ItemIndex: {dataHelper.ItemIndex}");
 
-            JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: Processing...");
+            Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: Processing...");
 
             try
             {
@@ -103,46 +103,46 @@ namespace EvdeNix.Helpers
                 switch (dataHelper.EventID)
                 {
                     case EWEventID.ESelect:
-                        JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: SelectMenuItem...");
+                        Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: SelectMenuItem...");
                         SelectMenuItem(dataHelper);
                         break;
                     case EWEventID.EShow:
-                        JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem...");
+                        Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem...");
                         ShowMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: ShowMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EAdd:
-                        JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem...");
+                        Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem...");
                         AddMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: AddMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EUpdate:
-                        JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem...");
+                        Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem...");
                         UpdateMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: UpdateMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EHide:
-                        JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem ...");
+                        Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem ...");
                         HideMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: HideMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.ERemove:
-                        JalleRa.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem ...");
+                        Logger.Debug(mEnableDebug, "[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem ...");
                         RemoveMenuItem(dataHelper);
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: RemoveMenuItem #SB items: {SidebarItems.Count}, Target: {dataHelper.TargetAlias}");
                         break;
                     case EWEventID.EExpand:
                     case EWEventID.ECollapse:
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: EExpand/ECollapse: {dataHelper.EventID}...");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: EExpand/ECollapse: {dataHelper.EventID}...");
                         break;
                     default:
-                        JalleRa.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: WARNING - unhandled event: {dataHelper.EventID}");
+                        Logger.Debug(mEnableDebug, $"[SBE] CWinUISSidebarManager.ProcessEvent: WARNING - unhandled event: {dataHelper.EventID}");
                         break;
                 }
             }
             catch (Exception e)
             {
-                JalleRa.Error(e.Message);
+                Logger.Error(e.Message);
                 return false;
             }
 
@@ -203,20 +203,20 @@ namespace EvdeNix.Helpers
         protected virtual void _SelectMenuItem(CJEventDataHelper dataHelper_I, bool selectItemByTag_I, bool collapseUnselectedItems_I)
         {
             if (dataHelper_I == null) {
-                JalleRa.Error("ERROR - SelectMenuItem - null dataHelper");
+                Logger.Error("ERROR - SelectMenuItem - null dataHelper");
                 return;
             }
 
             // create new tag
             string tag = TagPrefix + System.Convert.ToString(dataHelper_I.TargetID);
-            JalleRa.Debug("CWinUISidebarManager.SelectMenuItem - tag: " + tag);
+            Logger.Debug("CWinUISidebarManager.SelectMenuItem - tag: " + tag);
 
             // collapse all other menus
             if (collapseUnselectedItems_I) CollapseOtherItems(tag);
 
             if (selectItemByTag_I) SetSelectedItemByTag(tag);
 
-            JalleRa.Debug("CWinUISidebarManager.SelectMenuItem - NavigateToPage " + tag);
+            Logger.Debug("CWinUISidebarManager.SelectMenuItem - NavigateToPage " + tag);
             App.MainWin.NavigateToPage(tag);
         }
 
@@ -228,18 +228,18 @@ namespace EvdeNix.Helpers
         {
             //find item with target tag, after conversion from Alias
             if (dataHelper_I == null) {
-                JalleRa.Error("CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
+                Logger.Error("CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
                 return;
             }
             string targetTag = CUIAlias.AliasToElementID(dataHelper_I.TargetAlias);
-            JalleRa.Debug(true, $"CWinUISidebarManager.ShowMenuItem - TargetAlias: {dataHelper_I.TargetAlias}, tag: {targetTag}");
+            Logger.Debug(true, $"CWinUISidebarManager.ShowMenuItem - TargetAlias: {dataHelper_I.TargetAlias}, tag: {targetTag}");
 
             if (!string.IsNullOrEmpty(targetTag))
             {
                 SetSelectedItemByTag(targetTag);
 
                 //show GUI page
-                JalleRa.Debug($"CWinUISidebarManager.ShowMenuItem - NavigateToPage: {targetTag}");
+                Logger.Debug($"CWinUISidebarManager.ShowMenuItem - NavigateToPage: {targetTag}");
                 App.MainWin.NavigateToPage(targetTag);
             }
         }
@@ -289,7 +289,7 @@ namespace EvdeNix.Helpers
         private void _AddMenuItem(CJEventDataHelper dataHelper_I, int childInsertIdx_I = -1)
         {
             if (dataHelper_I == null) {
-                JalleRa.Error("ERROR - AddMenuItem - null dataHelper");
+                Logger.Error("ERROR - AddMenuItem - null dataHelper");
                 return;
             }
 
@@ -315,11 +315,11 @@ namespace EvdeNix.Helpers
             if (IsTopLevelItem(dataHelper_I))
             {
                 if (dataHelper_I.ItemIndex >= 0 && dataHelper_I.ItemIndex < SidebarItems.Count) {
-                    JalleRa.Debug($"AddMenuItem - Insert item: {navViewItemNew.ItemId}");
+                    Logger.Debug($"AddMenuItem - Insert item: {navViewItemNew.ItemId}");
                     SidebarItems.Insert(dataHelper_I.ItemIndex, navViewItemNew);
                 }
                 else {
-                    JalleRa.Debug($"AddMenuItem - Add item: {navViewItemNew.ItemId}");
+                    Logger.Debug($"AddMenuItem - Add item: {navViewItemNew.ItemId}");
                     SidebarItems.Add(navViewItemNew);
                 }
 
@@ -333,11 +333,11 @@ namespace EvdeNix.Helpers
                 foreach (CNavViewItem itemL1 in SidebarItems.ToList()) {
                     if (navViewItemNew.ItemParentId == itemL1.ItemId) {
                         if (childInsertIdx_I >= 0 && childInsertIdx_I < itemL1.Children.Count) {
-                            JalleRa.Debug($"AddMenuItem - Insert child item: {navViewItemNew.ItemId}");
+                            Logger.Debug($"AddMenuItem - Insert child item: {navViewItemNew.ItemId}");
                             itemL1.Children.Insert(childInsertIdx_I, navViewItemNew);
                         }
                         else {
-                            JalleRa.Debug($"AddMenuItem - Add child item: {navViewItemNew.ItemId}");
+                            Logger.Debug($"AddMenuItem - Add child item: {navViewItemNew.ItemId}");
                             itemL1.Children.Add(navViewItemNew);
                         }
 
@@ -438,7 +438,7 @@ namespace EvdeNix.Helpers
 
             try
             {
-                JalleRa.Debug($"RemoveMenuItem: #SidebarItems: {SidebarItems.Count}");
+                Logger.Debug($"RemoveMenuItem: #SidebarItems: {SidebarItems.Count}");
                 foreach (CNavViewItem itemL1 in SidebarItems.ToList())
                 {
                     if (itemL1.ItemParentId == parentID_I && itemL1.ItemId == targetID)
@@ -493,19 +493,19 @@ namespace EvdeNix.Helpers
                     }
                 }
                 else {
-                    JalleRa.Warning("RemoveMenuItem WARNING - no item was removed");
+                    Logger.Warning("RemoveMenuItem WARNING - no item was removed");
                 }
             }
             catch (Exception ex)
             {
-                JalleRa.Error("RemoveMenuItem exception - " + ex.Message);
+                Logger.Error("RemoveMenuItem exception - " + ex.Message);
             }
         }
 
         protected virtual void RemoveMenuItem(CJEventDataHelper dataHelper_I)
         {
             if (dataHelper_I == null) {
-                JalleRa.Error("ERROR - RemoveMenuItem - null dataHelper");
+                Logger.Error("ERROR - RemoveMenuItem - null dataHelper");
                 return;
             }
 
@@ -514,7 +514,7 @@ namespace EvdeNix.Helpers
                 RemoveMenuItem(dataHelper_I.ParentID, dataHelper_I.TargetID);
             }
             catch (Exception ex) {
-                JalleRa.Error("RemoveMenuItem exception - " + ex.Message);
+                Logger.Error("RemoveMenuItem exception - " + ex.Message);
             }
         }
 
@@ -532,14 +532,14 @@ namespace EvdeNix.Helpers
                     {
                         if (itemL1.Children.Count == 0)
                         {
-                            JalleRa.Debug($"RemoveMenuItemEx - try to remove item: {itemL1.ItemAlias} [{itemL1.ItemId}]");
+                            Logger.Debug($"RemoveMenuItemEx - try to remove item: {itemL1.ItemAlias} [{itemL1.ItemId}]");
                             SidebarItems.Remove(itemL1);
                             RemoveCachedItem(itemL1);
-                            JalleRa.Debug("RemoveMenuItemEx - item removed");
+                            Logger.Debug("RemoveMenuItemEx - item removed");
                         }
                         else
                         {
-                            JalleRa.Debug("RemoveMenuItemEx - children found; item ignored");
+                            Logger.Debug("RemoveMenuItemEx - children found; item ignored");
                         }
                         return;
                     }
@@ -549,10 +549,10 @@ namespace EvdeNix.Helpers
                         {
                             if (itemL2.ItemId == itemID_I)
                             {
-                                JalleRa.Debug($"RemoveMenuItemEx - try to remove childItem: {itemL2.ItemAlias}, [{itemL2.ItemId}]");
+                                Logger.Debug($"RemoveMenuItemEx - try to remove childItem: {itemL2.ItemAlias}, [{itemL2.ItemId}]");
                                 itemL1.Children.Remove(itemL2);
                                 RemoveCachedItem(itemL2);
-                                JalleRa.Debug("RemoveMenuItemEx - childItem removed");
+                                Logger.Debug("RemoveMenuItemEx - childItem removed");
                                 //reposition selected index
                                 if (NavView.SelectedItem == itemL1)
                                 {
@@ -574,7 +574,7 @@ namespace EvdeNix.Helpers
             }
             catch (Exception ex)
             {
-                JalleRa.Error("RemoveMenuItem exception - " + ex.Message);
+                Logger.Error("RemoveMenuItem exception - " + ex.Message);
             }
         }
 
@@ -592,7 +592,7 @@ namespace EvdeNix.Helpers
         /// </summary>
         public void RemoveAllMenuItems()
         {
-            JalleRa.Debug("RemoveAllMenuItems...");
+            Logger.Debug("RemoveAllMenuItems...");
 
             try
             {
@@ -602,7 +602,7 @@ namespace EvdeNix.Helpers
             }
             catch (Exception ex)
             {
-                JalleRa.Error("RemoveAllMenuItems exception - " + ex.Message);
+                Logger.Error("RemoveAllMenuItems exception - " + ex.Message);
             }
         }
 
@@ -611,7 +611,7 @@ namespace EvdeNix.Helpers
         /// </summary>
         protected void ExpandMenuItem(CJEventDataHelper dataHelper_I, bool expand_I)
         {
-            JalleRa.Debug($"ExpandMenuItem: targetID: {dataHelper_I.TargetID}, parentID: {dataHelper_I.ParentID}");
+            Logger.Debug($"ExpandMenuItem: targetID: {dataHelper_I.TargetID}, parentID: {dataHelper_I.ParentID}");
 
             //expand the selected item and collapse all other sub-menus
             CNavViewItem selItem = NavView.SelectedItem as CNavViewItem;
@@ -669,11 +669,11 @@ namespace EvdeNix.Helpers
                         }
                     }
 
-                    JalleRa.Warning($"CWinUISidebarManager.NotifyModelControlEvent - couldn't resolve {itemTag_I}");
+                    Logger.Warning($"CWinUISidebarManager.NotifyModelControlEvent - couldn't resolve {itemTag_I}");
 
                     break;
                 default:
-                    JalleRa.Warning($"CWinUISidebarManager.NotifyModelControlEvent - event {event_I} not handled");
+                    Logger.Warning($"CWinUISidebarManager.NotifyModelControlEvent - event {event_I} not handled");
 
                     break;
             }
@@ -705,7 +705,7 @@ namespace EvdeNix.Helpers
                     }
                     break;
                 default:
-                    JalleRa.Warning($"CWinUISidebarManager.NotifyModelControlEvent - event {event_I} not handled");
+                    Logger.Warning($"CWinUISidebarManager.NotifyModelControlEvent - event {event_I} not handled");
                     break;
             }
 
@@ -840,7 +840,7 @@ namespace EvdeNix.Helpers
                 NavigationViewItem container = (NavigationViewItem)NavView.ContainerFromMenuItem(SidebarItems[selIdx]);
                 if (container != null)
                 {
-                    JalleRa.Debug($"ExpandSelectedItemIfEnabled: expanding item: {selIdx}");
+                    Logger.Debug($"ExpandSelectedItemIfEnabled: expanding item: {selIdx}");
                     container.IsExpanded = true;
                 }
             }

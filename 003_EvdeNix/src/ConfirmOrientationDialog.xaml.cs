@@ -8,7 +8,7 @@ namespace EvdeNix
 {
   internal sealed partial class ConfirmOrientationDialog : ContentDialog
   {
-    private static readonly bool TraceActive = EvdeNix.Helpers.JalleRa.IsTraceActive(typeof(ConfirmOrientationDialog));
+    private static readonly bool TraceActive = EvdeNix.Helpers.Logger.IsTraceActive(typeof(ConfirmOrientationDialog));
 
     private enum ETabletOrientation : int
     {
@@ -30,7 +30,7 @@ namespace EvdeNix
       // update its content.
       if (event_I.TargetAlias.Equals("@dialogorientation"))
       {
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"ConfirmOrientationDialog -> {event_I.EventID}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"ConfirmOrientationDialog -> {event_I.EventID}");
         switch (event_I.EventID)
         {
           case EWEventID.EShow:
@@ -45,14 +45,14 @@ namespace EvdeNix
           break;
           default:
           {
-            EvdeNix.Helpers.JalleRa.Warning(TraceActive, "ConfirmOrientationDialog: Unhandled");
+            EvdeNix.Helpers.Logger.Warning(TraceActive, "ConfirmOrientationDialog: Unhandled");
           }
           break;
         }
       }
       else if (event_I.ParentAlias.Equals("@dialogorientation"))
       {
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"ConfirmOrientationDialog -> {event_I.EventID}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"ConfirmOrientationDialog -> {event_I.EventID}");
         switch (event_I.EventID)
         {
           case EWEventID.EUpdate:
@@ -91,7 +91,7 @@ namespace EvdeNix
           break;
           default:
           {
-            EvdeNix.Helpers.JalleRa.Warning(TraceActive, "ConfirmOrientationDialog: Unhandled");
+            EvdeNix.Helpers.Logger.Warning(TraceActive, "ConfirmOrientationDialog: Unhandled");
           }
           break;
         }
@@ -108,11 +108,11 @@ namespace EvdeNix
       // a button in XAML changes the alias sent to the model.
       string buttonName = (sender as Button).Name;
 
-      EvdeNix.Helpers.JalleRa.Debug(TraceActive, "OnButton_Click: " + buttonName);
+      EvdeNix.Helpers.Logger.Debug(TraceActive, "OnButton_Click: " + buttonName);
       // A button without a name cannot be mapped to an alias, so no click is sent.
       if (String.IsNullOrEmpty(buttonName))
       {
-        EvdeNix.Helpers.JalleRa.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
+        EvdeNix.Helpers.Logger.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
         return;
       }
       EvdeNix.EventData.CWCtrJEvent clickEvent = new EvdeNix.EventData.CWCtrJEvent(EWEventID.EClick, 0, "@dialogorientation", 0, CUIAlias.ElementIDToAlias(buttonName), new JsonObject());

@@ -39,7 +39,7 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
         // Event for the dialog
         if (event_I.TargetAlias.Equals("@dialogbluetooth"))
         {
-            JalleRa.Debug(TraceActive, $"ConnectViaBluetoothDialog -> {event_I.EventID}");
+            Logger.Debug(TraceActive, $"ConnectViaBluetoothDialog -> {event_I.EventID}");
             switch (event_I.EventID)
             {
                 case EWEventID.EShow:
@@ -51,7 +51,7 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ConnectViaBluetoothDialog: Unhandled");
+                    Logger.Warning(TraceActive, "ConnectViaBluetoothDialog: Unhandled");
                     break;
             }
             // Any event aimed at the dialog counts as consumed, even when unhandled, so it is not
@@ -60,7 +60,7 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
         }
         else if (event_I.ParentAlias.Equals("@dialogbluetooth"))
         {
-            JalleRa.Debug(TraceActive, $"ConnectViaBluetoothDialog -> {event_I.EventID}");
+            Logger.Debug(TraceActive, $"ConnectViaBluetoothDialog -> {event_I.EventID}");
             if (event_I.EventID == EWEventID.EUpdate)
             {
                 switch (event_I.TargetAlias)
@@ -70,13 +70,13 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
                     case "@descbluetooth":
                         return ProcessDescEvent(event_I);
                     default:
-                        JalleRa.Warning(TraceActive, "ConnectViaBluetoothDialog: EUpdate unhandled");
+                        Logger.Warning(TraceActive, "ConnectViaBluetoothDialog: EUpdate unhandled");
                         break;
                 }
             }
             else
             {
-                JalleRa.Warning(TraceActive, "ConnectViaBluetoothDialog: Unhandled");
+                Logger.Warning(TraceActive, "ConnectViaBluetoothDialog: Unhandled");
             }
             // Child updates with an unknown target are also consumed here.
             return true;
@@ -119,11 +119,11 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
     {
         var name = ((Button)sender).Name;
 
-        JalleRa.Debug(TraceActive, $"OnButton_Click: {name}");
+        Logger.Debug(TraceActive, $"OnButton_Click: {name}");
 
         if (string.IsNullOrEmpty(name))
         {
-            JalleRa.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
+            Logger.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
             return;
         }
 

@@ -103,7 +103,7 @@ namespace EvdeNix
                 default:
                     {
                         // Logs only when TraceActive is set, which it is not by default.
-                        JalleRa.Warning(TraceActive, "DelayBackupDialog HandleDialogEvent: Unhandled");
+                        Logger.Warning(TraceActive, "DelayBackupDialog HandleDialogEvent: Unhandled");
                     }
                     break;
             }

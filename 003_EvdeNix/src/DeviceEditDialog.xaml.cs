@@ -58,7 +58,7 @@ namespace EvdeNix
 
         private bool HandleDialogEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"DeviceEditDialog HandleDialogEvent: {event_I.EventID}");
+            Logger.Debug(TraceActive, $"DeviceEditDialog HandleDialogEvent: {event_I.EventID}");
 
             switch (event_I.EventID)
             {
@@ -75,7 +75,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"DeviceEditDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, $"DeviceEditDialog HandleDialogEvent: Unhandled");
                     break;
             }
 
@@ -85,7 +85,7 @@ namespace EvdeNix
 
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"DeviceEditDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
+            Logger.Debug(TraceActive, $"DeviceEditDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
 
             switch (event_I.EventID)
             {
@@ -128,7 +128,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"DeviceEditDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, $"DeviceEditDialog HandleDialogEvent: Unhandled");
                     break;
             }
 

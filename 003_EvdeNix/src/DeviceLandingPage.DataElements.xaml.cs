@@ -242,7 +242,7 @@ namespace EvdeNix
                     ProductInfoData.ElementVisibility = visibility;
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"DeviceLandingPage.UpdateVisibility - no element for: {alias_I}");
+                    Logger.Warning(TraceActive, $"DeviceLandingPage.UpdateVisibility - no element for: {alias_I}");
                     return false;
             }
             return true;
@@ -258,7 +258,7 @@ namespace EvdeNix
         /// </summary>
         internal void NotifyThemeChanged(bool isDarkMode_I)
         {
-            JalleRa.Debug(TraceActive, $"DeviceLandingPage.NotifyThemeChanged: darkMode: {isDarkMode_I}");
+            Logger.Debug(TraceActive, $"DeviceLandingPage.NotifyThemeChanged: darkMode: {isDarkMode_I}");
 
             foreach (CElementData data in new[] { TabletImageData, Pen1ImageData, Pen2ImageData, PenCarouselBackButtonData, PenCarouselForwardButtonData,
                                                   ToggleButtonData, DisplaySettingsButtonData, OSDButtonData, TouchButtonData, EKCenterButtonData, EKREKButtonData,

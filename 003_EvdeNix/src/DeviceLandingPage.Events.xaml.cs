@@ -17,17 +17,17 @@ namespace EvdeNix
         /// <returns>true if event was used and false otherwise</returns>
         internal Boolean ProcessEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, "DeviceLandingPage.ProcessEvent...");
+            Logger.Debug(TraceActive, "DeviceLandingPage.ProcessEvent...");
 
             CJEventDataHelper helper = new(event_I);
             // ParentAlias is checked before IsMyEvent, which calls Equals on it and on the target
             // alias.
             if (helper.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "DeviceLandingPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "DeviceLandingPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
-            JalleRa.Debug(TraceActive, $"DeviceLandingPage.ProcessEvent - parentAlias: {helper.ParentAlias}, targetAlias: {helper.TargetAlias}, eventID: {helper.EventID}");
+            Logger.Debug(TraceActive, $"DeviceLandingPage.ProcessEvent - parentAlias: {helper.ParentAlias}, targetAlias: {helper.TargetAlias}, eventID: {helper.EventID}");
 
             if (!IsMyEvent(event_I))
             {
@@ -36,7 +36,7 @@ namespace EvdeNix
             }
 
             // QA logging
-            JalleRa.Debug(TraceActive, $"DeviceLandingPage.ProcessEvent - {helper.EventID}: {helper.TargetAlias}");
+            Logger.Debug(TraceActive, $"DeviceLandingPage.ProcessEvent - {helper.EventID}: {helper.TargetAlias}");
 
             // Returning false means the event was not used here; returning true at the end marks
             // it as handled.
@@ -61,7 +61,7 @@ namespace EvdeNix
                     // later events for the same parent or target.
                     if (!mCachedItemsList.ContainsKey(helper.TargetID))
                     {
-                        JalleRa.Debug(TraceActive, $"DeviceLandingPage.ProcessEvent - adding cached event for key: {helper.TargetID}");
+                        Logger.Debug(TraceActive, $"DeviceLandingPage.ProcessEvent - adding cached event for key: {helper.TargetID}");
                         mCachedItemsList.Add(helper.TargetID, event_I);
                     }
                     Boolean show = (helper.EventID.Equals(EWEventID.EShow));
@@ -309,7 +309,7 @@ namespace EvdeNix
                                 if (!curIndex.Equals(updateIndex))
                                 {
                                     AdvSetMonitorData.SelectedIndex = updateIndex;
-                                    JalleRa.Debug(true, $"DeviceLandingPage.ProcessEvent - setting updateIndex: {updateIndex}");
+                                    Logger.Debug(true, $"DeviceLandingPage.ProcessEvent - setting updateIndex: {updateIndex}");
                                 }
                             }
                             mChangedFromEUpdate = false;
@@ -370,7 +370,7 @@ namespace EvdeNix
                         default:
                             // Unknown update aliases are logged and reported as not handled, so
                             // the caller can pass them on.
-                            JalleRa.Warning(TraceActive, "DevicelandingPage.ProcessEvent - EUpdate not handled");
+                            Logger.Warning(TraceActive, "DevicelandingPage.ProcessEvent - EUpdate not handled");
                             return false;
                     }
                     break;
@@ -388,7 +388,7 @@ namespace EvdeNix
                             AdvancedSettingsButtonData.ImagePath = CWinUIResourceManager.GetImageAssetPath("ChevronRight");
                             break;
                         default:
-                            JalleRa.Warning(TraceActive, "DevicelandingPage.ProcessEvent - EExpand not handled");
+                            Logger.Warning(TraceActive, "DevicelandingPage.ProcessEvent - EExpand not handled");
                             return false;
                     }
                     break;
@@ -406,14 +406,14 @@ namespace EvdeNix
                             AdvancedSettingsButtonData.ImagePath = CWinUIResourceManager.GetImageAssetPath("ChevronLeft");
                             break;
                         default:
-                            JalleRa.Warning(TraceActive, "DevicelandingPage.ProcessEvent - ECollapse not handled");
+                            Logger.Warning(TraceActive, "DevicelandingPage.ProcessEvent - ECollapse not handled");
                             return false;
                     }
                     break;
 
                 default:
                     // Event not used by this page
-                    JalleRa.Warning(TraceActive, $"DeviceLandingPage.ProcessEvent - event not handled: {helper.EventID}");
+                    Logger.Warning(TraceActive, $"DeviceLandingPage.ProcessEvent - event not handled: {helper.EventID}");
                     return false;
             }
             return true;

@@ -9,7 +9,7 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 
 using EvdeNix.EventData;  // For EWEventID
-using EvdeNix.Helpers;      // For JalleRa
+using EvdeNix.Helpers;      // For Logger
 using EvdeNix.Interface;   // For CWinUIElementController
 
 // To learn more about WinUI, the WinUI project structure,
@@ -229,7 +229,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Error(TraceActive, "Couldn't find Device");
+                Logger.Error(TraceActive, "Couldn't find Device");
             }
         }
 
@@ -338,7 +338,7 @@ namespace EvdeNix
             // ParentAlias is dereferenced in IsMyEvent, so a null value is rejected here first.
             if (event_I.ParentAlias is null)
             {
-                JalleRa.Error(TraceActive, "DeviceManagerPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "DeviceManagerPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -396,7 +396,7 @@ namespace EvdeNix
                 // Returning false means no matching target alias; the handlers below return true
                 // even for event IDs they do not handle.
                 default:
-                    JalleRa.Warning(TraceActive, "DeviceManagerPage.ProcessEvent - Unhandled");
+                    Logger.Warning(TraceActive, "DeviceManagerPage.ProcessEvent - Unhandled");
                     return false;
             }
         }
@@ -412,7 +412,7 @@ namespace EvdeNix
                     SetUnsupportedTabletVis(false);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessNonSupportedTablet - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessNonSupportedTablet - Unhandled");
                     break;
             }
 
@@ -428,7 +428,7 @@ namespace EvdeNix
             switch (event_I.EventID)
             {
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDevicePageEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDevicePageEvent - Unhandled");
                     break;
             }
 
@@ -448,7 +448,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDeviceListEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDeviceListEvent - Unhandled");
                     break;
             }
 
@@ -481,7 +481,7 @@ namespace EvdeNix
 
                 default:
                     // This log message names the pen list, but the method handles device items.
-                    JalleRa.Warning(TraceActive, "ProcessPenListEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessPenListEvent - Unhandled");
                     break;
             }
 
@@ -507,7 +507,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDeviceNameEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDeviceNameEvent - Unhandled");
                     break;
             }
 
@@ -531,7 +531,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDeviceModelEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDeviceModelEvent - Unhandled");
                     break;
             }
 
@@ -560,7 +560,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDeviceIconEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDeviceIconEvent - Unhandled");
                     break;
             }
 
@@ -583,7 +583,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDeviceEditButtonEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDeviceEditButtonEvent - Unhandled");
                     break;
             }
 
@@ -604,7 +604,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessDeviceRegisterButtonEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessDeviceRegisterButtonEvent - Unhandled");
                     break;
             }
 
@@ -631,7 +631,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessPenItemEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessPenItemEvent - Unhandled");
                     break;
             }
 
@@ -667,7 +667,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessPenNameEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessPenNameEvent - Unhandled");
                     break;
             }
 
@@ -694,7 +694,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessPenIconEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessPenIconEvent - Unhandled");
                     break;
             }
 
@@ -715,7 +715,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessPenEditButtonEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessPenEditButtonEvent - Unhandled");
                     break;
             }
 
@@ -738,7 +738,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "ProcessStoreButtonEvent - Unhandled");
+                    Logger.Warning(TraceActive, "ProcessStoreButtonEvent - Unhandled");
                     break;
             }
 

@@ -23,7 +23,7 @@ namespace EvdeNix
     sealed partial class DiagnosticsDialog : ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         /// <summary>
-        /// Passed to every JalleRa call in this class.
+        /// Passed to every Logger call in this class.
         /// </summary>
         private static readonly bool TraceActive = false;
         /// <summary>
@@ -259,9 +259,9 @@ namespace EvdeNix
                 // dialog.
                 case "@genericbuttonok":
                     break;
-                // Unknown aliases leave every row unchanged and only pass a warning to JalleRa.
+                // Unknown aliases leave every row unchanged and only pass a warning to Logger.
                 default:
-                    JalleRa.Warning(TraceActive, "DiagnosticsDialog.ProcessEvent - EShow/EHide/EDisable not handled (" + event_I.TargetAlias + ")");
+                    Logger.Warning(TraceActive, "DiagnosticsDialog.ProcessEvent - EShow/EHide/EDisable not handled (" + event_I.TargetAlias + ")");
                     break;
             }
         }

@@ -194,7 +194,7 @@ namespace EvdeNix {
                 default:
                     // Unknown dialog-level events are only logged as a warning and still fall
                     // through to return true.
-                    JalleRa.Warning(TraceActive, "DiagnosticsDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, "DiagnosticsDialog HandleDialogEvent: Unhandled");
                     break;
             }
             return true;
@@ -216,7 +216,7 @@ namespace EvdeNix {
                     return true;
                 default:
                     // Returning false tells the caller this item event was not consumed.
-                    JalleRa.Info(TraceActive, $"DiagnosticsDialog Unhandled Event: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+                    Logger.Info(TraceActive, $"DiagnosticsDialog Unhandled Event: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
                     return false;
             }
         }
@@ -334,7 +334,7 @@ namespace EvdeNix {
                     DeviceUserInkText.Value = GetOnOffString(event_I);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "DiagnosticsDialog.ProcessEvent - EUpdate not handled (" + event_I.TargetAlias + ")");
+                    Logger.Warning(TraceActive, "DiagnosticsDialog.ProcessEvent - EUpdate not handled (" + event_I.TargetAlias + ")");
                     break;
             }
         }

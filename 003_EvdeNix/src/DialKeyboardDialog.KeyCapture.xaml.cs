@@ -115,7 +115,7 @@ namespace EvdeNix
 
         private void ContentDialog_Loaded(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive, "DialKeyboardDialog.ContentDialog_Loaded");
+            Logger.Debug(TraceActive, "DialKeyboardDialog.ContentDialog_Loaded");
 
             UpdateDialogItemEnabled(mActiveInput);
             Focus(FocusState.Programmatic);
@@ -189,7 +189,7 @@ namespace EvdeNix
             var mapPair = KeystrokeHelper.KeyMapForVKey(e.Key, false);
             if (!mapPair.HasVKey)
             {
-                JalleRa.Warning(TraceActive, $"DialKeyboardDialog.KeysInput_PreviewKeyDown {e.Key} not in keylist");
+                Logger.Warning(TraceActive, $"DialKeyboardDialog.KeysInput_PreviewKeyDown {e.Key} not in keylist");
                 return;
             }
 
@@ -315,7 +315,7 @@ namespace EvdeNix
 
         private void Apply_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive, "DialKeyboardDialog.Apply_Click");
+            Logger.Debug(TraceActive, "DialKeyboardDialog.Apply_Click");
 
             if (App.MainWin != null)
             {
@@ -360,7 +360,7 @@ namespace EvdeNix
 
         private void Cancel_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive, "DialKeyboardDialog.Cancel_Click");
+            Logger.Debug(TraceActive, "DialKeyboardDialog.Cancel_Click");
 
             mSetNameInput = true;
             SendEventToModel("@keyboarddialogcancelbutton", EWEventID.EClick, mDialogType, new JsonObject());
@@ -421,7 +421,7 @@ namespace EvdeNix
                 }
                 else
                 {
-                    JalleRa.Warning(TraceActive, "DialKeyboardDialog.SpecialFlyoutItem_Click unhandled");
+                    Logger.Warning(TraceActive, "DialKeyboardDialog.SpecialFlyoutItem_Click unhandled");
                 }
 
                 SyncKeysInput(mActiveInput);

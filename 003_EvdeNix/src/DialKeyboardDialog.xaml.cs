@@ -241,7 +241,7 @@ namespace EvdeNix
                     return true;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"KeyboardDialog.HandleDialogEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+                    Logger.Warning(TraceActive, $"KeyboardDialog.HandleDialogEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
                     return false;
             }
         }
@@ -253,7 +253,7 @@ namespace EvdeNix
         {
             if (element_I == null)
             {
-                JalleRa.Error(TraceActive, $"KeyboardDialog.HandleVisibility: null element {event_I.TargetAlias} - {event_I.EventID}, data: {event_I.Data}");
+                Logger.Error(TraceActive, $"KeyboardDialog.HandleVisibility: null element {event_I.TargetAlias} - {event_I.EventID}, data: {event_I.Data}");
                 return false;
             }
             switch (event_I.EventID)
@@ -277,7 +277,7 @@ namespace EvdeNix
         {
             if (control_I == null)
             {
-                JalleRa.Error(TraceActive, $"KeyboardDialog.HandleVisibility: null control {event_I.TargetAlias} - {event_I.EventID}, data: {event_I.Data}");
+                Logger.Error(TraceActive, $"KeyboardDialog.HandleVisibility: null control {event_I.TargetAlias} - {event_I.EventID}, data: {event_I.Data}");
                 return false;
             }
             switch (event_I.EventID)
@@ -323,7 +323,7 @@ namespace EvdeNix
                     return HandleDropdownEvent(event_I);
 
                 default:
-                    JalleRa.Error(TraceActive, "KeyboardDialog.HandleItemEvent: Unhandled " + event_I.TargetAlias);
+                    Logger.Error(TraceActive, "KeyboardDialog.HandleItemEvent: Unhandled " + event_I.TargetAlias);
                     return false;
             }
         }
@@ -336,7 +336,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Warning(TraceActive, $"KeyboardDialog.HandleDropdownEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Warning(TraceActive, $"KeyboardDialog.HandleDropdownEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleCancelEvent(CWCtrJEvent event_I)
@@ -345,7 +345,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive, $"KeyboardDialog.HandleCancelEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Warning(TraceActive, $"KeyboardDialog.HandleCancelEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleDeleteEvent(CWCtrJEvent event_I)
@@ -354,7 +354,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive, $"KeyboardDialog.HandleDeleteEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Warning(TraceActive, $"KeyboardDialog.HandleDeleteEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleClearEvent(CWCtrJEvent event_I)
@@ -363,7 +363,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive, $"KeyboardDialog.HandleClearEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Warning(TraceActive, $"KeyboardDialog.HandleClearEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleApplyEvent(CWCtrJEvent event_I)
@@ -372,7 +372,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive, $"KeyboardDialog.HandleApplyEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Warning(TraceActive, $"KeyboardDialog.HandleApplyEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleNameEvent(CWCtrJEvent event_I)
@@ -394,7 +394,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Error(TraceActive, $"KeyboardDialog.HandleNameEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Error(TraceActive, $"KeyboardDialog.HandleNameEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleIconEvent(CWCtrJEvent event_I)
@@ -418,7 +418,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Error(TraceActive, $"KeyboardDialog.HandleIconEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Error(TraceActive, $"KeyboardDialog.HandleIconEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private bool HandleKeystrokeEvent(CWCtrJEvent event_I)
@@ -461,7 +461,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Error(TraceActive, $"KeyboardDialog.HandleKeystrokeEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
+            Logger.Error(TraceActive, $"KeyboardDialog.HandleKeystrokeEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
         private VisualKeyTextManager GetVisualTextManager(EInputSource inputSource_I)

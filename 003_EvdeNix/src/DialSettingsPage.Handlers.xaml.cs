@@ -43,12 +43,12 @@ sealed partial class DialSettingsPage : Page
         // The DataContext must be a CDialModeData; any other type makes this cast throw.
         Slider slider = (Slider) sender;
         var name = ((CDialModeData)slider.DataContext).Name;
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"Slider_Click: {name}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"Slider_Click: {name}");
 
         if (string.IsNullOrEmpty(name))
         {
             // ERROR, should not be the case, we need the device id of the device
-            EvdeNix.Helpers.JalleRa.Error(TraceActive, "DialSettingsPage.Slider_Click - ERROR - empty string");
+            EvdeNix.Helpers.Logger.Error(TraceActive, "DialSettingsPage.Slider_Click - ERROR - empty string");
             return;
         }
         // The slider value is sent as a JSON number under "item_data".
@@ -61,12 +61,12 @@ sealed partial class DialSettingsPage : Page
     private void FunctionText_PointerReleased(object sender, PointerRoutedEventArgs e)
     {
         var name = ((CDialModeData)((TextBlock)sender).DataContext).Name;
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"FunctionText_PointerReleased: {name}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"FunctionText_PointerReleased: {name}");
 
         if (string.IsNullOrEmpty(name))
         {
             // ERROR, should not be the case, we need the device id of the device
-            EvdeNix.Helpers.JalleRa.Error(TraceActive, "DialSettingsPage.FunctionText_PointerReleased - ERROR - empty string");
+            EvdeNix.Helpers.Logger.Error(TraceActive, "DialSettingsPage.FunctionText_PointerReleased - ERROR - empty string");
             return;
         }
         CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, name, 0, "@dialsettingsmodefunctiontext", new JsonObject()));
@@ -76,12 +76,12 @@ sealed partial class DialSettingsPage : Page
     private void DialMode_PointerEntered(object sender, PointerRoutedEventArgs e)
     {
         var name = ((CDialModeData)((Border)sender).DataContext).Name;
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"Border_PointerEntered: {name}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"Border_PointerEntered: {name}");
 
         if (string.IsNullOrEmpty(name))
         {
             // ERROR, should not be the case, we need the device id of the device
-            EvdeNix.Helpers.JalleRa.Error(TraceActive, "DialSettingsPage.Border_PointerEntered - ERROR - empty string");
+            EvdeNix.Helpers.Logger.Error(TraceActive, "DialSettingsPage.Border_PointerEntered - ERROR - empty string");
             return;
         }
         // Hover enter is not reported while the action sidebar is open, but exit still is.
@@ -100,13 +100,13 @@ sealed partial class DialSettingsPage : Page
     private void DialMode_PointerExited(object sender, PointerRoutedEventArgs e)
     {
         var name = ((CDialModeData)((Border)sender).DataContext).Name;
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"Border_PointerEntered: {name}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"Border_PointerEntered: {name}");
 
         string groupAlias;
         if (string.IsNullOrEmpty(name))
         {
             // ERROR, should not be the case, we need the device id of the device
-            EvdeNix.Helpers.JalleRa.Error(TraceActive, "DialSettingsPage.Border_PointerEntered - ERROR - empty string");
+            EvdeNix.Helpers.Logger.Error(TraceActive, "DialSettingsPage.Border_PointerEntered - ERROR - empty string");
             return;
         }
         else
@@ -122,11 +122,11 @@ sealed partial class DialSettingsPage : Page
     {
         var name = ((CDialModeData)((Button)sender).DataContext).Name;
 
-        EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"FunctionText_PointerReleased: {name}");
+        EvdeNix.Helpers.Logger.Debug(TraceActive, $"FunctionText_PointerReleased: {name}");
 
         if (string.IsNullOrEmpty(name))
         {
-            EvdeNix.Helpers.JalleRa.Error(TraceActive, "DialSettingsPage.FunctionText_PointerReleased - ERROR - empty string");
+            EvdeNix.Helpers.Logger.Error(TraceActive, "DialSettingsPage.FunctionText_PointerReleased - ERROR - empty string");
             return;
         }
 
@@ -216,14 +216,14 @@ sealed partial class DialSettingsPage : Page
         // tablet ID with no entry.
         if (string.IsNullOrEmpty(tabletID) || !ImageLinePairs.ContainsKey(tabletID))
         {
-            JalleRa.Warning(TraceActive, $"DialSettingsPage.UpdateDeviceLines: tabletID: [{tabletID}] is undefined or not mapped in ImageLinePairs");
+            Logger.Warning(TraceActive, $"DialSettingsPage.UpdateDeviceLines: tabletID: [{tabletID}] is undefined or not mapped in ImageLinePairs");
             return;
         }
         // if LineCanvas is null or size has not been set => will result in "NaN" for x coordinates
         // so just return and wait until it will be set
         else if (Double.IsNaN(LineCanvas.ActualWidth))
         {
-            JalleRa.Warning(TraceActive, "DialSettingsPage.UpdateDeviceLines: Canvas not loaded");
+            Logger.Warning(TraceActive, "DialSettingsPage.UpdateDeviceLines: Canvas not loaded");
             return;
         }
 
@@ -411,7 +411,7 @@ sealed partial class DialSettingsPage : Page
             deviceImage.HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Center;
             leftModeGroupGrid.Visibility = Visibility.Visible;
             // Logs the tablet ID that decides whether the right group is restored.
-            JalleRa.Debug(TraceActive, tabletID);
+            Logger.Debug(TraceActive, tabletID);
             if (HasRightDials(tabletID))
             {
                 rightModeGroupGrid.Visibility = Visibility.Visible;

@@ -27,7 +27,7 @@ namespace EvdeNix
             // rejected before the ownership check.
             if (eventDataHelper.ParentAlias is null)
             {
-                JalleRa.Error(TraceActive,
+                Logger.Error(TraceActive,
                     "DialSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
@@ -72,7 +72,7 @@ namespace EvdeNix
                                 // not the sidebar is visible.
                                 if (App.MainWin.isActionSidebarVisible)
                                 {
-                                    JalleRa.Debug(TraceActive, "asb visible item set");
+                                    Logger.Debug(TraceActive, "asb visible item set");
                                 }
                             }
                             else
@@ -451,7 +451,7 @@ namespace EvdeNix
                 case EWEventID.ESelect:
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
             // Every path that breaks out of the switch reports the event as not handled.
@@ -514,7 +514,7 @@ namespace EvdeNix
                             RightMode4Data.ShortcutTextVisibility = visibilityState;
                             break;
                         default:
-                            JalleRa.Warning(TraceActive,
+                            Logger.Warning(TraceActive,
                                 $"DialSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled");
                             return false;
                     }
@@ -559,7 +559,7 @@ namespace EvdeNix
                             RightMode4Data.ConnectingLineVisibility = visibilityState;
                             break;
                         default:
-                            JalleRa.Warning(TraceActive,
+                            Logger.Warning(TraceActive,
                                 $"DialSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled");
                             return false;
                     }
@@ -706,7 +706,7 @@ namespace EvdeNix
                     InfoVisibility.Value = visibilityState;
                     break;
                 default:
-                    JalleRa.Warning(TraceActive,
+                    Logger.Warning(TraceActive,
                         $"DialSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled");
                     return false;
             }
@@ -808,7 +808,7 @@ namespace EvdeNix
 
         internal void NotifyThemeChanged(bool isDarkMode_I)
         {
-            JalleRa.Debug(TraceActive, $"DialSettingsPage.NotifyThemeChanged: darkMode: {isDarkMode_I}");
+            Logger.Debug(TraceActive, $"DialSettingsPage.NotifyThemeChanged: darkMode: {isDarkMode_I}");
             UpdateForThemeChanged();
         }
 
@@ -837,7 +837,7 @@ namespace EvdeNix
                 return data.Name;
             }
 
-            JalleRa.Error(TraceActive, "SenderDataContextName: Unknown type");
+            Logger.Error(TraceActive, "SenderDataContextName: Unknown type");
             return null;
         }
         private void DialMode_PointerReleased(object sender, PointerRoutedEventArgs e)
@@ -845,11 +845,11 @@ namespace EvdeNix
             string nameString = SenderDataContextName(sender);
             if (string.IsNullOrEmpty(nameString))
             {
-                JalleRa.Error(TraceActive, $"DialSettingsPage.DialMode_PointerReleased - ERROR - empty string");
+                Logger.Error(TraceActive, $"DialSettingsPage.DialMode_PointerReleased - ERROR - empty string");
                 return;
             }
 
-            JalleRa.Debug(TraceActive, $"DialMode_PointerReleased: {nameString}");
+            Logger.Debug(TraceActive, $"DialMode_PointerReleased: {nameString}");
 
             // The group comes from a substring test on the mode name, and "left" is checked before
             // "right". Any name with neither word goes to the none group, and so does any name

@@ -13,7 +13,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class DisplaySettingsMoreInfoDialog : ContentDialog
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(DisplaySettingsMoreInfoDialog));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(DisplaySettingsMoreInfoDialog));
 
         internal DisplaySettingsMoreInfoDialog()
         {
@@ -27,7 +27,7 @@ namespace EvdeNix
         {
             if (event_I.ParentAlias.Equals("@displaysettingsmoreinfodialog") || event_I.TargetAlias.Equals("@displaysettingsmoreinfodialog"))
             {
-                JalleRa.Debug(TraceActive, $"DisplaySettingsMoreInfo -> {event_I.EventID}");
+                Logger.Debug(TraceActive, $"DisplaySettingsMoreInfo -> {event_I.EventID}");
                 switch (event_I.EventID)
                 {
                     case EWEventID.EShow:
@@ -39,7 +39,7 @@ namespace EvdeNix
                         break;
 
                     default:
-                        JalleRa.Warning(TraceActive, "DisplaySettingsMoreInfo: Unhandled");
+                        Logger.Warning(TraceActive, "DisplaySettingsMoreInfo: Unhandled");
                         break;
                 }
 

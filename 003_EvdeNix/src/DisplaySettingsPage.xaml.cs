@@ -13,7 +13,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class DisplaySettingsPage : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(DisplaySettingsPage));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(DisplaySettingsPage));
 
         internal DisplaySettingsPage()
         {
@@ -33,7 +33,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"DisplaySettingsPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"DisplaySettingsPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
             return true;
         }
 

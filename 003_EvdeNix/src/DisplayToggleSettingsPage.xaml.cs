@@ -361,22 +361,22 @@ namespace EvdeNix {
             // Returns true when the event was handled here. Returns false when the event belongs
             // to another page or matched no case; unmatched events reaching the end also log a
             // warning.
-            JalleRa.Debug(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent...");
+            Logger.Debug(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent...");
 
             // This check comes before IsMyEvent, which calls Equals on ParentAlias and would throw
             // on null.
             if (event_I.ParentAlias == null) {
-                JalleRa.Error(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - parentAlias: {event_I.ParentAlias}");
+            Logger.Debug(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - parentAlias: {event_I.ParentAlias}");
 
             if (!IsMyEvent(event_I)) {
                 // Doesn't belong to us, drop it
                 return false;
             }
-            JalleRa.Debug(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - parentAlias: {event_I.ParentAlias}, targetAlias: {event_I.TargetAlias}, eventID: {event_I.EventID}");
+            Logger.Debug(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - parentAlias: {event_I.ParentAlias}, targetAlias: {event_I.TargetAlias}, eventID: {event_I.EventID}");
 
             // Alias strings must match the model's exactly. A TargetAlias with no case here, or an
             // event id with no inner case, ends at the warning below and returns false.
@@ -532,7 +532,7 @@ namespace EvdeNix {
                             // update does not recompute MappingRect.
                             MonitorRange = new Rect(range.GetNamedObject("x").GetNamedNumber("min"), range.GetNamedObject("y").GetNamedNumber("min"), range.GetNamedObject("x").GetNamedNumber("max"), range.GetNamedObject("y").GetNamedNumber("max"));
 
-                            JalleRa.Info(TraceActive, $"{MonitorRange}");
+                            Logger.Info(TraceActive, $"{MonitorRange}");
 
                             return true;
                         }
@@ -687,7 +687,7 @@ namespace EvdeNix {
 
                     switch (event_I.EventID) {
                         case EWEventID.EUpdate: {
-                            JalleRa.Info(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - DisplayToggleMode - ItemDataNumber: {event_I.ItemDataNumber}");
+                            Logger.Info(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - DisplayToggleMode - ItemDataNumber: {event_I.ItemDataNumber}");
                             // Any value above zero counts as checked, and the arrows are rebuilt
                             // afterwards.
                             findItem.Checked = event_I.ItemDataNumber > 0.0f;
@@ -742,7 +742,7 @@ namespace EvdeNix {
                     break;
                 }
             }
-            JalleRa.Warning(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - !!Unhandled!! - parentAlias: {event_I.ParentAlias}, targetAlias: {event_I.TargetAlias}, eventID: {event_I.EventID}");
+            Logger.Warning(TraceActive, $"DisplayToggleSettingsPage.ProcessEvent - !!Unhandled!! - parentAlias: {event_I.ParentAlias}, targetAlias: {event_I.TargetAlias}, eventID: {event_I.EventID}");
             return false;
         }
 
@@ -810,7 +810,7 @@ namespace EvdeNix {
                 // Any value other than the four right angles returns the raw margins unconverted.
                 // GetRotation never yields such a value.
                 default:
-                    JalleRa.Error(TraceActive, $"GetBaseMonitorRect - Unknown rotation");
+                    Logger.Error(TraceActive, $"GetBaseMonitorRect - Unknown rotation");
                     return productRect;
             }
         }
@@ -824,7 +824,7 @@ namespace EvdeNix {
                 return MappingOffsets[PID];
             }
 
-            JalleRa.Error(TraceActive, $"GetProductRect - Unknown PID {PID}");
+            Logger.Error(TraceActive, $"GetProductRect - Unknown PID {PID}");
             return new Rect(0, 0, 0, 0);
         }
 

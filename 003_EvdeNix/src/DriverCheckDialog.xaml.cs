@@ -13,7 +13,7 @@ namespace EvdeNix
     /// </summary>
     sealed partial class DriverCheckDialog : ContentDialog
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(DriverCheckDialog));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(DriverCheckDialog));
 
         internal DriverCheckDialog()
         {
@@ -24,7 +24,7 @@ namespace EvdeNix
         {
             if (!event_I.TargetAlias.Equals("@dialogdrivercheck"))
             {
-                JalleRa.Debug(TraceActive, $"DriverCheckDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
+                Logger.Debug(TraceActive, $"DriverCheckDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
                 return false;
             }
 
@@ -39,7 +39,7 @@ namespace EvdeNix
                     App.MainWin.HideContentDialog(this);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "DriverCheckDialog ProcessEvent: Unhandled");
+                    Logger.Warning(TraceActive, "DriverCheckDialog ProcessEvent: Unhandled");
                     break;
             }
             return true;

@@ -14,7 +14,7 @@ namespace EvdeNix
     /// </summary>
     sealed partial class DriverLoggingDialog : ContentDialog
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(DriverLoggingDialog));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(DriverLoggingDialog));
 
         internal DriverLoggingDialog()
         {
@@ -25,7 +25,7 @@ namespace EvdeNix
         {
             if (!event_I.TargetAlias.Equals("@dialogdriverlogging"))
             {
-                JalleRa.Debug(TraceActive, $"DriverLoggingDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
+                Logger.Debug(TraceActive, $"DriverLoggingDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
                 return false;
             }
 
@@ -38,7 +38,7 @@ namespace EvdeNix
                     App.MainWin.HideContentDialog(this);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "DriverLoggingDialog ProcessEvent: Unhandled");
+                    Logger.Warning(TraceActive, "DriverLoggingDialog ProcessEvent: Unhandled");
                     break;
             }
             return true;

@@ -90,7 +90,7 @@ namespace EvdeNix
         }
         public bool ProcessEvent(EventData.CWCtrJEvent event_I)
         {
-            Helpers.JalleRa.Debug(TraceActive, "EKRTabPage.ProcessEvent...");
+            Helpers.Logger.Debug(TraceActive, "EKRTabPage.ProcessEvent...");
             if (!IsMyEvent(event_I))
             {
                 return false;
@@ -126,7 +126,7 @@ namespace EvdeNix
             var button = (Microsoft.UI.Xaml.Controls.Button)sender;
             var eKEntry = (CEKData)button.DataContext;
             if (eKEntry == null)
-                Helpers.JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
+                Helpers.Logger.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
             else
                 Interface.CWinUIElementController.NotifyModel(new EventData.CWCtrJEvent(EWEventID.EClick, 0, eKEntry.GroupAlias, 0, eKEntry.FunctionAlias, new Windows.Data.Json.JsonObject()));
         }
@@ -135,7 +135,7 @@ namespace EvdeNix
             var button = (Microsoft.UI.Xaml.Controls.Button)sender;
             var eKEntry = (CEKData)button.DataContext;
             if (eKEntry == null)
-                Helpers.JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
+                Helpers.Logger.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
             else
             {
                 Interface.CWinUIElementController.SendQHBNotify(EWEventID.EEnter, eKEntry.GroupAlias, eKEntry.FunctionAlias);
@@ -147,7 +147,7 @@ namespace EvdeNix
             Microsoft.UI.Xaml.Controls.Button button = (Microsoft.UI.Xaml.Controls.Button)sender;
             CEKData eKEntry = (CEKData)button.DataContext;
             if (eKEntry == null)
-                Helpers.JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
+                Helpers.Logger.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
             else
             {
                 Interface.CWinUIElementController.SendQHBNotify(EWEventID.EExit, eKEntry.GroupAlias, eKEntry.FunctionAlias);

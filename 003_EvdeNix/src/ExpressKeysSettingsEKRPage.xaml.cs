@@ -28,7 +28,7 @@ namespace EvdeNix
             // check.
             if (event_I.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -40,17 +40,17 @@ namespace EvdeNix
             {
                 case EWEventID.EUpdate:
                     {
-                        JalleRa.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - Unhandled EUpdate target " + event_I.TargetAlias);
+                        Logger.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - Unhandled EUpdate target " + event_I.TargetAlias);
                     }
                     break;
                 case EWEventID.EAdd:
                     {
-                        JalleRa.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - EAdd not handled");
+                        Logger.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - EAdd not handled");
                     }
                     break;
                 case EWEventID.ERemove:
                     {
-                        JalleRa.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - ERemove not handled");
+                        Logger.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - ERemove not handled");
                     }
                     break;
                 case EWEventID.ESelect:
@@ -66,7 +66,7 @@ namespace EvdeNix
                                 SelectTab(event_I.TargetAlias);
                                 break;
                             default:
-                                JalleRa.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - ESelect not handled");
+                                Logger.Warning(TraceActive, "ExpressKeysSettingsEKRPage.ProcessEvent - ESelect not handled");
                                 break;
                         }
                     }
@@ -80,7 +80,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"ExpressKeysSettingsEKRPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"ExpressKeysSettingsEKRPage.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
 

@@ -341,7 +341,7 @@ namespace EvdeNix
             // IsMyEvent compares the parent alias, so an event without one is rejected first.
             if (eventDataHelper.ParentAlias is null)
             {
-                JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "ExpressKeysSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
             if (!IsMyEvent(eventDataHelper))
@@ -387,7 +387,7 @@ namespace EvdeNix
                     break;
             }
 
-            JalleRa.Warning(TraceActive, $"ExpressKeysSettingsPage.ProcessEvent - event not handled: {eventDataHelper.EventID}, target: {eventDataHelper.TargetAlias}");
+            Logger.Warning(TraceActive, $"ExpressKeysSettingsPage.ProcessEvent - event not handled: {eventDataHelper.EventID}, target: {eventDataHelper.TargetAlias}");
             return false;
         }
         #endregion
@@ -481,7 +481,7 @@ namespace EvdeNix
             var data = button.DataContext as CEKData;
             if (data == null)
             {
-                JalleRa.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
+                Logger.Error(TraceActive, "ExpressKeysSettingsPage.Button_Click - ERROR - empty string");
                 return;
             }
 
@@ -584,7 +584,7 @@ namespace EvdeNix
                     }
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"ExpressKeysSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled: {targetAlias_I}");
+                    Logger.Warning(TraceActive, $"ExpressKeysSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled: {targetAlias_I}");
                     return false;
             }
             return true;

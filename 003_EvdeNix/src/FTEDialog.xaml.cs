@@ -95,12 +95,12 @@ internal sealed partial class FTEDialog : ContentDialog
 
     private bool HandleDialogEvent(CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"FTE HandleDialogEvent: FTEDialog -> {event_I.EventID}");
+        Logger.Debug(TraceActive, $"FTE HandleDialogEvent: FTEDialog -> {event_I.EventID}");
         switch (event_I.EventID)
         {
             case EWEventID.EShow: App.MainWin.ShowContentDialog(this); break;
             case EWEventID.EHide: App.MainWin.HideContentDialog(this); break;
-            default: JalleRa.Warning(TraceActive, "FTE HandleDialogEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE HandleDialogEvent: Unhandled"); break;
         }
         return true;
     } // HandleDialogEvent
@@ -111,7 +111,7 @@ internal sealed partial class FTEDialog : ContentDialog
     /// </summary>
     private bool HandlePageEvent(CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"FTE HandlePageEvent: {event_I.TargetAlias} -> {event_I.EventID}");
+        Logger.Debug(TraceActive, $"FTE HandlePageEvent: {event_I.TargetAlias} -> {event_I.EventID}");
         Welcome.Visibility = Visibility.Collapsed;
         S1C.Visibility = Visibility.Collapsed;
         S3C.Visibility = Visibility.Collapsed;
@@ -147,14 +147,14 @@ internal sealed partial class FTEDialog : ContentDialog
                     mFTEPanel.Visibility = Visibility.Collapsed;
                     break;
                 }
-            default: JalleRa.Warning(TraceActive, "FTE HandlePageEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE HandlePageEvent: Unhandled"); break;
         }
         return true;
     } // HandlePageEvent
 
     private bool HandleItemEvent(CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"FTE HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+        Logger.Debug(TraceActive, $"FTE HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
         switch (event_I.TargetAlias)
         {
             case "@ftetitle":
@@ -176,7 +176,7 @@ internal sealed partial class FTEDialog : ContentDialog
             // accepted without any change.
             case "@fteclosebutton":
                 return true;
-            default: JalleRa.Warning(TraceActive, "FTE HandleItemEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE HandleItemEvent: Unhandled"); break;
         }
         return false;
     } // HandleItemEvent
@@ -225,12 +225,12 @@ internal sealed partial class FTEDialog : ContentDialog
                         // Import pages carry a JSON object whose "Name" is substituted for "%s" in
                         // the translated text.
                         case "@ftepostimport": ImportName = event_I.ItemDataObject.GetNamedString("Name"); break;
-                        default: JalleRa.Warning(TraceActive, "FTE HandleTextEvent: Unhandled"); break;
+                        default: Logger.Warning(TraceActive, "FTE HandleTextEvent: Unhandled"); break;
                     }
                     SetStaticTextBlock(textElement, event_I.ParentAlias);
                     break;
                 }
-            default: JalleRa.Warning(TraceActive, "FTE HandleTextEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE HandleTextEvent: Unhandled"); break;
         }
         return true;
     } // HandleTextEvent
@@ -260,12 +260,12 @@ internal sealed partial class FTEDialog : ContentDialog
                             // Any nonzero value turns proportional drawing on.
                             ForceProportions = !event_I.ItemDataNumber.Equals(0);
                             break;
-                        default: JalleRa.Warning(TraceActive, "FTE HandleImageButtonEvent: Unhandled"); break;
+                        default: Logger.Warning(TraceActive, "FTE HandleImageButtonEvent: Unhandled"); break;
                     }
                     SetStaticImageButton(imageButtonElement, event_I.ParentAlias);
                     break;
                 }
-            default: JalleRa.Warning(TraceActive, "FTE ProcessEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE ProcessEvent: Unhandled"); break;
         }
         return true;
     } // HandleImageButtonEvent
@@ -310,12 +310,12 @@ internal sealed partial class FTEDialog : ContentDialog
                                 SensorID = (UInt64)event_I.ItemDataObject.GetNamedNumber("SensorID");
                                 break;
                             }
-                        default: JalleRa.Warning(TraceActive, "FTE HandleImageEvent: Unhandled"); break;
+                        default: Logger.Warning(TraceActive, "FTE HandleImageEvent: Unhandled"); break;
                     }
                     SetStaticImage(imageElement, event_I.ParentAlias);
                     break;
                 }
-            default: JalleRa.Warning(TraceActive, "FTE ProcessEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE ProcessEvent: Unhandled"); break;
         }
         return true;
     } // HandleImageEvent
@@ -327,7 +327,7 @@ internal sealed partial class FTEDialog : ContentDialog
         {
             case EWEventID.EShow: textButtonElement.Visibility = Visibility.Visible; break;
             case EWEventID.EHide: textButtonElement.Visibility = Visibility.Collapsed; break;
-            default: JalleRa.Warning(TraceActive, "FTE ProcessEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE ProcessEvent: Unhandled"); break;
         }
         return true;
     } // HandleTextButtonEvent
@@ -380,7 +380,7 @@ internal sealed partial class FTEDialog : ContentDialog
                     }
                     break;
                 }
-            default: JalleRa.Warning(TraceActive, "FTE HandleProgressEvent: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE HandleProgressEvent: Unhandled"); break;
         }
         return true;
     } // HandleProgressEvent
@@ -551,7 +551,7 @@ internal sealed partial class FTEDialog : ContentDialog
             case "@ftepostimport":
             // These pages have no main image, so the element is collapsed.
             case "@fteorientation": break;
-            default: JalleRa.Warning(TraceActive, "FTE SetStaticImage: Unhandled"); break;
+            default: Logger.Warning(TraceActive, "FTE SetStaticImage: Unhandled"); break;
         }
         SetImage(image_I, image);
     } // SetStaticImage
@@ -625,7 +625,7 @@ internal sealed partial class FTEDialog : ContentDialog
             case (int)EWOrientation.LeftMirror:
                 return "Left";
             default:
-                JalleRa.Warning(TraceActive, "Unhandled orientation");
+                Logger.Warning(TraceActive, "Unhandled orientation");
                 return "Left";
         }
     } // GetOrientationStr

@@ -17,7 +17,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class GlobalSettingsBackupRestore : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(GlobalSettingsBackupRestore));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(GlobalSettingsBackupRestore));
 
         private const string kTabAlias = "@tabbackupandrestore";
 
@@ -44,7 +44,7 @@ namespace EvdeNix
 
             if (!mElements.TryGetValue(event_I.TargetAlias, out FrameworkElement element))
             {
-                JalleRa.Warning(TraceActive, $"GlobalSettingsBackupRestore.ProcessEvent - no element for {event_I.TargetAlias}");
+                Logger.Warning(TraceActive, $"GlobalSettingsBackupRestore.ProcessEvent - no element for {event_I.TargetAlias}");
                 return false;
             }
 
@@ -55,7 +55,7 @@ namespace EvdeNix
                     element.Visibility = event_I.EventID.Equals(EWEventID.EShow) ? Visibility.Visible : Visibility.Collapsed;
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"GlobalSettingsBackupRestore.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"GlobalSettingsBackupRestore.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
             return true;

@@ -18,7 +18,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class GlobalSettingsGeneral : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(GlobalSettingsGeneral));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(GlobalSettingsGeneral));
 
         private const string kTabAlias = "@tabgeneralsettings";
 
@@ -50,7 +50,7 @@ namespace EvdeNix
 
             if (!mElements.TryGetValue(event_I.TargetAlias, out FrameworkElement element))
             {
-                JalleRa.Warning(TraceActive, $"GlobalSettingsGeneral.ProcessEvent - no element for {event_I.TargetAlias}");
+                Logger.Warning(TraceActive, $"GlobalSettingsGeneral.ProcessEvent - no element for {event_I.TargetAlias}");
                 return false;
             }
 
@@ -66,7 +66,7 @@ namespace EvdeNix
                     mUpdating = false;
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"GlobalSettingsGeneral.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"GlobalSettingsGeneral.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
             return true;

@@ -18,10 +18,10 @@ namespace EvdeNix
     internal sealed partial class GlobalSettingsView : Page
     {
         /// <summary>
-        /// Evaluated once per type load, so changes to JalleRa.TraceLevels_ made later do not affect
+        /// Evaluated once per type load, so changes to Logger.TraceLevels_ made later do not affect
         /// tracing here.
         /// </summary>
-        private static readonly bool TraceActive = (JalleRa.TraceLevels_ & JalleRa.ETraceLevel.ETrace2) != JalleRa.ETraceLevel.ETraceNone;
+        private static readonly bool TraceActive = (Logger.TraceLevels_ & Logger.ETraceLevel.ETrace2) != Logger.ETraceLevel.ETraceNone;
         
         internal GlobalSettingsView()
         {
@@ -64,7 +64,7 @@ namespace EvdeNix
         /// </summary>
         internal bool ProcessEvent(CWCtrJEvent event_I)
         {
-            if (event_I.ParentAlias == null) { JalleRa.Error(TraceActive, "ProfileView.ProcessEvent - ERROR - ParentAlias is null!"); return false; }
+            if (event_I.ParentAlias == null) { Logger.Error(TraceActive, "ProfileView.ProcessEvent - ERROR - ParentAlias is null!"); return false; }
             // Aliases outside the fixed set in IsMyEvent are dropped without a warning.
             // "@globalsettingslandingpage" passes this check but reaches the default warning
             // below.
@@ -82,7 +82,7 @@ namespace EvdeNix
                 case "@backupandrestorebutton":
                     return ProcessButtonEvent(event_I);
 
-                default: JalleRa.Warning(TraceActive, "GlobalSettingsView.ProcesEvent - Unhandled event"); return false;
+                default: Logger.Warning(TraceActive, "GlobalSettingsView.ProcesEvent - Unhandled event"); return false;
             }
         }
 
@@ -109,7 +109,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             return true;
 
-                        default:  JalleRa.Warning(TraceActive, "GlobalSettingsView.ProcessTabEvent - Unhandled Event"); break;
+                        default:  Logger.Warning(TraceActive, "GlobalSettingsView.ProcessTabEvent - Unhandled Event"); break;
 
                     }
                     break;
@@ -132,7 +132,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             return true;
 
-                        default: JalleRa.Warning(TraceActive, "GlobalSettingsBackupRestore.ProcessTabEvent - Unhandled Event"); break;
+                        default: Logger.Warning(TraceActive, "GlobalSettingsBackupRestore.ProcessTabEvent - Unhandled Event"); break;
 
                     }
                     break;
@@ -151,7 +151,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             return true;
 
-                        default: JalleRa.Warning(TraceActive, "GlobalSettingsBackupRestore.ProcessTabEvent - Unhandled Event"); break;
+                        default: Logger.Warning(TraceActive, "GlobalSettingsBackupRestore.ProcessTabEvent - Unhandled Event"); break;
 
                     }
                     break;
@@ -180,7 +180,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             return true;
 
-                        default: JalleRa.Warning(TraceActive, "GlobalSettingsView.ProcessButtonEvent - Unhandled Event"); break;
+                        default: Logger.Warning(TraceActive, "GlobalSettingsView.ProcessButtonEvent - Unhandled Event"); break;
                     }
                     break;
 
@@ -202,7 +202,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             return true;
 
-                        default: JalleRa.Warning(TraceActive, "GlobalSettingsView.ProcessButtonEvent - Unhandled Event"); break;
+                        default: Logger.Warning(TraceActive, "GlobalSettingsView.ProcessButtonEvent - Unhandled Event"); break;
                     }
                     break;
                 case "@backupandrestorebutton":
@@ -218,7 +218,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             return true;
 
-                        default: JalleRa.Warning(TraceActive, "GlobalSettingsView.ProcessButtonEvent - Unhandled Event"); break;
+                        default: Logger.Warning(TraceActive, "GlobalSettingsView.ProcessButtonEvent - Unhandled Event"); break;
                     }
                     break;
             }

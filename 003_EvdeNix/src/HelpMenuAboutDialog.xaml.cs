@@ -14,7 +14,7 @@ namespace EvdeNix
     /// </summary>
     sealed partial class HelpMenuAboutDialog : ContentDialog
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(HelpMenuAboutDialog));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(HelpMenuAboutDialog));
 
         internal CAboutDialogData AboutData { get; } = new CAboutDialogData();
 
@@ -28,7 +28,7 @@ namespace EvdeNix
         {
             if (!event_I.TargetAlias.Equals("@aboutdialog"))
             {
-                JalleRa.Debug(TraceActive, $"HelpMenuAboutDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
+                Logger.Debug(TraceActive, $"HelpMenuAboutDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
                 return false;
             }
 
@@ -44,7 +44,7 @@ namespace EvdeNix
                     AboutData.Version = event_I.ItemDataString;
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "HelpMenuAboutDialog ProcessEvent: Unhandled");
+                    Logger.Warning(TraceActive, "HelpMenuAboutDialog ProcessEvent: Unhandled");
                     break;
             }
             return true;

@@ -11,7 +11,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class InstantStrokeline2Page : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(InstantStrokeline2Page));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(InstantStrokeline2Page));
 
         internal InstantStrokeline2Page()
         {
@@ -31,7 +31,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"InstantStrokeline2Page.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"InstantStrokeline2Page.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
             return true;
         }
     }

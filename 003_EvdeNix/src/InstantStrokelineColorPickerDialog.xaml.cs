@@ -15,7 +15,7 @@ namespace EvdeNix
     /// </summary>
     sealed partial class InstantStrokelineColorPickerDialog : ContentDialog
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(InstantStrokelineColorPickerDialog));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(InstantStrokelineColorPickerDialog));
 
         internal InstantStrokelineColorPickerDialog()
         {
@@ -26,7 +26,7 @@ namespace EvdeNix
         {
             if (!event_I.TargetAlias.Equals("@instantstrokelinecolorpickerdialog"))
             {
-                JalleRa.Debug(TraceActive, $"InstantStrokelineColorPickerDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
+                Logger.Debug(TraceActive, $"InstantStrokelineColorPickerDialog item event: {event_I.TargetAlias} -> {event_I.EventID}");
                 return false;
             }
 
@@ -42,7 +42,7 @@ namespace EvdeNix
                     LineColorPicker.Color = WCUtils.UInt32ToColor((uint)event_I.ItemDataNumber);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "InstantStrokelineColorPickerDialog ProcessEvent: Unhandled");
+                    Logger.Warning(TraceActive, "InstantStrokelineColorPickerDialog ProcessEvent: Unhandled");
                     break;
             }
             return true;

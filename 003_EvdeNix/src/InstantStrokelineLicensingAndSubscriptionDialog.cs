@@ -40,7 +40,7 @@ namespace EvdeNix
 			// The model shows and hides the dialog through its alias; every other alias gets false.
 			if (event_I.TargetAlias.Equals("@instantstrokelinelicensingandsubscriptiondialog"))
 			{
-				JalleRa.Debug(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog -> " + event_I.EventID);
+				Logger.Debug(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog -> " + event_I.EventID);
 				switch (event_I.EventID)
 				{
 					case EWEventID.EShow:
@@ -50,7 +50,7 @@ namespace EvdeNix
 						App.MainWin.HideContentDialog(this);
 						break;
 					default:
-						JalleRa.Warning(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog: Unhandled");
+						Logger.Warning(TraceActive, "InstantStrokelineLicensingAndSubscriptionDialog: Unhandled");
 						break;
 				}
 				return true;

@@ -19,7 +19,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class InstantStrokelinePage : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(InstantStrokelinePage));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(InstantStrokelinePage));
 
         private const string kPageAlias = "@instantstrokelinepage";
 
@@ -61,7 +61,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"InstantStrokelinePage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"InstantStrokelinePage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
 
             mUpdating = true;
             try
@@ -76,7 +76,7 @@ namespace EvdeNix
                         Update(event_I);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, $"InstantStrokelinePage.ProcessEvent - event not handled: {event_I.EventID}");
+                        Logger.Warning(TraceActive, $"InstantStrokelinePage.ProcessEvent - event not handled: {event_I.EventID}");
                         break;
                 }
             }
@@ -97,7 +97,7 @@ namespace EvdeNix
             if (targetAlias_I.Equals(kPageAlias))
                 Visibility = visibility_I;
             else if (!mElements.TryGetValue(targetAlias_I, out FrameworkElement element))
-                JalleRa.Warning(TraceActive, $"InstantStrokelinePage.ProcessEvent - no element for {targetAlias_I}");
+                Logger.Warning(TraceActive, $"InstantStrokelinePage.ProcessEvent - no element for {targetAlias_I}");
             else if (element == InstantStrokelinePageConnectionStatusDescription)
                 PageData.ConnectionStatusDescriptionVisibility = visibility_I;
             else
@@ -129,7 +129,7 @@ namespace EvdeNix
                 PageData.LineColorBrush = WCUtils.UInt32ToBrush(PageData.LineColor);
             }
             else
-                JalleRa.Warning(TraceActive, "InstantStrokelinePage.ProcessEvent - EUpdate not handled");
+                Logger.Warning(TraceActive, "InstantStrokelinePage.ProcessEvent - EUpdate not handled");
         }
 
         private void NotifyModel(EWEventID event_I, object sender_I, JsonObject data_I)

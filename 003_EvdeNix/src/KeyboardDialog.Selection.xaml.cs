@@ -20,12 +20,12 @@ namespace EvdeNix
         private void KeysInput_Paste(Object sender, TextControlPasteEventArgs e)
         {
             e.Handled = true;  // disable pasting. 
-            JalleRa.Debug(TraceActive,"keysInput_Paste");
+            Logger.Debug(TraceActive,"keysInput_Paste");
         }
 
         private void KeysInput_SelectionChanging(TextBox sender, TextBoxSelectionChangingEventArgs args)
         {
-            JalleRa.Debug(TraceActive,$"KeysInput_SelectionChanging {args.SelectionStart} {args.SelectionLength}" );
+            Logger.Debug(TraceActive,$"KeysInput_SelectionChanging {args.SelectionStart} {args.SelectionLength}" );
             // Save the requested range here because SelectionChanged carries no positions.
             _selStart = args.SelectionStart;
 	 	    _selLen = args.SelectionLength;
@@ -34,7 +34,7 @@ namespace EvdeNix
 
         private void KeysInput_SelectionChanged(Object sender, RoutedEventArgs e)
         { 
-            JalleRa.Debug(TraceActive,"KeysInput_SelectionChanged" );
+            Logger.Debug(TraceActive,"KeysInput_SelectionChanged" );
 
 	        if ( _selState.Equals(KeyboardDialog.ESelState.Changing) )
 	        {

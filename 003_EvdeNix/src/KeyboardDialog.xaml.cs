@@ -82,7 +82,7 @@ namespace EvdeNix
                     App.MainWin.HideContentDialog(this);
                     return true;
                 default:
-                    JalleRa.Warning(TraceActive,
+                    Logger.Warning(TraceActive,
                         $"KeyboardDialog.HandleDialogEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
                     return false;
             }
@@ -92,7 +92,7 @@ namespace EvdeNix
         {
             if (element_I == null)
             {
-                JalleRa.Error(TraceActive,
+                Logger.Error(TraceActive,
                     $"KeyboardDialog.HandleVisibility: null element {event_I.TargetAlias} - {event_I.EventID}, data: {event_I.Data}");
                 return false;
             }
@@ -118,7 +118,7 @@ namespace EvdeNix
         {
             if (control_I == null)
             {
-                JalleRa.Error(TraceActive,
+                Logger.Error(TraceActive,
                     $"KeyboardDialog.HandleVisibility: null control {event_I.TargetAlias} - {event_I.EventID}, data: {event_I.Data}");
                 return false;
             }
@@ -163,7 +163,7 @@ namespace EvdeNix
                 case "@keyboarddialogspecialkeydropdown":
                     return HandleDropdownEvent(event_I);
                 default:
-                    JalleRa.Error(TraceActive,
+                    Logger.Error(TraceActive,
                         $"KeyboardDialog.HandleItemEvent: Unhandled {event_I.TargetAlias}");
                     return false;
             }
@@ -175,7 +175,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive,
+            Logger.Warning(TraceActive,
                 $"KeyboardDialog.HandleDropdownEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -186,7 +186,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive,
+            Logger.Warning(TraceActive,
                 $"KeyboardDialog.HandleCancelEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -197,7 +197,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive,
+            Logger.Warning(TraceActive,
                 $"KeyboardDialog.HandleDeleteEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -208,7 +208,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive,
+            Logger.Warning(TraceActive,
                 $"KeyboardDialog.HandleClearEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -219,7 +219,7 @@ namespace EvdeNix
             {
                 return true;
             }
-            JalleRa.Warning(TraceActive,
+            Logger.Warning(TraceActive,
                 $"KeyboardDialog.HandleApplyEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -238,7 +238,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Error(TraceActive,
+            Logger.Error(TraceActive,
                 $"KeyboardDialog.HandleNameEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -264,7 +264,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Error(TraceActive,
+            Logger.Error(TraceActive,
                 $"KeyboardDialog.HandleIconEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -296,7 +296,7 @@ namespace EvdeNix
                 return true;
             }
 
-            JalleRa.Error(TraceActive,
+            Logger.Error(TraceActive,
                 $"KeyboardDialog.HandleKeystrokeEvent: Unhandled {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
@@ -312,7 +312,7 @@ namespace EvdeNix
         /// </summary>
         private void Apply_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "Apply_Click");
 
             if (App.MainWin != null)
@@ -352,7 +352,7 @@ namespace EvdeNix
 
         private void Cancel_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "Cancel_Click");
 
             SendEventToModel("@keyboarddialogcancelbutton", EWEventID.EClick, mDialogType, new JsonObject());
@@ -360,7 +360,7 @@ namespace EvdeNix
 
         private void Delete_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "Delete_Click");
 
             mKeyManager.DeleteKey();
@@ -373,7 +373,7 @@ namespace EvdeNix
 
         private void Clear_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "Clear_Click");
 
             // Clear also empties the name, unlike Delete, which removes only keystrokes.
@@ -388,7 +388,7 @@ namespace EvdeNix
 
         private void SpecialFlyoutItem_Click(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "SpecialFlyoutItem_Click");
 
             // Every tag, including unknown ones, ends with a resync so the overlay reflects a
@@ -462,7 +462,7 @@ namespace EvdeNix
                         mKeyManager.AddKey(new KeyStroke(new Modifiers(), VirtualKey.F24));
                         break;
                     default:
-                        JalleRa.Warning(TraceActive,
+                        Logger.Warning(TraceActive,
                             "SpecialFlyoutItem_Click unhandled");
                         break;
                 }
@@ -479,7 +479,7 @@ namespace EvdeNix
         /// </summary>
         private void SpecialFlyout_Closed(object sender, object e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "SpecialFlyout_Closed");
 
             KeysInput.Focus(FocusState.Programmatic);
@@ -494,7 +494,7 @@ namespace EvdeNix
             if (IconData.ContainsKey(iconKey))
             {
                 var iconValue = IconData.GetIconFilename(iconKey);
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     "Sending icon " + iconValue);
                 var jsonObj = new JsonObject
                 {
@@ -506,7 +506,7 @@ namespace EvdeNix
 
         private void ContentDialog_Loaded(object sender, RoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "ContentDialog_Loaded");
 
             UpdateDialogItemEnabled();
@@ -518,7 +518,7 @@ namespace EvdeNix
 
         private void ContentDialog_LosingFocus(UIElement sender, Microsoft.UI.Xaml.Input.LosingFocusEventArgs args)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "ContentDialog_LosingFocus");
 
             // While focus moves inside the app, any move to something other than KeysInput or
@@ -538,7 +538,7 @@ namespace EvdeNix
 
         private void NameInput_PreviewKeyDown(object sender, Microsoft.UI.Xaml.Input.KeyRoutedEventArgs e)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 "NameInput_PreviewKeyDown");
 
             // Escape cancels from the name field; the key is not marked handled.
@@ -555,7 +555,7 @@ namespace EvdeNix
             // capture handling.
             if (e.Key.Equals((VirtualKey)255))
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyDown {e.Key} is 255");
                 return;
             }
@@ -564,7 +564,7 @@ namespace EvdeNix
             // own, so Ctrl alone records nothing.
             if (mActiveModifiers.ProcessVirtualKey(e.Key, true))
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyDown {e.Key} modifier");
                 return;
             }
@@ -573,7 +573,7 @@ namespace EvdeNix
             var mapPair = KeystrokeHelper.KeyMapForVKey(e.Key);
             if (!mapPair.HasVKey)
             {
-                JalleRa.Warning(TraceActive,
+                Logger.Warning(TraceActive,
                     $"keysInput_PreviewKeyDown {e.Key} not in keylist");
                 return;
             }
@@ -581,7 +581,7 @@ namespace EvdeNix
             // This is a printable character and we're not in a special modifier mode
             if (mapPair.IsCharCode && !(mActiveModifiers.Control || mActiveModifiers.Alt))
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyDown {e.Key} waiting");
                 mCapState = EKeyCaptureState.WaitForChar;
                 // The queue keeps press order, so overlapping presses pair with key-ups first in,
@@ -594,7 +594,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyDown {e.Key} adding key");
                 mCapState = EKeyCaptureState.Idle;
                 // A pending "WindowsKey+" choice applies to this one key only: Windows is added to
@@ -623,7 +623,7 @@ namespace EvdeNix
 
         private void KeysInput_BeforeTextChanging(TextBox sender, TextBoxBeforeTextChangingEventArgs args)
         {
-            JalleRa.Debug(TraceActive,
+            Logger.Debug(TraceActive,
                 $"keysInput_BeforeTextChanging {args.NewText} {mCapState}");
 
             // Outside WaitForChar the change goes through, which lets the KeysInput.Text
@@ -652,14 +652,14 @@ namespace EvdeNix
         {
             if (e.Key.Equals((VirtualKey)255))
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyUp {e.Key} is 255");
                 return;
             }
 
             if (mActiveModifiers.ProcessVirtualKey(e.Key, false))
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyUp {e.Key} modifier");
                 return;
             }
@@ -668,7 +668,7 @@ namespace EvdeNix
             var mapPair = KeystrokeHelper.KeyMapForVKey(e.Key);
             if (!mapPair.HasVKey)
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyUp {e.Key} not in keylist");
                 return;
             }
@@ -676,7 +676,7 @@ namespace EvdeNix
             // This is a printable character and we're not in a special modifier mode
             if (mapPair.IsCharCode && mCapture.Count > 0 && !(mActiveModifiers.Control || mActiveModifiers.Alt))
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyUp {e.Key} adding key");
                 var pair = mCapture.Dequeue();
                 if (mWinKeyCapture)
@@ -698,7 +698,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Debug(TraceActive,
+                Logger.Debug(TraceActive,
                     $"keysInput_PreviewKeyUp {e.Key}");
                 e.Handled = true;
             }

@@ -331,7 +331,7 @@ public static class KeystrokeHelper
         }
 
         //Catch unhandled key
-        JalleRa.Error($"Unhandled vKey {vKey_I}");
+        Logger.Error($"Unhandled vKey {vKey_I}");
         // Unknown keys come back with VirtualKey.None and the enum name as both resource id and
         // entity, so HasVKey is false. Text then shows that name through the resource lookup,
         // wrapped in braces.
@@ -349,7 +349,7 @@ public static class KeystrokeHelper
                 return elem;
 
         //Catch unhandled key
-        JalleRa.Error($"Unhandled charcode {charCode_I}");
+        Logger.Error($"Unhandled charcode {charCode_I}");
         // The fallback keeps the character, so Text still shows it, but HasVKey is false.
         return KeyMapElement.Create(VirtualKey.None, charCode_I);
     }
@@ -360,7 +360,7 @@ public static class KeystrokeHelper
     {
         if (entityAmpersand.Equals(entity_I, StringComparison.CurrentCultureIgnoreCase))
         {
-            JalleRa.Error("Special case for &");
+            Logger.Error("Special case for &");
         }
 
         foreach (KeyMapElement elem in kKeyList)
@@ -373,7 +373,7 @@ public static class KeystrokeHelper
             }
         }
         //Catch unhandled key
-        JalleRa.Error("Unhandled entity " + entity_I);
+        Logger.Error("Unhandled entity " + entity_I);
         // Unknown entities keep their text, so saving and reloading them does not lose data, but
         // VKey is None.
         return KeyMapElement.Create(VirtualKey.None, string.Empty, entity_I);

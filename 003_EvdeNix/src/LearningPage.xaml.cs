@@ -35,7 +35,7 @@ namespace EvdeNix
             // any routing.
             if (dataHelper.ParentAlias == null)
             {
-                JalleRa.Error("LegacyDeviceLandingPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error("LegacyDeviceLandingPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -57,7 +57,7 @@ namespace EvdeNix
                     Visibility = Visibility.Collapsed;
                     break;
                 default:
-                    JalleRa.Warning($"LearningPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning($"LearningPage.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
 
@@ -96,7 +96,7 @@ namespace EvdeNix
             }
             catch (Exception ex)
             {
-                JalleRa.Error($"WebView_Loaded exception: {ex.Message}");
+                Logger.Error($"WebView_Loaded exception: {ex.Message}");
             }
         }
         private void WebView_WebMessageReceived(Microsoft.UI.Xaml.Controls.WebView2 sender, CoreWebView2WebMessageReceivedEventArgs args)

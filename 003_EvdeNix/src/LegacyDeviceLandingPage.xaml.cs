@@ -74,7 +74,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"LegacyDeviceLandingPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"LegacyDeviceLandingPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
 
             switch (event_I.EventID)
             {
@@ -96,13 +96,13 @@ namespace EvdeNix
                             TabletImage.Source = new BitmapImage(new Uri(CWinUIResourceManager.GetImageAssetPath($"Tablet_{(ushort)event_I.ItemDataNumber:X4}")));
                             break;
                         default:
-                            JalleRa.Warning(TraceActive, "LegacyDeviceLandingPage.ProcessEvent - EUpdate not handled");
+                            Logger.Warning(TraceActive, "LegacyDeviceLandingPage.ProcessEvent - EUpdate not handled");
                             return false;
                     }
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"LegacyDeviceLandingPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"LegacyDeviceLandingPage.ProcessEvent - event not handled: {event_I.EventID}");
                     return false;
             }
             return true;

@@ -146,7 +146,7 @@ namespace EvdeNix
             Type pageType = NavbarMgr.GetPageClassType(tag_I) ?? DevSidebarMgr.GetPageClassType(tag_I) ?? OssSidebarMgr.GetPageClassType(tag_I);
             if (pageType == null)
             {
-                JalleRa.Warning(TraceActive, $"MainWindow.NavigateToPage - no page for tag: {tag_I}");
+                Logger.Warning(TraceActive, $"MainWindow.NavigateToPage - no page for tag: {tag_I}");
                 return;
             }
 
@@ -182,7 +182,7 @@ namespace EvdeNix
             };
 
             if (string.IsNullOrEmpty(tag))
-                JalleRa.Warning(TraceActive, $"MainWindow.NotifyGoToNextPage - no page for {nextPage_I}");
+                Logger.Warning(TraceActive, $"MainWindow.NotifyGoToNextPage - no page for {nextPage_I}");
             else
                 NavigateToPage(tag);
         }
@@ -238,7 +238,7 @@ namespace EvdeNix
                     return;
                 }
             }
-            JalleRa.Warning(TraceActive, $"MainWindow.SetHelpMenuElementShowHide - no element for {alias_I}");
+            Logger.Warning(TraceActive, $"MainWindow.SetHelpMenuElementShowHide - no element for {alias_I}");
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace EvdeNix
                     return;
                 }
             }
-            JalleRa.Warning(TraceActive, $"MainWindow.SetSoMeElementShowHide - no element for {name_I}");
+            Logger.Warning(TraceActive, $"MainWindow.SetSoMeElementShowHide - no element for {name_I}");
         }
 
         private void NavbarView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
@@ -546,7 +546,7 @@ namespace EvdeNix
                 // SelectedEventIndex, not SelectedUIIndex, decides which workflow is reported as
                 // the clone source.
                 int selectedIndex = AppSettingsList.SelectedEventIndex.Value;
-                JalleRa.Error(selectedIndex < 0, "MainWindow.SetWorkflowForApp - bad clonedWorkflowID selectedIndex");
+                Logger.Error(selectedIndex < 0, "MainWindow.SetWorkflowForApp - bad clonedWorkflowID selectedIndex");
                 uint clonedWorkflowID =
                     (uint)(selectedIndex >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedIndex) : 0);
                 jitemData.SetNamedValue("ws_clonedworkflowid", JsonValue.CreateNumberValue(clonedWorkflowID));
@@ -556,7 +556,7 @@ namespace EvdeNix
                     0, "@wsworkflowlistsetsorkflowforapp", jobj));
             }
             else {
-                JalleRa.Error(true, "SetWorkflowForApp - bad parameter(s) detected");
+                Logger.Error(true, "SetWorkflowForApp - bad parameter(s) detected");
             }
         }
 
@@ -569,10 +569,10 @@ namespace EvdeNix
             // A negative UI index would break the ContentList[selIndx] lookups below, so it is
             // clamped to the first app and written back to the shared value.
             if (selIndx < 0) {
-                JalleRa.Warning(true, "SelectWorkflowForCurrentApp - negative SelectedIndex found; forcing to zero");
+                Logger.Warning(true, "SelectWorkflowForCurrentApp - negative SelectedIndex found; forcing to zero");
                 selIndx = AppSettingsList.SelectedUIIndex.Value = 0;
             }
-            JalleRa.Warning(true, $"SelectWorkflowForCurrentApp - selected appIndex: {selIndx}");
+            Logger.Warning(true, $"SelectWorkflowForCurrentApp - selected appIndex: {selIndx}");
             foreach (CAppSettingsBarEntry appEnt in AppSettingsList.ContentList) {
                 uint appID = appEnt.AppID;
                 // at this point, see if selected app matches the one that has the selected workflow;
@@ -594,12 +594,12 @@ namespace EvdeNix
                                 // Both category IDs must be valid before SelectedWorkflowID
                                 // changes; otherwise the selection is left untouched.
                                 if (ulong.MaxValue == parentCatID) {
-                                    JalleRa.Error(true,
+                                    Logger.Error(true,
                                         $"SelectWorkflowForCurrentApp selectedParentID is invalid from appID,workflowID:{appID},{workflowID_I}");
                                     return;
                                 }
                                 if (ulong.MaxValue == targetCatID) {
-                                    JalleRa.Error(true,
+                                    Logger.Error(true,
                                         $"SelectWorkflowForCurrentApp selectedTargetID is invalid from appID,workflowID:{appID},{workflowID_I}");
                                     return;
                                 }
@@ -670,7 +670,7 @@ namespace EvdeNix
                     {"ws_workflowitem_ID", JsonValue.CreateNumberValue(useWorkflowID)}
                 };
             JsonObject jobj = new JsonObject { { "item_data", jitemData } };
-            JalleRa.Debug(true, $"#### appID: {useAppID}, workflowID: {useWorkflowID}");
+            Logger.Debug(true, $"#### appID: {useAppID}, workflowID: {useWorkflowID}");
             CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@wsworkflowlist",
                 0, "@wsworkflowlist3dot", jobj));
         }
@@ -695,7 +695,7 @@ namespace EvdeNix
         private void WorkflowSendQHBNotify(int selectedWorkflowItemTag_I, EWEventID event_I) {
             // Only enter and exit hover events are sent on to the model.
             if ((EWEventID.EEnter != event_I) && (EWEventID.EExit != event_I)) {
-                JalleRa.Error(true, "Oops - bad event or tag value for WorkflowSendQHBNotify");
+                Logger.Error(true, "Oops - bad event or tag value for WorkflowSendQHBNotify");
                 return;
             }
 
@@ -728,14 +728,14 @@ namespace EvdeNix
                 }
             }
             // Reached only when no item in the selected app has this tag.
-            JalleRa.Error(true, "Oops - bad event or tag value for WorkflowSendQHBNotify");
+            Logger.Error(true, "Oops - bad event or tag value for WorkflowSendQHBNotify");
         }
 
         // launch 3-dot button popup here
         // create & show WorkflowMenuItemTip popup
         private void WorkflowThreeDotButton_Click(object sender, RoutedEventArgs e) {
             FrameworkElement fe = (FrameworkElement)sender;
-            JalleRa.Debug(true, $"WorkflowThreeDotButton_Click tag: {fe.Tag}");
+            Logger.Debug(true, $"WorkflowThreeDotButton_Click tag: {fe.Tag}");
             int curTag = Convert.ToInt32(fe.Tag.ToString());
             DeleteButton.Visibility = Visibility.Visible;
             // The same tag is parsed twice: as int for the hover bookkeeping and as uint to
@@ -758,7 +758,7 @@ namespace EvdeNix
                     }
                 }
             }
-            JalleRa.Error(true, "WorkflowThreeDotButton_Click - didn't match on menu entry for selected item");
+            Logger.Error(true, "WorkflowThreeDotButton_Click - didn't match on menu entry for selected item");
         }
 
         private void WorkflowDeleteButton_Click(object sender, RoutedEventArgs e) {
@@ -806,7 +806,7 @@ namespace EvdeNix
                 SelectWorkflowByUniqueID(parentCatID, targetCatID);
             }
             else {
-                JalleRa.Error(true,
+                Logger.Error(true,
                     $"WorkflowSelectButton_Click: Invalid appID {useAppID} or workflowID {useWorkflowID} - could not select workflow");
             }
         }

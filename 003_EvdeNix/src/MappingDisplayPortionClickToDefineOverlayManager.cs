@@ -28,7 +28,7 @@ namespace EvdeNix
             {
                 case "@mappingdisplayportionclicktodefineoverlay":
                     {
-                        JalleRa.Debug(TraceActive, $"DisplayAreaOverlay -> {event_I.EventID}");
+                        Logger.Debug(TraceActive, $"DisplayAreaOverlay -> {event_I.EventID}");
                         switch (event_I.EventID)
                         {
                             case EWEventID.EShow:
@@ -61,7 +61,7 @@ namespace EvdeNix
 
                             default:
                                 {
-                                    JalleRa.Warning(TraceActive, "DisplayAreaOverlay: Unhandled");
+                                    Logger.Warning(TraceActive, "DisplayAreaOverlay: Unhandled");
                                 }
                                 break;
                         }
@@ -72,7 +72,7 @@ namespace EvdeNix
                 // caught by the case above first.
                 case var _ when event_I.ParentAlias.Equals("@mappingdisplayportionclicktodefineoverlay"):
                     {
-                        JalleRa.Debug(TraceActive, $"DisplayAreaOverlay -> {event_I.EventID}");
+                        Logger.Debug(TraceActive, $"DisplayAreaOverlay -> {event_I.EventID}");
 
                         switch (event_I.EventID)
                         {
@@ -114,7 +114,7 @@ namespace EvdeNix
 
                             default:
                                 {
-                                    JalleRa.Warning(TraceActive, "DisplayAreaOverlay: Unhandled");
+                                    Logger.Warning(TraceActive, "DisplayAreaOverlay: Unhandled");
                                 }
                                 break;
                         }

@@ -92,7 +92,7 @@ namespace EvdeNix
             }
             else if (data.ParentAlias.Equals("@mappingdisplayportiondialog"))
             {
-                JalleRa.Debug(TraceActive,$"MappingDisplayPortionDialog -> {data.EventID}");
+                Logger.Debug(TraceActive,$"MappingDisplayPortionDialog -> {data.EventID}");
                 EWEventID eventID = data.EventID;
                 switch (eventID)
                 {
@@ -115,14 +115,14 @@ namespace EvdeNix
                                 UpdateDeviceReadouts(MappingObjectPortionData.UIMappedPortionRect);
                                 break;
                             default:
-                                JalleRa.Warning(TraceActive, "MappingDisplayPortionDialog: EUpdate Unhandled");
+                                Logger.Warning(TraceActive, "MappingDisplayPortionDialog: EUpdate Unhandled");
                                 break;
                         }
                         break;
                     case EWEventID.EAdd:
                     case EWEventID.ERemove:
                     default:
-                        JalleRa.Warning(TraceActive, "MappingDisplayPortionDialog: Unhandled");
+                        Logger.Warning(TraceActive, "MappingDisplayPortionDialog: Unhandled");
                         break;
                 }
                 return true;
@@ -167,7 +167,7 @@ namespace EvdeNix
         {
             if (CScreenCaptureHelper.DesktopRect.Width.Equals(0))
             {
-                JalleRa.Error(TraceActive, "UpdateTopImageLayout - DesktopRect width is zero!");
+                Logger.Error(TraceActive, "UpdateTopImageLayout - DesktopRect width is zero!");
                 return;
             }
             // get aspect 

@@ -29,7 +29,7 @@ namespace EvdeNix
         {
             if (event_I.TargetAlias.Equals("@mappingforceproportionsdialog"))
             {
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"DisplaySettingsMoreInfo -> {event_I.EventID}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"DisplaySettingsMoreInfo -> {event_I.EventID}");
 
                 switch (event_I.EventID)
                 {
@@ -42,7 +42,7 @@ namespace EvdeNix
                         break;
 
                     default:
-                        EvdeNix.Helpers.JalleRa.Warning(TraceActive, "DisplaySettingsMoreInfo: Unhandled");
+                        EvdeNix.Helpers.Logger.Warning(TraceActive, "DisplaySettingsMoreInfo: Unhandled");
                         break;
                 }
 

@@ -4,7 +4,7 @@ namespace EvdeNix
 {
     partial class MappingForceProportionsDialog
     {
-        private static readonly bool TraceActive = EvdeNix.Helpers.JalleRa.IsTraceActive(typeof(MappingForceProportionsDialog));
+        private static readonly bool TraceActive = EvdeNix.Helpers.Logger.IsTraceActive(typeof(MappingForceProportionsDialog));
 
         /// <summary>
         /// Bound by x:Bind in the dialog's Image sources; set once in the constructor after

@@ -36,9 +36,9 @@ namespace EvdeNix
     {
         /// <summary>
         /// Trace output is on only when the dialog's bit is set in the global debug mask; every
-        /// JalleRa call here passes this flag.
+        /// Logger call here passes this flag.
         /// </summary>
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(MappingSelectDisplayDialog));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(MappingSelectDisplayDialog));
         private CDisplayItemData mSelectedItem = null;
 
         /// <summary>
@@ -66,11 +66,11 @@ namespace EvdeNix
             // directly.
             if (dataHelper.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "MappingSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "MappingSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"MappingSelectDisplayDialog -> {event_I.EventID}");
+            Logger.Debug(TraceActive, $"MappingSelectDisplayDialog -> {event_I.EventID}");
 
             // Show and Hide target the dialog itself; EUpdate events arrive with the dialog as
             // parent and a child alias as target.
@@ -85,7 +85,7 @@ namespace EvdeNix
                         App.MainWin.HideContentDialog(this);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "MappingSelectDisplayDialog: Unhandled");
+                        Logger.Warning(TraceActive, "MappingSelectDisplayDialog: Unhandled");
                         break;
                 }
                 return true;
@@ -100,7 +100,7 @@ namespace EvdeNix
                         // does not recognise the target alias.
                         return UpdateElement(dataHelper);
                     default:
-                        JalleRa.Warning(TraceActive, "MappingSelectDisplayDialog: Unhandled");
+                        Logger.Warning(TraceActive, "MappingSelectDisplayDialog: Unhandled");
                         break;
                 }
                 return true;
@@ -171,11 +171,11 @@ namespace EvdeNix
                 string imgName = CScreenCaptureHelper.GetMonitorImagePath(mon);
                 string displayName = $"{CWinUIResourceManager.GetStringTranslation("Common_Display")} {Convert.ToString(monId)}";
 
-                JalleRa.Debug(TraceActive, $"Inserting {displayName}: {mon.monitor.Left}");
+                Logger.Debug(TraceActive, $"Inserting {displayName}: {mon.monitor.Left}");
                 // Each monitor is inserted at its sorted position among those already added, so
                 // the list ends ordered by left edge.
                 int listIndex = FindDisplayListIndex(mon, ref lastmonLeft);
-                JalleRa.Debug(TraceActive, $"Inserting {displayName}: {mon.monitor.Left} at idx: {listIndex}");
+                Logger.Debug(TraceActive, $"Inserting {displayName}: {mon.monitor.Left} at idx: {listIndex}");
                 DisplayItems.Insert(listIndex, new CDisplayItemData(imgName, "***", displayName, monId, mon));
 
                 prefixOffset++;
@@ -183,13 +183,13 @@ namespace EvdeNix
 
             if(TraceActive)
             {
-                JalleRa.Debug(TraceActive, "DisplayList:");
+                Logger.Debug(TraceActive, "DisplayList:");
                 List<CDisplayItemData> l = DisplayItems.ToList();
                 foreach (var di in l)
                 {
-                    JalleRa.Debug(TraceActive, $"  {di.DisplayNumber}, {di.MonInfo.monitor.Left}");
+                    Logger.Debug(TraceActive, $"  {di.DisplayNumber}, {di.MonInfo.monitor.Left}");
                 }
-                JalleRa.Debug(TraceActive, "Primary monitor is: " + ((MonitorInfo)CScreenCaptureHelper.GetPrimaryMonitor()).name);
+                Logger.Debug(TraceActive, "Primary monitor is: " + ((MonitorInfo)CScreenCaptureHelper.GetPrimaryMonitor()).name);
             }
            
 
@@ -253,7 +253,7 @@ namespace EvdeNix
                 // assigned.
                 if (moninfo_I.monitor.Left.Equals(itemmonLeft))
                 {
-                    JalleRa.Error(TraceActive, "Oops - have monitors with identical origins - that should never happen!");
+                    Logger.Error(TraceActive, "Oops - have monitors with identical origins - that should never happen!");
                 }
             }
             return listIdx;
@@ -270,7 +270,7 @@ namespace EvdeNix
         private void ApplyButton_Click(object sender, RoutedEventArgs e)
         {
             var result = new JsonObject();
-            JalleRa.Debug(TraceActive, $"selectedIndex: {DisplayItems.SelectedIndex}");
+            Logger.Debug(TraceActive, $"selectedIndex: {DisplayItems.SelectedIndex}");
 
             // Apply with no selection sends nothing and leaves the dialog open.
             if(DisplayItems.SelectedIndex >= 0 && DisplayItems.SelectedIndex < DisplayItems.Count)
@@ -292,7 +292,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Error(TraceActive, $"Bad DisplayItems.SelectedIndex: {DisplayItems.SelectedIndex}");
+                Logger.Error(TraceActive, $"Bad DisplayItems.SelectedIndex: {DisplayItems.SelectedIndex}");
             }
         }
         private void DisplayItemListBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -311,11 +311,11 @@ namespace EvdeNix
             {
                 selectedItem.ItemBorderBrush = (SolidColorBrush)Application.Current.Resources["WCNavbarSelectButtonBrush"];
                 mSelectedItem = selectedItem;
-                JalleRa.Debug(TraceActive, $"DisplayItemListBox_SelectionChanged: Selected item: {selectedItem.DisplayName}, SelectedIndex: {DisplayItems.SelectedIndex}");
+                Logger.Debug(TraceActive, $"DisplayItemListBox_SelectionChanged: Selected item: {selectedItem.DisplayName}, SelectedIndex: {DisplayItems.SelectedIndex}");
             }
             else
             {
-                JalleRa.Debug(TraceActive, "DisplayItemListBox_SelectionChanged: No item selected");
+                Logger.Debug(TraceActive, "DisplayItemListBox_SelectionChanged: No item selected");
             }
         }
         private void ContentDialog_Loading(FrameworkElement sender, object args)

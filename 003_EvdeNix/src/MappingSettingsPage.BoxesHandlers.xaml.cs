@@ -101,8 +101,8 @@ internal sealed partial class MappingSettingsPage : Page
         var deviceImageOffset = new Point((MappingSettingsPageData.CanvasSize.Width - mDeviceImageWidth) / 2, mBottomScreenImageYOffset);
         MappingSettingsPageData.DeviceImageRect = new Rect(deviceImageOffset, new Size(mDeviceImageWidth, mDeviceImageHeight));
         
-        JalleRa.Info(TraceActive, $"Image dimensions: {imageDimensions.Width},{imageDimensions.Height}"); 
-        JalleRa.Info(TraceActive, $"Image dimensions (scaled: {mDeviceImageWidth},{mDeviceImageHeight}");
+        Logger.Info(TraceActive, $"Image dimensions: {imageDimensions.Width},{imageDimensions.Height}"); 
+        Logger.Info(TraceActive, $"Image dimensions (scaled: {mDeviceImageWidth},{mDeviceImageHeight}");
     }
 
     private void UpdateTopImageLayout()
@@ -111,7 +111,7 @@ internal sealed partial class MappingSettingsPage : Page
         // then be meaningless, so the top rectangle is left unchanged.
         if (CScreenCaptureHelper.DesktopRect.Width.Equals(0f))
         {
-            JalleRa.Error(TraceActive, "UpdateTopImageLayout - DesktopRect width is zero!");
+            Logger.Error(TraceActive, "UpdateTopImageLayout - DesktopRect width is zero!");
             return;
         }
         double desktopAspectRatio = CScreenCaptureHelper.DesktopRect.Width / CScreenCaptureHelper.DesktopRect.Height;
@@ -187,7 +187,7 @@ internal sealed partial class MappingSettingsPage : Page
             // instead of capturing an empty bitmap.
             if (captureRect.Width.Equals(0) || captureRect.Height.Equals(0))
             {
-                JalleRa.Error(TraceActive, "UpdateBBoxBottomImage - Oops - zero width or height");
+                Logger.Error(TraceActive, "UpdateBBoxBottomImage - Oops - zero width or height");
                 throw new Exception("UpdateBBoxBottomImage - Oops - zero width or height");
             }
             // When the top box covers exactly the whole captured desktop, the top bitmap is reused
@@ -207,7 +207,7 @@ internal sealed partial class MappingSettingsPage : Page
         // nothing.
         if (MappingSettingsPageData.BottomScreenBitmapImage == null)
         {
-            JalleRa.Error(TraceActive, "UpdateBBoxBottomImage - Oops - Null bitmap image");
+            Logger.Error(TraceActive, "UpdateBBoxBottomImage - Oops - Null bitmap image");
             throw new Exception("UpdateBBoxBottomImage - Oops - Null bitmap image");
         }
     }
@@ -432,7 +432,7 @@ internal sealed partial class MappingSettingsPage : Page
             case "@mappingwhichmonitorindex":
             case "@mappingmouseballistics":
                 // Only the listed targets are logged. Other aliases pass silently.
-                JalleRa.Info(TraceActive,$"[MAPPING] target:{dataHelper_I.TargetAlias}, data: {dataHelper_I.Data}");
+                Logger.Info(TraceActive,$"[MAPPING] target:{dataHelper_I.TargetAlias}, data: {dataHelper_I.Data}");
                 break;
             default:
                 break;

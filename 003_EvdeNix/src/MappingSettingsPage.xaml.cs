@@ -87,7 +87,7 @@ namespace EvdeNix
             // runs, so IsMyEvent never sees it.
             if (dataHelper.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "MappingSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "MappingSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
             // Returning false lets the caller offer the event to other pages.
@@ -96,7 +96,7 @@ namespace EvdeNix
                 return false; /// Event not for me.
             }
 
-            JalleRa.Debug(TraceActive, $"MappingSettingsPage - ProcessEvent: target: {dataHelper.TargetAlias}, event: {dataHelper.EventID}...");
+            Logger.Debug(TraceActive, $"MappingSettingsPage - ProcessEvent: target: {dataHelper.TargetAlias}, event: {dataHelper.EventID}...");
 
             switch (dataHelper.EventID)
             {
@@ -140,7 +140,7 @@ namespace EvdeNix
                         break;
                     }
                 default:
-                    JalleRa.Warning(TraceActive, $"MappingSettingsPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"MappingSettingsPage.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
             return false;
@@ -232,13 +232,13 @@ namespace EvdeNix
                         var devicerectX = dataHelper_I.ItemDataObject.GetNamedObject("x", null);
                         if (devicerectX == null)
                         {
-                            JalleRa.Warning(TraceActive, "x in data not found");
+                            Logger.Warning(TraceActive, "x in data not found");
                             break; /// Also required - full stop here!
                         }
                         var devicerectY = dataHelper_I.ItemDataObject.GetNamedObject("y", null);
                         if (devicerectY == null)
                         {
-                            JalleRa.Warning(TraceActive, "y in data not found");
+                            Logger.Warning(TraceActive, "y in data not found");
                             break; /// Also required - full stop here!
                         }
                         WCRange xAxis = new WCRange
@@ -348,12 +348,12 @@ namespace EvdeNix
                             }
                             else
                             {
-                                JalleRa.Warning(TraceActive, "Screen in data not found");
+                                Logger.Warning(TraceActive, "Screen in data not found");
                             }
                         }
                         else
                         {
-                            JalleRa.Warning(TraceActive, "Screen data not found");
+                            Logger.Warning(TraceActive, "Screen data not found");
                         }
                         if (dataHelper_I.ItemDataObject.ContainsKey("Tablet") && dataHelper_I.ItemDataObject["Tablet"].ValueType.Equals(JsonValueType.Object))
                         {
@@ -382,12 +382,12 @@ namespace EvdeNix
                             }
                             else
                             {
-                                JalleRa.Warning(TraceActive, "Tablet in data not found");
+                                Logger.Warning(TraceActive, "Tablet in data not found");
                             }
                         }
                         else
                         {
-                            JalleRa.Warning(TraceActive, "Tablet data not found");
+                            Logger.Warning(TraceActive, "Tablet data not found");
                         }
                         /// Connect InsetBBox from other BBoxes.
                         ConnectBoundingBoxes();

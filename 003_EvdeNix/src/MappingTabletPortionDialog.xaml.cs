@@ -58,7 +58,7 @@ namespace EvdeNix
             }
             if (dataHelper.TargetAlias.Equals("@mappingtabletportiondialog"))
             {
-                JalleRa.Debug(TraceActive, $"MappingTabletPortionDialog -> {dataHelper.EventID.ToString()}");
+                Logger.Debug(TraceActive, $"MappingTabletPortionDialog -> {dataHelper.EventID.ToString()}");
                 switch (dataHelper.EventID)
                 {
                     case EWEventID.EShow:
@@ -68,7 +68,7 @@ namespace EvdeNix
                         App.MainWin.HideContentDialog(this);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, $"MappingTabletPortionDialog: Unhandled");
+                        Logger.Warning(TraceActive, $"MappingTabletPortionDialog: Unhandled");
                         break;
                 }
                 // An event aimed at the dialog itself is claimed even when its ID is not handled.
@@ -78,7 +78,7 @@ namespace EvdeNix
             // matches.
             if (dataHelper.ParentAlias.Equals("@mappingtabletportiondialog"))
             {
-                JalleRa.Debug(TraceActive, $"MappingTabletPortionDialog -> {dataHelper.EventID.ToString()}");
+                Logger.Debug(TraceActive, $"MappingTabletPortionDialog -> {dataHelper.EventID.ToString()}");
                 switch (dataHelper.EventID)
                 {
                     case EWEventID.EUpdate:
@@ -181,7 +181,7 @@ namespace EvdeNix
                                 mImageResolutionRect = TabletImageBBox.DeviceBoxToImageBox(tabletRect, false);
                                 break;
                             default:
-                                JalleRa.Warning(TraceActive, $"MappingDisplayPortionDialog: EUpdate Unhandled");
+                                Logger.Warning(TraceActive, $"MappingDisplayPortionDialog: EUpdate Unhandled");
                                 break;
                         }
                         break;
@@ -197,7 +197,7 @@ namespace EvdeNix
                     case EWEventID.EHide:
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, $"MappingDisplayPortionDialog: Unhandled");
+                        Logger.Warning(TraceActive, $"MappingDisplayPortionDialog: Unhandled");
                         break;
                 }
                 return true;

@@ -39,7 +39,7 @@ namespace EvdeNix
         internal bool ProcessEvent(CWCtrJEvent event_I)
         {
             bool Result = true;
-            JalleRa.Debug(TraceActive, "DisplaySettingsMoreInfo -> " + event_I.EventID);
+            Logger.Debug(TraceActive, "DisplaySettingsMoreInfo -> " + event_I.EventID);
 
             switch (event_I.EventID)
             {
@@ -64,7 +64,7 @@ namespace EvdeNix
 
                 default:
                     {
-                        JalleRa.Warning(TraceActive, "DisplaySettingsMoreInfo: Unhandled");
+                        Logger.Warning(TraceActive, "DisplaySettingsMoreInfo: Unhandled");
                         Result = false;
                         break;
                     }
@@ -77,12 +77,12 @@ namespace EvdeNix
         {
             string senderName = ((Button)sender).Name;
 
-            JalleRa.Debug(TraceActive, "OnButton_Click: " + senderName);
+            Logger.Debug(TraceActive, "OnButton_Click: " + senderName);
 
             // check for the sender being a empty string
             if (String.IsNullOrEmpty(senderName))
             {
-                JalleRa.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
+                Logger.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
                 return;
             }
 

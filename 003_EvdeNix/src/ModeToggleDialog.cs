@@ -52,7 +52,7 @@ internal sealed partial class ModeToggleDialog : ContentDialog
                 }
             default:
                 {
-                    JalleRa.Warning(ModeToggleDialog.TraceActive, "ModeToggleDialog ProcessDialogEvent: Unhandled");
+                    Logger.Warning(ModeToggleDialog.TraceActive, "ModeToggleDialog ProcessDialogEvent: Unhandled");
                     break;
                 }
         }
@@ -77,7 +77,7 @@ internal sealed partial class ModeToggleDialog : ContentDialog
                 break;
             default:
                 {
-                    JalleRa.Warning(ModeToggleDialog.TraceActive, "ModeToggleDialog ProcessItemEvent: Unhandled");
+                    Logger.Warning(ModeToggleDialog.TraceActive, "ModeToggleDialog ProcessItemEvent: Unhandled");
                     break;
                 }
         }
@@ -121,7 +121,7 @@ internal sealed partial class ModeToggleDialog : ContentDialog
                 }
             default:
                 {
-                    JalleRa.Warning(ModeToggleDialog.TraceActive, "Unhandled");
+                    Logger.Warning(ModeToggleDialog.TraceActive, "Unhandled");
                     break;
                 }
         }

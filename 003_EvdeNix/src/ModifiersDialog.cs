@@ -41,7 +41,7 @@ internal sealed partial class ModifiersDialog
 
     private bool HandleDialogEvent(EventData.CWCtrJEvent event_I)
     {
-        Helpers.JalleRa.Debug(TraceActive, $"ModifiersDialog HandleDialogEvent: {event_I.EventID}");
+        Helpers.Logger.Debug(TraceActive, $"ModifiersDialog HandleDialogEvent: {event_I.EventID}");
         switch (event_I.EventID)
         {
             case EWEventID.EShow:
@@ -66,7 +66,7 @@ internal sealed partial class ModifiersDialog
                 break;
 
             default:
-                Helpers.JalleRa.Warning(TraceActive, "ModifiersDialog HandleDialogEvent: Unhandled");
+                Helpers.Logger.Warning(TraceActive, "ModifiersDialog HandleDialogEvent: Unhandled");
                 break;
         }
 
@@ -75,7 +75,7 @@ internal sealed partial class ModifiersDialog
 
     private bool HandleItemEvent(EventData.CWCtrJEvent event_I)
     {
-        Helpers.JalleRa.Debug(TraceActive, $"ModifiersDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+        Helpers.Logger.Debug(TraceActive, $"ModifiersDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
         switch (event_I.EventID)
         {
             case EWEventID.EUpdate:
@@ -89,7 +89,7 @@ internal sealed partial class ModifiersDialog
                 }
                 else
                 {
-                    Helpers.JalleRa.Error(TraceActive, "ERROR: string for elementID null OR it was a modifier meant for Mac systems");
+                    Helpers.Logger.Error(TraceActive, "ERROR: string for elementID null OR it was a modifier meant for Mac systems");
                 }
 
                 break;
@@ -99,7 +99,7 @@ internal sealed partial class ModifiersDialog
                 break;
 
             default:
-                Helpers.JalleRa.Warning(TraceActive, "ModifiersDialog HandleDialogEvent: Unhandled");
+                Helpers.Logger.Warning(TraceActive, "ModifiersDialog HandleDialogEvent: Unhandled");
                 break;
         }
 

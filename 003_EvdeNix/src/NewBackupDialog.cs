@@ -47,7 +47,7 @@ internal sealed partial class NewBackupDialog
 
             default:
 
-                JalleRa.Warning(TraceActive, "newbackupDialog HandleDialogEvent: Unhandled");
+                Logger.Warning(TraceActive, "newbackupDialog HandleDialogEvent: Unhandled");
                 break;
         }
 
@@ -56,7 +56,7 @@ internal sealed partial class NewBackupDialog
 
     private bool HandleItemEvent(EventData.CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"newbackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+        Logger.Debug(TraceActive, $"newbackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
         switch (event_I.TargetAlias)
         {
             // An OK click arriving from the model is forwarded back as an OK click with this
@@ -73,7 +73,7 @@ internal sealed partial class NewBackupDialog
 
                         default:
 
-                            JalleRa.Warning(TraceActive, "unhandled");
+                            Logger.Warning(TraceActive, "unhandled");
                             break;
                     }
                 }
@@ -88,14 +88,14 @@ internal sealed partial class NewBackupDialog
 
                         default:
 
-                            JalleRa.Warning(TraceActive, "unhandled");
+                            Logger.Warning(TraceActive, "unhandled");
                             break;
                     }
                 }
                 break;
             default:
 
-                JalleRa.Warning(TraceActive, "newbackupDialog HandleItemEvent: Unhandled");
+                Logger.Warning(TraceActive, "newbackupDialog HandleItemEvent: Unhandled");
                 break;
         }
         // Item handling always reports false, unlike dialog handling, which always reports true.

@@ -12,7 +12,7 @@ namespace EvdeNix;
 /// </summary>
 internal sealed partial class NewsDialog : ContentDialog
 {
-    private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(NewsDialog));
+    private static readonly bool TraceActive = Logger.IsTraceActive(typeof(NewsDialog));
 
     /// <summary>
     ///     The URL to display data from
@@ -51,7 +51,7 @@ internal sealed partial class NewsDialog : ContentDialog
 
     private bool HandleDialogEvent(CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"NewsDialog HandleDialogEvent: {event_I.EventID}");
+        Logger.Debug(TraceActive, $"NewsDialog HandleDialogEvent: {event_I.EventID}");
         switch (event_I.EventID)
         {
             case EWEventID.EShow:
@@ -62,7 +62,7 @@ internal sealed partial class NewsDialog : ContentDialog
                 break;
             case EWEventID.EUpdate:
             default:
-                JalleRa.Warning(TraceActive, "NewsDialog HandleDialogEvent: Unhandled");
+                Logger.Warning(TraceActive, "NewsDialog HandleDialogEvent: Unhandled");
                 break;
         }
 
@@ -71,7 +71,7 @@ internal sealed partial class NewsDialog : ContentDialog
 
     private bool HandleItemEvent(CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"NewsDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
+        Logger.Debug(TraceActive, $"NewsDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
         switch (event_I.EventID)
         {
             case EWEventID.EUpdate:
@@ -103,7 +103,7 @@ internal sealed partial class NewsDialog : ContentDialog
                 }
                 else
                 {
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                 }
 
                 break;
@@ -115,10 +115,10 @@ internal sealed partial class NewsDialog : ContentDialog
                     return true;
                 }
 
-                JalleRa.Warning(TraceActive, "Unhandled");
+                Logger.Warning(TraceActive, "Unhandled");
                 break;
             default:
-                JalleRa.Warning(TraceActive, "NewsDialog HandleDialogEvent: Unhandled");
+                Logger.Warning(TraceActive, "NewsDialog HandleDialogEvent: Unhandled");
                 break;
         }
 

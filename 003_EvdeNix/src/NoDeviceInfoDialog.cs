@@ -23,7 +23,7 @@ internal sealed partial class NoDeviceInfoDialog : ContentDialog
     /// Error logging from SetDialogText and supportButton_Click is written only when this switch is
     /// on.
     /// </summary>
-    private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(NoDeviceInfoDialog));
+    private static readonly bool TraceActive = Logger.IsTraceActive(typeof(NoDeviceInfoDialog));
 
     /// <summary>
     /// Items are keyed by ItemId and only the first item with a given ID is kept.
@@ -99,7 +99,7 @@ internal sealed partial class NoDeviceInfoDialog : ContentDialog
         catch (Exception e)
         {
             // Logged without checking the trace switch; the event then counts as not handled.
-            JalleRa.Error(true, e.Message);
+            Logger.Error(true, e.Message);
             return false;
         }
 
@@ -183,7 +183,7 @@ internal sealed partial class NoDeviceInfoDialog : ContentDialog
                     CWinUIResourceManager.GetStringTranslation("NoDeviceInfo_Download_Prompt");
                 break;
             default:
-                JalleRa.Error(TraceActive, $"ERROR - NoDeviceInfoDialog.SetDialogText - bad reason: {reason_I}");
+                Logger.Error(TraceActive, $"ERROR - NoDeviceInfoDialog.SetDialogText - bad reason: {reason_I}");
                 break;
         }
     }
@@ -227,7 +227,7 @@ internal sealed partial class NoDeviceInfoDialog : ContentDialog
         }
         else
         {
-            JalleRa.Error(TraceActive, "NoDevicePage: ERROR - cached button item not found");
+            Logger.Error(TraceActive, "NoDevicePage: ERROR - cached button item not found");
         }
     }
 

@@ -70,7 +70,7 @@ namespace EvdeNix
             }
             catch (Exception ex)
             {
-                EvdeNix.Helpers.JalleRa.Error(true, ex.Message);
+                EvdeNix.Helpers.Logger.Error(true, ex.Message);
                 return false;
             }
 
@@ -132,7 +132,7 @@ namespace EvdeNix
             }
             else
             {
-                EvdeNix.Helpers.JalleRa.Error(TraceActive, "NoDevicePage: ERROR - cached button item not found");
+                EvdeNix.Helpers.Logger.Error(TraceActive, "NoDevicePage: ERROR - cached button item not found");
             }
         }
 
@@ -170,12 +170,12 @@ namespace EvdeNix
             };
 
             await dialog.ShowAsync();
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, "just called dialog.ShowAsync()...");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, "just called dialog.ShowAsync()...");
         }
 
         private void Page_Loaded(object sender, RoutedEventArgs e)
         {
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, "NoDevicePage.Page_Loaded...");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, "NoDevicePage.Page_Loaded...");
 
             moreInfoButton.Focus(FocusState.Programmatic);
 
@@ -191,7 +191,7 @@ namespace EvdeNix
 
         private void Page_Unloaded(object sender, RoutedEventArgs e)
         {
-            EvdeNix.Helpers.JalleRa.Debug(TraceActive, "NoDevicePage.Page_Unloaded...");
+            EvdeNix.Helpers.Logger.Debug(TraceActive, "NoDevicePage.Page_Unloaded...");
         }
     }
 }

@@ -46,13 +46,13 @@ namespace EvdeNix
         }
         internal bool ProcessEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"OSDPage.ProcessEvent - parentAlias: {event_I.ParentAlias}, targetAlias: {event_I.TargetAlias}, eventID: {event_I.EventID}");
+            Logger.Debug(TraceActive, $"OSDPage.ProcessEvent - parentAlias: {event_I.ParentAlias}, targetAlias: {event_I.TargetAlias}, eventID: {event_I.EventID}");
             if (IsMyEvent(event_I) == false)
             {
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"OSDPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"OSDPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
 
             switch (event_I.EventID)
             {
@@ -66,15 +66,15 @@ namespace EvdeNix
                     }
                     else
                     {
-                        JalleRa.Warning(TraceActive, $"OSDPage.ProcessEvent - Unhandled: {event_I.EventID}: {event_I.TargetAlias}");
+                        Logger.Warning(TraceActive, $"OSDPage.ProcessEvent - Unhandled: {event_I.EventID}: {event_I.TargetAlias}");
                     }
                     break;
                 case EWEventID.EQuery:
                 case EWEventID.EEvaluate:
-                    JalleRa.Debug(TraceActive, $"OSDPage.ProcessEvent - Unhandled: {event_I.EventID}: {event_I.TargetAlias}");
+                    Logger.Debug(TraceActive, $"OSDPage.ProcessEvent - Unhandled: {event_I.EventID}: {event_I.TargetAlias}");
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"OSDPage.ProcessEvent - Unhandled: {event_I.EventID}: {event_I.TargetAlias}");
+                    Logger.Warning(TraceActive, $"OSDPage.ProcessEvent - Unhandled: {event_I.EventID}: {event_I.TargetAlias}");
                     break;
             }
 

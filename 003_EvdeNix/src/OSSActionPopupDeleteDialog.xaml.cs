@@ -81,7 +81,7 @@ namespace EvdeNix
             }
     		catch (Exception e)
     		{
-    			JalleRa.Error(true, e.Message);
+    			Logger.Error(true, e.Message);
                 return false;
             }
 
@@ -120,14 +120,14 @@ namespace EvdeNix
             UInt64 targetID = dataHelper_I.TargetID;
             string targetAlias = dataHelper_I.TargetAlias;
 
-            JalleRa.Debug(TraceActive, $"UpdateDialogData: parentID[{parentID}], targetID[{targetID}], targetAlias[{targetAlias}]");
+            Logger.Debug(TraceActive, $"UpdateDialogData: parentID[{parentID}], targetID[{targetID}], targetAlias[{targetAlias}]");
 
             // Iterate over a snapshot of the cache so the loop works on a fixed list of entries.
             var entryList = mCachedItemsList.ToList();
             foreach (var entry in entryList)
             {
                 CNavViewItem item = entry.Value;
-                JalleRa.Debug(TraceActive, $"UpdateDialogData: nvItem: parentID[{item.ItemParentId}], targetID[{item.ItemId}], targetAlias[{item.ItemAlias}]");
+                Logger.Debug(TraceActive, $"UpdateDialogData: nvItem: parentID[{item.ItemParentId}], targetID[{item.ItemId}], targetAlias[{item.ItemAlias}]");
 
                 // An item matches only when its parent, ID and alias all equal the event's values.
                 // The first match sets the prompt and ends the search.
@@ -141,14 +141,14 @@ namespace EvdeNix
                         // panel name, so the dialog text names the panel being deleted. If the
                         // placeholder is absent, the prompt is shown unchanged.
                         DialogData.DialogPrompt = DialogData.DialogPrompt.Replace("%s", panelName);
-                        JalleRa.Debug(TraceActive, $"UpdateDialogData:matched, panelName: {panelName}, DialogPrompt: {DialogData.DialogPrompt}");
+                        Logger.Debug(TraceActive, $"UpdateDialogData:matched, panelName: {panelName}, DialogPrompt: {DialogData.DialogPrompt}");
                         return;
                     }
                 }
             }
             // With no match, the prompt keeps its previous text, so the dialog may show a stale or
             // empty message.
-            JalleRa.Warning(TraceActive, "UpdateDialogData: no match found");
+            Logger.Warning(TraceActive, "UpdateDialogData: no match found");
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace EvdeNix
 			}
 			catch (Exception ex)
 			{
-				JalleRa.Error(true, ex.Message);
+				Logger.Error(true, ex.Message);
 				return false;
 			}
 
@@ -191,7 +191,7 @@ namespace EvdeNix
 		private void RenameTextBox_TextChanged(object sender, TextChangedEventArgs e)
 		{
 			var newName = RenameTextBox.Text;
-			JalleRa.Debug(TraceActive, "OSSActionPopupRenameDialog.RenameTextBox_TextChanged: newName: " + newName);
+			Logger.Debug(TraceActive, "OSSActionPopupRenameDialog.RenameTextBox_TextChanged: newName: " + newName);
 
 			// The first change after opening is the name loaded by the Opened handler, when that
 			// load changed the text.

@@ -92,7 +92,7 @@ namespace EvdeNix
 
             this.InitializeComponent();
 
-            JalleRa.Debug(TraceActive, "OSSGridPanelDefinitionPage.Initialize...");
+            Logger.Debug(TraceActive, "OSSGridPanelDefinitionPage.Initialize...");
             CWinUIElementController.AddPage("OSSGridPanelDefinitionPage", this);
 
             mInitializing = false;
@@ -157,7 +157,7 @@ namespace EvdeNix
             COSSKeypadButtonData btnData = GetButtonData(dataHelper_I.ParentAlias);
             if (btnData == null)
             {
-                JalleRa.Warning(TraceActive, $"OSSGridPanelDefinitionPage.UpdateButtonData - no key for {dataHelper_I.ParentAlias}");
+                Logger.Warning(TraceActive, $"OSSGridPanelDefinitionPage.UpdateButtonData - no key for {dataHelper_I.ParentAlias}");
                 return;
             }
 
@@ -222,7 +222,7 @@ namespace EvdeNix
                 btnData = GetButtonData("@" + mHoverButtonName);
             }
 
-            JalleRa.Debug(TracePopover, $"POPOVER>>> ShowHidePopover: {show_I}, key: {mHoverButtonName}");
+            Logger.Debug(TracePopover, $"POPOVER>>> ShowHidePopover: {show_I}, key: {mHoverButtonName}");
             if (hoverButton != null && btnData != null)
             {
                 KeyTip.Target = hoverButton;

@@ -128,12 +128,12 @@ namespace EvdeNix
         /// </summary>
         private void UpdateButtonLayout(EGridPanelLayout layout_I)
         {
-            JalleRa.Debug(TraceActive, $"OSSGridPanelDefinitionPage.UpdateButtonLayout - layout: {layout_I}");
+            Logger.Debug(TraceActive, $"OSSGridPanelDefinitionPage.UpdateButtonLayout - layout: {layout_I}");
             // Values outside 0 to 9 are logged and ignored, so the current layout and its
             // highlighted icon stay as they are.
             if ((int)layout_I < 0 || (int)layout_I >= 10)
             {
-                JalleRa.Error(TraceActive, $"OSSGridPanelDefinitionPage.UpdateButtonLayout - bad layout: {layout_I}");
+                Logger.Error(TraceActive, $"OSSGridPanelDefinitionPage.UpdateButtonLayout - bad layout: {layout_I}");
                 return;
             }
             // The popover is hidden before buttons move, so it is not left showing against a
@@ -380,7 +380,7 @@ namespace EvdeNix
             }
             // A missing name is logged and nothing else happens; the layout still completes with
             // that key hidden.
-            JalleRa.Warning(TraceActive,"oops - couldn't layout button " + btnData_I.ButtonName);
+            Logger.Warning(TraceActive,"oops - couldn't layout button " + btnData_I.ButtonName);
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace EvdeNix
             
             if (data_L.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -437,7 +437,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent: [ITEM] parentAlias: {data_L.ParentAlias}, targetAlias: {data_L.TargetAlias}, eventID: {data_L.EventID}");
+            Logger.Debug(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent: [ITEM] parentAlias: {data_L.ParentAlias}, targetAlias: {data_L.TargetAlias}, eventID: {data_L.EventID}");
 
             switch (data_L.EventID)
             {
@@ -497,7 +497,7 @@ namespace EvdeNix
                                 }
                             case "@osscontrolbasicname":
                             {
-                                JalleRa.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EUpdate: @osscontrolrepeatenabled");
+                                Logger.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EUpdate: @osscontrolrepeatenabled");
 
                                 UpdateButtonData(data_L);
                                 UpdateButtonDisplayProps(data_L);
@@ -513,7 +513,7 @@ namespace EvdeNix
                             case "@osscontrolisrepeatable":
                             case "@osscontrolrepeatenabled":
                             {
-                                JalleRa.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EUpdate: @osscontrolrepeatenabled");
+                                Logger.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EUpdate: @osscontrolrepeatenabled");
 
                                 UpdateKeyTipData(data_L);
 
@@ -552,7 +552,7 @@ namespace EvdeNix
 
                             default:
                                 {
-                                    JalleRa.Warning(TraceActive, "OSSGridPanelDefinitionPage.ProcessEvent - not handled unknown TargetAlias: " + data_L.TargetAlias);
+                                    Logger.Warning(TraceActive, "OSSGridPanelDefinitionPage.ProcessEvent - not handled unknown TargetAlias: " + data_L.TargetAlias);
                                     break;
                                 }
                         }
@@ -575,7 +575,7 @@ namespace EvdeNix
                         {
                             case "@osscontrolpopover":
                                 {
-                                    JalleRa.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EShow: @osscontrolpopover");
+                                    Logger.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EShow: @osscontrolpopover");
                                     mShowPopover = true;
                                     break;
                                 }
@@ -594,7 +594,7 @@ namespace EvdeNix
                         {
                             case "@osscontrolpopover":
                                 {
-                                    JalleRa.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EHide: @osscontrolpopover");
+                                    Logger.Debug(TracePopover, "POPOVER>>> OSSGridPanelDefinitionPage.ProcessEvent: EHide: @osscontrolpopover");
                                     mShowPopover = false;
                                     break;
                                 }
@@ -613,7 +613,7 @@ namespace EvdeNix
                     }
                 default:
                     {
-                        JalleRa.Warning(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent - event not handled: {data_L.EventID}");
+                        Logger.Warning(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent - event not handled: {data_L.EventID}");
                         break;
                     }
             }

@@ -263,7 +263,7 @@ namespace EvdeNix
             }
             // The scale of Button1Data is reset to 1 on every resize, whatever the chosen state.
             Button1Data.ScaleVector = new System.Numerics.Vector3(1.0f, 1.0f, 1.0f);
-            JalleRa.Debug(TraceActive, $"!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!! MappingSettingsPage - SizeChange: X: {height}, !!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!11");
+            Logger.Debug(TraceActive, $"!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!! MappingSettingsPage - SizeChange: X: {height}, !!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!!11");
 
         }
     }

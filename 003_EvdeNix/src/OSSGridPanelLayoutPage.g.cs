@@ -75,7 +75,7 @@ namespace EvdeNix
         internal OSSGridPanelLayoutPage()
         {
             InitializeComponent();
-            JalleRa.Debug(TraceActive, "OSSGridPanelLayoutPage.Initialize...");
+            Logger.Debug(TraceActive, "OSSGridPanelLayoutPage.Initialize...");
             CWinUIElementController.AddPage("OSSGridPanelLayoutPage", this);
             SetPageData();
         }
@@ -85,7 +85,7 @@ namespace EvdeNix
             CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
             if (dataHelper.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "OSSGridPanelDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "OSSGridPanelDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
             if (!IsMyEvent(dataHelper))
@@ -96,26 +96,26 @@ namespace EvdeNix
             {
                 mCachedDH = dataHelper;
             }
-            JalleRa.Debug(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent - parentAlias: {dataHelper.ParentAlias}, targetAlias: {dataHelper.TargetAlias}, eventID: {dataHelper.EventID}");
+            Logger.Debug(TraceActive, $"OSSGridPanelDefinitionPage.ProcessEvent - parentAlias: {dataHelper.ParentAlias}, targetAlias: {dataHelper.TargetAlias}, eventID: {dataHelper.EventID}");
             if (dataHelper.EventID == EWEventID.EUpdate)
             {
                 switch (dataHelper.TargetAlias)
                 {
                     case "@ossgridpanellayoutshortcutname":
                         ShortcutName.Name = CWinUIResourceManager.TranslateSpecialText(dataHelper.ItemDataString);
-                        JalleRa.Debug(TraceActive, "OSSGridPanelLayoutPage.ProcessEvent: name: " + ShortcutName.Name);
+                        Logger.Debug(TraceActive, "OSSGridPanelLayoutPage.ProcessEvent: name: " + ShortcutName.Name);
                         break;
                     case "@ossgridpanellayoutradiobutton":
                         SelectedButtonName = SelectLayoutButtonByType((EOSPanelLayoutType)(int)dataHelper.ItemDataNumber);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "OSSGridPanelLayoutPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
+                        Logger.Warning(TraceActive, "OSSGridPanelLayoutPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
                         break;
                 }
             }
             else
             {
-                JalleRa.Warning(TraceActive, $"OSSGridPanelLayoutPage.ProcessEvent - not handled unknown event: {dataHelper.EventID}");
+                Logger.Warning(TraceActive, $"OSSGridPanelLayoutPage.ProcessEvent - not handled unknown event: {dataHelper.EventID}");
             }
             return true;
         }
@@ -243,7 +243,7 @@ namespace EvdeNix
                     GridPanel7x4KeyLayoutPageData.HighlightVisibility = Visibility.Visible;
                     return "GridPanel7x4Button";
                 default:
-                    JalleRa.Error(TraceActive, $"OSSGridPanelLayoutPage.SelectLayoutButtonByType - ERROR: unknown layout: {layoutType_I}");
+                    Logger.Error(TraceActive, $"OSSGridPanelLayoutPage.SelectLayoutButtonByType - ERROR: unknown layout: {layoutType_I}");
                     return string.Empty;
             }
         }

@@ -188,7 +188,7 @@ namespace EvdeNix
             }
             catch (Exception ex)
             {
-                JalleRa.Error(true, ex.Message);
+                Logger.Error(true, ex.Message);
                 return false;
             }
 
@@ -283,7 +283,7 @@ namespace EvdeNix
                 // Case order has no effect, so this default only applies to names that no case
                 // lists.
                 default:
-                    JalleRa.Warning(TraceActive, "OnLandingPageButton_Click: bad button name: " + src);
+                    Logger.Warning(TraceActive, "OnLandingPageButton_Click: bad button name: " + src);
                     break;
                 case "EduVideoShowHideButton":
                     // The video is not toggled here; its visibility changes only when EExpand or

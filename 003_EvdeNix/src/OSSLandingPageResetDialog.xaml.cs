@@ -97,7 +97,7 @@ namespace EvdeNix
             {
                 // Any failure while handling an event is logged and reported as not handled, and
                 // the exception does not propagate to the caller.
-                EvdeNix.Helpers.JalleRa.Error(true, exception.Message);
+                EvdeNix.Helpers.Logger.Error(true, exception.Message);
                 return false;
             }
 

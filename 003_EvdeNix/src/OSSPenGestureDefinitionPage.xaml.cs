@@ -25,7 +25,7 @@ namespace EvdeNix
         {
             public CJEventDataHelper(CWCtrJEvent event_I) : base(event_I) { }
         }
-        private static readonly bool TraceActive = JalleRa.AppGetTraceActiveState();
+        private static readonly bool TraceActive = Logger.AppGetTraceActiveState();
 
         /// <summary>
         /// Set while a model update writes the speed, so the slider's ValueChanged handler does not
@@ -47,7 +47,7 @@ namespace EvdeNix
         {
             this.InitializeComponent();
 
-            JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.Initialize...");
+            Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.Initialize...");
 
             // Registered after InitializeComponent so that model events reaching ProcessEvent find
             // the bound controls already created.
@@ -64,7 +64,7 @@ namespace EvdeNix
         {
             if (!mCachedItemsList.ContainsKey(key_I))
             {
-                JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.AddCachedItem - adding cached event for key: {key_I}");
+                Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.AddCachedItem - adding cached event for key: {key_I}");
                 mCachedItemsList.Add(key_I, event_I);
             }
         }
@@ -100,7 +100,7 @@ namespace EvdeNix
 
             if (dataHelper.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -124,7 +124,7 @@ namespace EvdeNix
                             case ("@osspengesturereadonlyspeed"):
                                 {
                                     int sliderIdx = (int)(dataHelper.ItemDataNumber);
-                                    JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent PenGestureName: {ReadOnlyPenGestureData.PenGestureName}, mCurrentName: {mCurrentName} "
+                                    Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent PenGestureName: {ReadOnlyPenGestureData.PenGestureName}, mCurrentName: {mCurrentName} "
                                                                         + $"PenGestureSpeed: {ReadOnlyPenGestureData.PenGestureSpeed}, sliderIdx: {sliderIdx}");
                                     // mCurrentName holds the untranslated key while PenGestureName
                                     // holds the translated text, so the key is translated before
@@ -135,7 +135,7 @@ namespace EvdeNix
                                         // setting it raises ValueChanged; mBusy stops that from
                                         // being sent back as a new ESet.
                                         mBusy = true;
-                                        JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent setting PenGestureSpeed: {sliderIdx}");
+                                        Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent setting PenGestureSpeed: {sliderIdx}");
                                         ReadOnlyPenGestureData.PenGestureSpeed = sliderIdx;
                                         // Keeps mBusy set for a short time before it is cleared.
                                         Thread.Sleep(10);
@@ -148,7 +148,7 @@ namespace EvdeNix
                                     // The raw name is kept for the speed check above, and only the
                                     // translated text is shown.
                                     mCurrentName = dataHelper.ItemDataString;
-                                    JalleRa.Debug(TraceActive, "OSSPenGestureDefinitionPage.ProcessEvent setting PenGestureName: " + mCurrentName);
+                                    Logger.Debug(TraceActive, "OSSPenGestureDefinitionPage.ProcessEvent setting PenGestureName: " + mCurrentName);
                                     ReadOnlyPenGestureData.PenGestureName = CWinUIResourceManager.GetStringTranslation(mCurrentName);
 
                                     break;
@@ -158,13 +158,13 @@ namespace EvdeNix
                                     // The number is read as an integer layout type; values other
                                     // than PGMulti or PGUni leave the current image as it is.
                                     EOSPanelLayoutType layoutType = (EOSPanelLayoutType)(int)dataHelper.ItemDataNumber;
-                                    JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent setting layoutType: {layoutType}");
+                                    Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent setting layoutType: {layoutType}");
                                     SetLayoutIcon(layoutType);
                                     break;
                                 }
                             default:
                                 {
-                                    JalleRa.Warning(TraceActive, "OSSPenGestureDefinitionPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
+                                    Logger.Warning(TraceActive, "OSSPenGestureDefinitionPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
                                     break;
                                 }
                         }
@@ -179,7 +179,7 @@ namespace EvdeNix
                     }
                 default:
                     {
-                        JalleRa.Warning(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent - event not handled: {dataHelper.EventID}");
+                        Logger.Warning(TraceActive, $"OSSPenGestureDefinitionPage.ProcessEvent - event not handled: {dataHelper.EventID}");
                         break;
                     }
             }
@@ -187,7 +187,7 @@ namespace EvdeNix
         }
         private void SetLayoutIcon(EOSPanelLayoutType layoutType_I)
         {
-            JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.SetLayoutIcon - layoutType: {layoutType_I}");
+            Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.SetLayoutIcon - layoutType: {layoutType_I}");
             switch (layoutType_I)
             {
                 case EOSPanelLayoutType.EOSPanelLayout_PGMulti:
@@ -202,7 +202,7 @@ namespace EvdeNix
                     }
                 default:
                     {
-                        JalleRa.Warning(TraceActive, $"OSSPenGestureDefinitionPage.SetLayoutIcon - WARNING: unhandled layout type: {layoutType_I}");
+                        Logger.Warning(TraceActive, $"OSSPenGestureDefinitionPage.SetLayoutIcon - WARNING: unhandled layout type: {layoutType_I}");
                         break;
                     }
             }
@@ -219,7 +219,7 @@ namespace EvdeNix
                 return;
             }
             int sliderVal = (int)(sender as Microsoft.UI.Xaml.Controls.Slider).Value;
-            JalleRa.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ossSpeedSlider_ValueChanged sending sliderVal: {sliderVal}");
+            Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ossSpeedSlider_ValueChanged sending sliderVal: {sliderVal}");
             var data = new JsonObject();
             data.SetNamedValue("item_data", JsonValue.CreateNumberValue(sliderVal));
             ModelEventDelegate.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@osspengesturereadonlydefinition", 0, "@osspengesturereadonlyspeed", data));

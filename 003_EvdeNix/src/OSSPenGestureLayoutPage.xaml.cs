@@ -57,7 +57,7 @@ namespace EvdeNix
         {
             SetPageData();
             InitializeComponent();
-            JalleRa.Debug(TraceActive, "OSSPenGestureLayoutPage.Initialize...");
+            Logger.Debug(TraceActive, "OSSPenGestureLayoutPage.Initialize...");
             CWinUIElementController.AddPage("OSSPenGestureLayoutPage", this);
         }
 
@@ -83,7 +83,7 @@ namespace EvdeNix
                         SelectedButtonName = SelectLayoutButtonByType((EOSPanelLayoutType)(int)dataHelper.ItemDataNumber);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "OSSPenGestureLayoutPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
+                        Logger.Warning(TraceActive, "OSSPenGestureLayoutPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
                         break;
                 }
             }
@@ -145,7 +145,7 @@ namespace EvdeNix
                     SelectLayoutButtonByName("PenGestureVerticalButton");
                     return "PenGestureVerticalButton";
                 default:
-                    JalleRa.Error(TraceActive, $"OSSPenGestureLayoutPage.SelectLayoutButtonByType - ERROR: unknown layout: {layoutType_I}");
+                    Logger.Error(TraceActive, $"OSSPenGestureLayoutPage.SelectLayoutButtonByType - ERROR: unknown layout: {layoutType_I}");
                     return string.Empty;
             }
         }

@@ -41,7 +41,7 @@ namespace EvdeNix
         internal OSSRadialMenuDefinitionPage()
         {
             this.InitializeComponent();
-            JalleRa.Debug(TraceActive, "OSSRadialMenuDefinitionPage.Initialize...");
+            Logger.Debug(TraceActive, "OSSRadialMenuDefinitionPage.Initialize...");
             CWinUIElementController.AddPage("OSSRadialMenuDefinitionPage", this);
             App.MainWin.RadialPage = this;
             mInitializing = false;
@@ -126,7 +126,7 @@ namespace EvdeNix
                             break;
                         }
                         default:
-                            JalleRa.Warning(TraceActive, "OSSRadialMenuDefinitionPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
+                            Logger.Warning(TraceActive, "OSSRadialMenuDefinitionPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
                             break;
                     }
                     mInitializing = false;
@@ -139,7 +139,7 @@ namespace EvdeNix
                     }
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"OSSRadialMenuDefinitionPage.ProcessEvent - event not handled: {dataHelper.EventID}");
+                    Logger.Warning(TraceActive, $"OSSRadialMenuDefinitionPage.ProcessEvent - event not handled: {dataHelper.EventID}");
                     break;
             }
             return true;

@@ -50,7 +50,7 @@ namespace EvdeNix
             span[1] = "@ossradialmenulayoutapplybutton";
             mExpectedAliasList = expectedAliasList;
             InitializeComponent();
-            JalleRa.Debug(TraceActive, "OSSRadialMenuLayoutPage.Initialize...");
+            Logger.Debug(TraceActive, "OSSRadialMenuLayoutPage.Initialize...");
             CWinUIElementController.AddPage("OSSRadialMenuLayoutPage", this);
             SetPageData();
         }
@@ -62,10 +62,10 @@ namespace EvdeNix
         {
             CJEventDataHelper dataHelper = new CJEventDataHelper(event_I);
             if (dataHelper.ParentAlias == null) {
-                JalleRa.Error(TraceActive, "OSSRadialMenuDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "OSSRadialMenuDefinitionPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
-            JalleRa.Debug(TraceActive, $"OSSRadialMenuDefinitionPage.ProcessEvent - parentAlias: {dataHelper.ParentAlias}, targetAlias: {dataHelper.TargetAlias}, eventID: {dataHelper.EventID}");
+            Logger.Debug(TraceActive, $"OSSRadialMenuDefinitionPage.ProcessEvent - parentAlias: {dataHelper.ParentAlias}, targetAlias: {dataHelper.TargetAlias}, eventID: {dataHelper.EventID}");
             // Rejected events return before the cache step, so they can never become the cached
             // helper.
             if (!IsMyEvent(dataHelper)) return false;
@@ -83,14 +83,14 @@ namespace EvdeNix
                     case "@ossradialmenulayoutshortcutname":
                         // Names from the model pass through TranslateSpecialText before display.
                         ShortcutName.Name = CWinUIResourceManager.TranslateSpecialText(dataHelper.ItemDataString);
-                        JalleRa.Debug(TraceActive, "OSSRadialMenuLayoutPage.ProcessEvent: name: " + ShortcutName.Name);
+                        Logger.Debug(TraceActive, "OSSRadialMenuLayoutPage.ProcessEvent: name: " + ShortcutName.Name);
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "OSSRadialMenuLayoutPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
+                        Logger.Warning(TraceActive, "OSSRadialMenuLayoutPage.ProcessEvent - not handled unknown TargetAlias: " + dataHelper.TargetAlias);
                         break;
                 }
             } else {
-                JalleRa.Warning(TraceActive, $"OSSRadialMenuLayoutPage.ProcessEvent - not handled unknown event: {dataHelper.EventID}");
+                Logger.Warning(TraceActive, $"OSSRadialMenuLayoutPage.ProcessEvent - not handled unknown event: {dataHelper.EventID}");
             }
             // Any accepted event returns true, even when its ID or target is not handled, so the
             // caller treats it as consumed.

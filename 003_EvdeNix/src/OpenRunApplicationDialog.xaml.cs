@@ -54,7 +54,7 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
             case EUpdate:
             default:
                 {
-                    JalleRa.Warning(TraceActive, "OpenRunApplicationDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, "OpenRunApplicationDialog HandleDialogEvent: Unhandled");
                     break;
                 }
         }
@@ -76,7 +76,7 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
     /// <returns>true if handled, false if not</returns>
     private bool HandleItemEvent(CWCtrJEvent event_I)
     {
-        JalleRa.Debug(TraceActive, $"OpenRunApplicationDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+        Logger.Debug(TraceActive, $"OpenRunApplicationDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
         switch (event_I.TargetAlias)
         {
             case "@openapplicationdisplaypath":
@@ -93,7 +93,7 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
                         break;
                         default:
                             {
-                                JalleRa.Warning(TraceActive, "unhandled");
+                                Logger.Warning(TraceActive, "unhandled");
                                 break;
                             }
                     }
@@ -113,7 +113,7 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
                         break;
                         default:
                             {
-                                JalleRa.Warning(TraceActive, "unhandled");
+                                Logger.Warning(TraceActive, "unhandled");
                                 break;
                             }
                     }
@@ -124,7 +124,7 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
                 break;
             default:
                 {
-                    JalleRa.Warning(TraceActive, "OpenRunDialog HandleItemEvent: Unhandled");
+                    Logger.Warning(TraceActive, "OpenRunDialog HandleItemEvent: Unhandled");
                     break;
                 }
         }

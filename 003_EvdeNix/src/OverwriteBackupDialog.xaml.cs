@@ -55,7 +55,7 @@ namespace EvdeNix
                 }
                 default:
                 {
-                    JalleRa.Warning(TraceActive,"OverwriteBackupDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive,"OverwriteBackupDialog HandleDialogEvent: Unhandled");
                     break;
                 }
             }
@@ -66,7 +66,7 @@ namespace EvdeNix
 
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive,$"OverwriteBackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+            Logger.Debug(TraceActive,$"OverwriteBackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
 
             switch (event_I.TargetAlias)
             {
@@ -92,7 +92,7 @@ namespace EvdeNix
                         break;
                         default:
                         {
-                            JalleRa.Warning(TraceActive,"unhandled");
+                            Logger.Warning(TraceActive,"unhandled");
                         }
                         break;
                     }
@@ -100,7 +100,7 @@ namespace EvdeNix
                 break;
                 default:
                 {
-                    JalleRa.Warning(TraceActive,"OverwriteBackupDialog HandleItemEvent: Unhandled");
+                    Logger.Warning(TraceActive,"OverwriteBackupDialog HandleItemEvent: Unhandled");
                 }
                 break;
 

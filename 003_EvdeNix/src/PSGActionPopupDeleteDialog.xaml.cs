@@ -6,7 +6,7 @@ using EvdeNix.Interface;
 using Windows.Data.Json;
 
 using WinUIResource = EvdeNix.Helpers.CWinUIResourceManager;
-using JalleRa = EvdeNix.Helpers.JalleRa;
+using Logger = EvdeNix.Helpers.Logger;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -101,7 +101,7 @@ sealed partial class PSGActionPopupDeleteDialog : ContentDialog
         }
         catch (Exception e)
         {
-            JalleRa.Error(true, e.Message);
+            Logger.Error(true, e.Message);
             return false;
         }
 

@@ -98,7 +98,7 @@ namespace EvdeNix
 			{
 				// Errors are logged and reported as unhandled (false) rather than thrown to the
 				// caller.
-				JalleRa.Error(true, ex.Message);
+				Logger.Error(true, ex.Message);
 				return false;
 			}
 
@@ -246,7 +246,7 @@ namespace EvdeNix
 		void RenameTextBox_TextChanged(object sender, TextChangedEventArgs e)
 		{
 			var newName = RenameTextBox.Text;
-			JalleRa.Debug(TraceActive, "RenameTextBox_TextChanged: newName: " + newName);
+			Logger.Debug(TraceActive, "RenameTextBox_TextChanged: newName: " + newName);
 
 			// The first TextChanged after opening comes from ClearTextFields loading CurrentName when
 			// that changes the text, not from typing, so it is swallowed to avoid sending the old

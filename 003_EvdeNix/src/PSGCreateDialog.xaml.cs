@@ -22,8 +22,8 @@ namespace EvdeNix
         /// the settings are read once per process.
         /// </summary>
         private static readonly bool TraceActive =
-            CJalleRaSettings.GetSettingsBool("development/trace/activateTraceLog") &&
-            CJalleRaSettings.GetSettingsBool("development/trace/activatePSGCreateDialogLogs");
+            CLoggerSettings.GetSettingsBool("development/trace/activateTraceLog") &&
+            CLoggerSettings.GetSettingsBool("development/trace/activatePSGCreateDialogLogs");
         #endregion Traces
 
         #region - Members
@@ -73,7 +73,7 @@ namespace EvdeNix
 
         private bool HandleDialogEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"PSGCreateDialog HandleDialogEvent: {event_I.EventID}");
+            Logger.Debug(TraceActive, $"PSGCreateDialog HandleDialogEvent: {event_I.EventID}");
 
             switch (event_I.EventID)
             {
@@ -96,7 +96,7 @@ namespace EvdeNix
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"PSGCreateDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, $"PSGCreateDialog HandleDialogEvent: Unhandled");
                     break;
             }
             // Returns true for every event routed here, including unhandled IDs, which are only
@@ -106,7 +106,7 @@ namespace EvdeNix
 
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"PSGCreateDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
+            Logger.Debug(TraceActive, $"PSGCreateDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
 
             switch (event_I.EventID)
             {
@@ -134,7 +134,7 @@ namespace EvdeNix
                             break;
                         
                         default:
-                            JalleRa.Warning(TraceActive, "PSGCreateDialog HandleItemEvent EShow/EHide Unhandled");
+                            Logger.Warning(TraceActive, "PSGCreateDialog HandleItemEvent EShow/EHide Unhandled");
                             break;
                     }
                     break;
@@ -170,21 +170,21 @@ namespace EvdeNix
                                     // otherwise ignored.
                                     if (!psgName.Equals("_@_Custom_@_"))
                                     {
-                                        JalleRa.Error(TraceActive, $"Wrong PSG item being shown in Create dialog: {psgName}");
+                                        Logger.Error(TraceActive, $"Wrong PSG item being shown in Create dialog: {psgName}");
                                     }
                                 }
                             break;
 
                             case ePSGCREATEDIALOGPSGRESOURCEID:
                             default:
-                                JalleRa.Warning(TraceActive, "PSGCreateDialog HandleItemEvent EUpdate Unhandled");
+                                Logger.Warning(TraceActive, "PSGCreateDialog HandleItemEvent EUpdate Unhandled");
                                 break;
                         }
                     }
                     break;
 
                 default:
-                    JalleRa.Warning(TraceActive, "PSGCreateDialog HandleItemEvent: Unhandled");
+                    Logger.Warning(TraceActive, "PSGCreateDialog HandleItemEvent: Unhandled");
                     break;
             }
             return true;

@@ -53,7 +53,7 @@ namespace EvdeNix
                     App.MainWin.HideContentDialog(this);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "PrecisionModeDialog ProcessDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, "PrecisionModeDialog ProcessDialogEvent: Unhandled");
                     break;
             }
 
@@ -82,7 +82,7 @@ namespace EvdeNix
                     // Handled already
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "PrecisionModeDialog ProcessItemEvent: Unhandled");
+                    Logger.Warning(TraceActive, "PrecisionModeDialog ProcessItemEvent: Unhandled");
                     break;
             }
             // Item events report false even when handled, while dialog events always report true.
@@ -106,7 +106,7 @@ namespace EvdeNix
                 case EWEventID.EHide:
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
         }
@@ -127,7 +127,7 @@ namespace EvdeNix
                     this.PrecisionModeOverlayVis.Value = event_I.EventID == EWEventID.EShow ? Visibility.Visible : Visibility.Collapsed;
                     break;                
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
         }

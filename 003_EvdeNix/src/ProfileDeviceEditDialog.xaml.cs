@@ -52,7 +52,7 @@ namespace EvdeNix
         }
         private bool HandleDialogEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug($"ProfileDeviceEditDialog HandleDialogEvent: {event_I.EventID}");
+            Logger.Debug($"ProfileDeviceEditDialog HandleDialogEvent: {event_I.EventID}");
             switch (event_I.EventID)
             {
                 case EWEventID.EShow:
@@ -68,7 +68,7 @@ namespace EvdeNix
                     this.Hide();
                     break;
                 default:
-                    JalleRa.Warning("ProfileDeviceEditDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning("ProfileDeviceEditDialog HandleDialogEvent: Unhandled");
                     break;
             }
             // Returns true for every event routed here, including unhandled IDs, so they go no
@@ -77,7 +77,7 @@ namespace EvdeNix
         }
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug($"ProfileDeviceEditDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
+            Logger.Debug($"ProfileDeviceEditDialog HandleItemEvent: {event_I.ParentAlias}, {event_I.TargetAlias} -> {event_I.EventID}");
             switch (event_I.EventID)
             {
                 case EWEventID.EUpdate:
@@ -103,7 +103,7 @@ namespace EvdeNix
                 case EWEventID.EExit:
                     break;
                 default:
-                    JalleRa.Warning("ProfileDeviceEditDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning("ProfileDeviceEditDialog HandleDialogEvent: Unhandled");
                     break;
             }
             return true;

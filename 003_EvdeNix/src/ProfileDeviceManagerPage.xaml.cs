@@ -182,7 +182,7 @@ namespace EvdeNix
             {
                 // A pen event that arrives before its device's EAdd is only logged. The pen is not
                 // queued, so it never shows up later.
-                JalleRa.Error("Couldn't find Device");
+                Logger.Error("Couldn't find Device");
             }
         }
 
@@ -251,7 +251,7 @@ namespace EvdeNix
             // apart from events that simply belong to another page.
             if (event_I.ParentAlias == null)
             {
-                JalleRa.Error("ProfileDeviceManagerPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error("ProfileDeviceManagerPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -295,7 +295,7 @@ namespace EvdeNix
                 case "@opendefaultwebbrowserbutton":
                     return ProcessStoreButtonEvent(event_I);
                 default:
-                    JalleRa.Warning("ProfileDeviceManagerPage.ProcessEvent - Unhandled");
+                    Logger.Warning("ProfileDeviceManagerPage.ProcessEvent - Unhandled");
                     break;
             }
             return false;
@@ -305,7 +305,7 @@ namespace EvdeNix
         private bool ProcessDevicePageEvent(CWCtrJEvent event_I)
         {
             EWEventID eventId = event_I.EventID;
-            JalleRa.Warning("ProcessDevicePageEvent - Unhandled");
+            Logger.Warning("ProcessDevicePageEvent - Unhandled");
             return true;
         }
 
@@ -318,7 +318,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessDeviceListEvent - Unhandled");
+                    Logger.Warning("ProcessDeviceListEvent - Unhandled");
                     break;
             }
             return true;
@@ -339,7 +339,7 @@ namespace EvdeNix
                 case EWEventID.EExpand:
                     break;
                 default:
-                    JalleRa.Warning("ProcessPenListEvent - Unhandled");
+                    Logger.Warning("ProcessPenListEvent - Unhandled");
                     break;
             }
             return true;
@@ -359,7 +359,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessDeviceNameEvent - Unhandled");
+                    Logger.Warning("ProcessDeviceNameEvent - Unhandled");
                     break;
             }
 
@@ -378,7 +378,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessDeviceModelEvent - Unhandled");
+                    Logger.Warning("ProcessDeviceModelEvent - Unhandled");
                     break;
             }
             return true;
@@ -401,7 +401,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessDeviceIconEvent - Unhandled");
+                    Logger.Warning("ProcessDeviceIconEvent - Unhandled");
                     break;
             }
             return true;
@@ -419,7 +419,7 @@ namespace EvdeNix
                     SetEditable(event_I.ParentID, event_I.EventID == EWEventID.EShow);
                     break;
                 default:
-                    JalleRa.Warning("ProcessDeviceEditButtonEvent - Unhandled");
+                    Logger.Warning("ProcessDeviceEditButtonEvent - Unhandled");
                     break;
             }
             return true;
@@ -438,7 +438,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessDeviceRegisterButtonEvent - Unhandled");
+                    Logger.Warning("ProcessDeviceRegisterButtonEvent - Unhandled");
                     break;
             }
             return true;
@@ -460,7 +460,7 @@ namespace EvdeNix
                 case EWEventID.ESelect:
                     break;
                 default:
-                    JalleRa.Warning("ProcessPenItemEvent - Unhandled");
+                    Logger.Warning("ProcessPenItemEvent - Unhandled");
                     break;
             }
             return true;
@@ -489,7 +489,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessPenNameEvent - Unhandled");
+                    Logger.Warning("ProcessPenNameEvent - Unhandled");
                     break;
             }
             return true;
@@ -512,7 +512,7 @@ namespace EvdeNix
                 case EWEventID.EHide:       // nop
                     break;
                 default:
-                    JalleRa.Warning("ProcessPenIconEvent - Unhandled");
+                    Logger.Warning("ProcessPenIconEvent - Unhandled");
                     break;
             }
             return true;
@@ -528,7 +528,7 @@ namespace EvdeNix
                     SetEditable(event_I.ParentID, event_I.EventID == EWEventID.EShow);
                     break;
                 default:
-                    JalleRa.Warning("ProcessPenEditButtonEvent - Unhandled");
+                    Logger.Warning("ProcessPenEditButtonEvent - Unhandled");
                     break;
             }
             return true;
@@ -545,7 +545,7 @@ namespace EvdeNix
                     StoreButton.Visibility = event_I.EventID == EWEventID.EShow ? Visibility.Visible : Visibility.Collapsed;
                     break;
                 default:
-                    JalleRa.Warning("ProcessStoreButtonEvent - Unhandled");
+                    Logger.Warning("ProcessStoreButtonEvent - Unhandled");
                     break;
             }
             return true;

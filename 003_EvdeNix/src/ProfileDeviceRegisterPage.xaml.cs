@@ -11,7 +11,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class ProfileDeviceRegisterPage : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(ProfileDeviceRegisterPage));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(ProfileDeviceRegisterPage));
 
         internal ProfileDeviceRegisterPage()
         {
@@ -31,7 +31,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"ProfileDeviceRegisterPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProfileDeviceRegisterPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
             return true;
         }
     }

@@ -11,7 +11,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class ProfileIxnetecIDPage : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(ProfileIxnetecIDPage));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(ProfileIxnetecIDPage));
 
         internal ProfileIxnetecIDPage()
         {
@@ -31,7 +31,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"ProfileIxnetecIDPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProfileIxnetecIDPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
             return true;
         }
     }

@@ -17,7 +17,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class ProfileView : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(ProfileView));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(ProfileView));
 
         private readonly Dictionary<Type, Page> mPageCache = new();
 
@@ -39,7 +39,7 @@ namespace EvdeNix
                 case "@profiledeviceregistrationpage":
                     return ProcessTabEvent(event_I, typeof(ProfileDeviceRegisterPage), -1);
                 case "@profilelandingpage":
-                    JalleRa.Warning(TraceActive, $"ProfileView.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"ProfileView.ProcessEvent - event not handled: {event_I.EventID}");
                     return true;
                 default:
                     return false;
@@ -72,7 +72,7 @@ namespace EvdeNix
                     return true;
 
                 default:
-                    JalleRa.Warning(TraceActive, $"ProfileView.ProcessTabEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"ProfileView.ProcessTabEvent - event not handled: {event_I.EventID}");
                     return false;
             }
         }

@@ -40,7 +40,7 @@ namespace EvdeNix
                         App.MainWin.HideContentDialog(this);
                         break;
                     default:
-                        JalleRa.Warning(true, $"RemoveAppDialog.ProcessEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
+                        Logger.Warning(true, $"RemoveAppDialog.ProcessEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
                         break;
                 }
                 return true;
@@ -54,7 +54,7 @@ namespace EvdeNix
                 }
                 else
                 {
-                    JalleRa.Warning(true, $"RemoveAppDialog.ProcessEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
+                    Logger.Warning(true, $"RemoveAppDialog.ProcessEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
                 }
                 return true;
             }

@@ -39,7 +39,7 @@ namespace EvdeNix
                     App.MainWin.HideContentDialog(this);
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "ResetBackupDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, "ResetBackupDialog HandleDialogEvent: Unhandled");
                     break;
             }
             return true;
@@ -47,7 +47,7 @@ namespace EvdeNix
 
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"ResetBackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+            Logger.Debug(TraceActive, $"ResetBackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
             return false;
         }
 

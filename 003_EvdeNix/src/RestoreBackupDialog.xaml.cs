@@ -44,7 +44,7 @@ namespace EvdeNix
                 case EWEventID.EHide:
                     App.MainWin.HideContentDialog(this);
                     break;                default:
-                    JalleRa.Warning(TraceActive, "RestoreBackupDialog HandleDialogEvent: Unhandled");
+                    Logger.Warning(TraceActive, "RestoreBackupDialog HandleDialogEvent: Unhandled");
                     break;
             }
             // Dialog events are always reported as handled, even unrecognised IDs, which are only
@@ -53,7 +53,7 @@ namespace EvdeNix
         }
         private bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"RestoreBackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
+            Logger.Debug(TraceActive, $"RestoreBackupDialog HandleItemEvent: {event_I.TargetAlias} -> {event_I.EventID}, data: {event_I.Data}");
             // Item events are logged and reported as unhandled, so the caller sees false.
             return false;
         }

@@ -11,7 +11,7 @@ namespace EvdeNix
     /// </summary>
     internal sealed partial class StratoVirtualTabletPage : Page
     {
-        private static readonly bool TraceActive = JalleRa.IsTraceActive(typeof(StratoVirtualTabletPage));
+        private static readonly bool TraceActive = Logger.IsTraceActive(typeof(StratoVirtualTabletPage));
 
         internal StratoVirtualTabletPage()
         {
@@ -31,7 +31,7 @@ namespace EvdeNix
                 return false;
             }
 
-            JalleRa.Debug(TraceActive, $"StratoVirtualTabletPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"StratoVirtualTabletPage.ProcessEvent - {event_I.EventID}: {event_I.TargetAlias}");
             return true;
         }
     }

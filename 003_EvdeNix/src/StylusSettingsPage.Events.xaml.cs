@@ -44,7 +44,7 @@ namespace EvdeNix
 
             if (!bStatus)
             {
-                EvdeNix.Helpers.JalleRa.Error(TraceActive, "ERROR: Couldn't launch dispatcher");
+                EvdeNix.Helpers.Logger.Error(TraceActive, "ERROR: Couldn't launch dispatcher");
             }
 
             return;
@@ -84,7 +84,7 @@ namespace EvdeNix
                     mCachedItemsList.ContainsKey(dataHelper_I.TargetID))
                 {
                     // Some events only reach this page through ids cached from earlier show/hide events, without a parent alias set.
-                    EvdeNix.Helpers.JalleRa.Warning(dataHelper_I.ParentID.Equals(0)  || dataHelper_I.TargetID.Equals(0), "EvdeNix.StylusSettingsPage, Oops - detected zero parentID or targetID. Will use event, but CC should be fixed!");
+                    EvdeNix.Helpers.Logger.Warning(dataHelper_I.ParentID.Equals(0)  || dataHelper_I.TargetID.Equals(0), "EvdeNix.StylusSettingsPage, Oops - detected zero parentID or targetID. Will use event, but CC should be fixed!");
                     return true;
                 }
             }
@@ -95,7 +95,7 @@ namespace EvdeNix
 
             internal void NotifyThemeChanged(bool isDarkMode_I)
             {
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"StylusSettingsPage.NotifyThemeChanged: darkMode: {isDarkMode_I}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"StylusSettingsPage.NotifyThemeChanged: darkMode: {isDarkMode_I}");
 
                 UpdateForThemeChanged();
             }
@@ -110,7 +110,7 @@ namespace EvdeNix
             /// <param name="event_I">event from JSON data</param>
             internal bool ProcessEvent(EvdeNix.EventData.CWCtrJEvent event_I)
             {
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent...");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent...");
 
                 // Make helper to provide the data we want:
                 var dataHelper = new CJEventDataHelper(event_I);
@@ -118,11 +118,11 @@ namespace EvdeNix
                 // Only start when we have parent alias set:
                 if (dataHelper.ParentAlias == null)
                 {
-                    EvdeNix.Helpers.JalleRa.Error(TraceActive, "StylusSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                    EvdeNix.Helpers.Logger.Error(TraceActive, "StylusSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                     return false;
                 }
 
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent - parentAlias: {dataHelper.ParentAlias}, targetAlias: {dataHelper.TargetAlias}, eventID: {dataHelper.EventID}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent - parentAlias: {dataHelper.ParentAlias}, targetAlias: {dataHelper.TargetAlias}, eventID: {dataHelper.EventID}");
 
                 // Quickliy identify our event to reduce clutter:
                 if (!IsMyEvent(dataHelper))
@@ -130,7 +130,7 @@ namespace EvdeNix
                     return false;
                 }
 
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent - {dataHelper.EventID}: {dataHelper.TargetAlias}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent - {dataHelper.EventID}: {dataHelper.TargetAlias}");
 
                 switch (dataHelper.EventID)
                 {
@@ -138,7 +138,7 @@ namespace EvdeNix
                     case EvdeNix.EWEventID.EHide:
                         if(!mCachedItemsList.ContainsKey(dataHelper.TargetID))
                         {
-                            EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent - adding cached event for key: {dataHelper.TargetID}");
+                            EvdeNix.Helpers.Logger.Debug(TraceActive, $"StylusSettingsPage.ProcessEvent - adding cached event for key: {dataHelper.TargetID}");
                             mCachedItemsList.Add(dataHelper.TargetID, event_I);
                         }
 
@@ -281,7 +281,7 @@ namespace EvdeNix
                                 }
                                 break;
                             default:
-                                EvdeNix.Helpers.JalleRa.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - EUpdate not handled");
+                                EvdeNix.Helpers.Logger.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - EUpdate not handled");
                                 break;
                         }
                         break;
@@ -289,7 +289,7 @@ namespace EvdeNix
                         switch (dataHelper.TargetAlias)
                         {
                             default:
-                                EvdeNix.Helpers.JalleRa.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - ERemove not handled");
+                                EvdeNix.Helpers.Logger.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - ERemove not handled");
                                 break;
                         }
                         break;
@@ -317,7 +317,7 @@ namespace EvdeNix
                                 }
                                 break;
                             default:
-                                EvdeNix.Helpers.JalleRa.Warning(TraceActive, "StylusSettingsPage.ProcessEvent - ESelect not handled");
+                                EvdeNix.Helpers.Logger.Warning(TraceActive, "StylusSettingsPage.ProcessEvent - ESelect not handled");
                                 break;
                         }
                         break;
@@ -345,7 +345,7 @@ namespace EvdeNix
                                 }
                                 break;
                             default:
-                                EvdeNix.Helpers.JalleRa.Warning(TraceActive, "StylusSettingsPage.ProcessEvent - ESelect not handled");
+                                EvdeNix.Helpers.Logger.Warning(TraceActive, "StylusSettingsPage.ProcessEvent - ESelect not handled");
                                 break;
                         }
                         break;
@@ -387,7 +387,7 @@ namespace EvdeNix
                         }
                         break;
                     default:
-                        EvdeNix.Helpers.JalleRa.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - event not handled: {dataHelper.EventID}");
+                        EvdeNix.Helpers.Logger.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - event not handled: {dataHelper.EventID}");
                         break;
                 }
 
@@ -499,7 +499,7 @@ namespace EvdeNix
                         TestOverlayVisibility.Value = visibility_Local;
                         break;
                     default:
-                        EvdeNix.Helpers.JalleRa.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled");
+                        EvdeNix.Helpers.Logger.Warning(TraceActive, $"StylusSettingsPage.ProcessEvent - {(show_I ? "EShow" : "EHide")} not handled");
                         break;
                 }
             }
@@ -507,10 +507,10 @@ namespace EvdeNix
             private void OnButton_Click(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
             {
                 var sName_Local = ((Microsoft.UI.Xaml.Controls.Button)(sender)).Name;
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"OnButton_Click: {sName_Local}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"OnButton_Click: {sName_Local}");
                 if (string.IsNullOrEmpty(sName_Local))
                 {
-                    EvdeNix.Helpers.JalleRa.Error(TraceActive, "StylusSettingsPage.OnPenButton_Click - ERROR - empty string");
+                    EvdeNix.Helpers.Logger.Error(TraceActive, "StylusSettingsPage.OnPenButton_Click - ERROR - empty string");
                     return;
                 }
 
@@ -546,7 +546,7 @@ namespace EvdeNix
                             sSenderAlias_Local = "@pensettingspencalibration";
                             break;
                         default:
-                            EvdeNix.Helpers.JalleRa.Warning(TraceActive, "StylusSettingsPage.OnPenButton_Click - ERROR - unhandled name");
+                            EvdeNix.Helpers.Logger.Warning(TraceActive, "StylusSettingsPage.OnPenButton_Click - ERROR - unhandled name");
                             return;
                     }
                 }
@@ -566,10 +566,10 @@ namespace EvdeNix
                 {
                     sliderValChanged = false;
                     var sName_Local = ((Microsoft.UI.Xaml.Controls.Slider)(sender)).Name;
-                    EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"Slider_Click: {sName_Local}");
+                    EvdeNix.Helpers.Logger.Debug(TraceActive, $"Slider_Click: {sName_Local}");
                     if (string.IsNullOrEmpty(sName_Local))
                     {
-                        EvdeNix.Helpers.JalleRa.Error(TraceActive, "StylusSettingsPage.Slider_Click - ERROR - empty string");
+                        EvdeNix.Helpers.Logger.Error(TraceActive, "StylusSettingsPage.Slider_Click - ERROR - empty string");
                         return;
                     }
 
@@ -589,7 +589,7 @@ namespace EvdeNix
                             sSenderAlias_Local = "@pensettingsdoubleclickdistanceslider";
                             break;
                         default:
-                            EvdeNix.Helpers.JalleRa.Warning(TraceActive, "StylusSettingsPage.Slider_Click - ERROR - unhandled caller");
+                            EvdeNix.Helpers.Logger.Warning(TraceActive, "StylusSettingsPage.Slider_Click - ERROR - unhandled caller");
                             return;
                     }
 
@@ -610,10 +610,10 @@ namespace EvdeNix
             private void RadioButtons_SelectionChanged(object sender, Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
             {
                 var sName_Local = ((Microsoft.UI.Xaml.Controls.RadioButtons)(sender)).Name;
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"RadioButtons_SelectionChanged: {sName_Local}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"RadioButtons_SelectionChanged: {sName_Local}");
                 if (string.IsNullOrEmpty(sName_Local))
                 {
-                    EvdeNix.Helpers.JalleRa.Error(TraceActive, "StylusSettingsPage.RadioButtons_SelectionChanged - ERROR - empty string");
+                    EvdeNix.Helpers.Logger.Error(TraceActive, "StylusSettingsPage.RadioButtons_SelectionChanged - ERROR - empty string");
                     return;
                 }
                 if(((Microsoft.UI.Xaml.Controls.RadioButtons)(sender)).SelectedIndex < 0)
@@ -635,10 +635,10 @@ namespace EvdeNix
             private void ToggleSwitch_Click(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
             {
                 var sName_Local = ((Microsoft.UI.Xaml.Controls.ToggleSwitch)(sender)).Name;
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"ToggleSwitch_Click: {sName_Local}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"ToggleSwitch_Click: {sName_Local}");
                 if (string.IsNullOrEmpty(sName_Local))
                 {
-                    EvdeNix.Helpers.JalleRa.Error(TraceActive, "StylusSettingsPage.ToggleSwitch_Click - ERROR - empty string");
+                    EvdeNix.Helpers.Logger.Error(TraceActive, "StylusSettingsPage.ToggleSwitch_Click - ERROR - empty string");
                     return;
                 }
 
@@ -657,7 +657,7 @@ namespace EvdeNix
                         sSenderAlias_Local = "@pensettingswindowsinktoggle";
                         break;
                     default:
-                        EvdeNix.Helpers.JalleRa.Warning(TraceActive, "StylusSettingsPage.ToggleSwitch_Click - ERROR - unhandled caller");
+                        EvdeNix.Helpers.Logger.Warning(TraceActive, "StylusSettingsPage.ToggleSwitch_Click - ERROR - unhandled caller");
                         return;
                 }
                 var newValue_Local = new Windows.Data.Json.JsonObject();
@@ -674,10 +674,10 @@ namespace EvdeNix
             private void SensitivityGraph1DSlider_PointerPressed(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
             {
                 var sName_Local = ((Microsoft.UI.Xaml.Shapes.Polygon)(sender)).Name;
-                EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"SensitivityGraph1DSlider_PointerPressed: {sName_Local}");
+                EvdeNix.Helpers.Logger.Debug(TraceActive, $"SensitivityGraph1DSlider_PointerPressed: {sName_Local}");
                 if (string.IsNullOrEmpty(sName_Local))
                 {
-                    EvdeNix.Helpers.JalleRa.Error(TraceActive, "SensitivityGraph1DSlider_PointerPressed - ERROR - empty string");
+                    EvdeNix.Helpers.Logger.Error(TraceActive, "SensitivityGraph1DSlider_PointerPressed - ERROR - empty string");
                     return;
                 }
 

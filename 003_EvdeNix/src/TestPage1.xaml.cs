@@ -25,7 +25,7 @@ namespace EvdeNix
     {
         /// <summary>
         /// Never assigned here, so it stays false and the Debug and Error calls that pass it depend
-        /// on how JalleRa treats false.
+        /// on how Logger treats false.
         /// </summary>
         private static readonly bool TraceActive;
 
@@ -58,7 +58,7 @@ namespace EvdeNix
         //*******************************************************************************
         internal bool ProcessEvent(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, "TestPage1.ProcessEvent...");
+            Logger.Debug(TraceActive, "TestPage1.ProcessEvent...");
 
             CJEventDataHelper data = new CJEventDataHelper(event_I);
             try
@@ -75,7 +75,7 @@ namespace EvdeNix
             }
             catch (Exception e)
             {
-                JalleRa.Error(true, e.Message);
+                Logger.Error(true, e.Message);
                 return false;
             }
 
@@ -92,7 +92,7 @@ namespace EvdeNix
             }
             else
             {
-                JalleRa.Error(TraceActive, "ERROR - LastEvent is null");
+                Logger.Error(TraceActive, "ERROR - LastEvent is null");
             }
         }
     }

@@ -27,7 +27,7 @@ namespace EvdeNix
             // IsMyEvent calls Equals on ParentAlias, so a null alias must be rejected here first.
             if (event_I.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, "TouchAndGesturesSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, "TouchAndGesturesSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -49,15 +49,15 @@ namespace EvdeNix
                             break;
 
                         default:
-                            JalleRa.Warning(TraceActive, $"Unhandled EUpdate target {event_I.TargetAlias}");
+                            Logger.Warning(TraceActive, $"Unhandled EUpdate target {event_I.TargetAlias}");
                             break;
                     }
                     break;
                 case EWEventID.EAdd:
-                    JalleRa.Warning(TraceActive, "TouchAndGestureSettingsPage.ProcessEvent - EAdd not handled");
+                    Logger.Warning(TraceActive, "TouchAndGestureSettingsPage.ProcessEvent - EAdd not handled");
                     break;
                 case EWEventID.ERemove:
-                    JalleRa.Warning(TraceActive, "TouchAndGestureSettingsPage.ProcessEvent - ERemove not handled");
+                    Logger.Warning(TraceActive, "TouchAndGestureSettingsPage.ProcessEvent - ERemove not handled");
                     break;
                 case EWEventID.ESelect:
                     switch (event_I.TargetAlias)
@@ -68,7 +68,7 @@ namespace EvdeNix
                             SelectTab(event_I.TargetAlias);
                             break;
                         default:
-                            JalleRa.Warning(TraceActive, "TouchAndGestureSettingsPage.ProcessEvent - ESelect not handled");
+                            Logger.Warning(TraceActive, "TouchAndGestureSettingsPage.ProcessEvent - ESelect not handled");
                             break;
                     }
                     break;
@@ -79,7 +79,7 @@ namespace EvdeNix
                 case EWEventID.EHide:
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"TouchAndGesturesSettingsPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"TouchAndGesturesSettingsPage.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
 

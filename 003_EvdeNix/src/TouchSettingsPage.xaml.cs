@@ -91,7 +91,7 @@ namespace EvdeNix
         {
             if (event_I.ParentAlias == null)
             {
-                JalleRa.Error(TraceActive, $"TouchSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
+                Logger.Error(TraceActive, $"TouchSettingsPage.ProcessEvent - ERROR - ParentAlias is null!");
                 return false;
             }
 
@@ -188,7 +188,7 @@ namespace EvdeNix
                             mBusy = false;
                             break;
                         default:
-                            JalleRa.Warning(TraceActive, $"TouchSettingsPage.ProcessEvent - EUpdate not handled unknown TargetAlias: {event_I.TargetAlias}");
+                            Logger.Warning(TraceActive, $"TouchSettingsPage.ProcessEvent - EUpdate not handled unknown TargetAlias: {event_I.TargetAlias}");
                             break;
                     }
                     break;
@@ -211,12 +211,12 @@ namespace EvdeNix
                             EnableButtonVisibility.Value = GetVisibility(event_I.EventID);
                             break;
                         default:
-                            JalleRa.Warning(TraceActive, $"TouchSettingsPage.ProcessEvent - EShow/EHide not handled unknown TargetAlias: {event_I.TargetAlias}");
+                            Logger.Warning(TraceActive, $"TouchSettingsPage.ProcessEvent - EShow/EHide not handled unknown TargetAlias: {event_I.TargetAlias}");
                             break;
                     }
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, $"TouchSettingsPage.ProcessEvent - event not handled: {event_I.EventID}");
+                    Logger.Warning(TraceActive, $"TouchSettingsPage.ProcessEvent - event not handled: {event_I.EventID}");
                     break;
             }
             return true;

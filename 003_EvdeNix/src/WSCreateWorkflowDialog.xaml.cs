@@ -66,7 +66,7 @@ namespace EvdeNix
                     break;
                 default:
                     eventHandled = false;
-                    JalleRa.Warning(!eventHandled, $"WSCreateWorkflowDialog.HandleDialogEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
+                    Logger.Warning(!eventHandled, $"WSCreateWorkflowDialog.HandleDialogEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
                     break;
             }
 
@@ -124,7 +124,7 @@ namespace EvdeNix
             }
             if (!eventHandled)
             {
-                JalleRa.Warning(true, $"WSCreateWorkflowDialog.HandleItemEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
+                Logger.Warning(true, $"WSCreateWorkflowDialog.HandleItemEvent target: {event_I.TargetAlias}, event {event_I.EventID} unhandled");
             }
             return true; // always return true to indicate that the event has been handled, even if it's just a warning
         }
@@ -165,7 +165,7 @@ namespace EvdeNix
             int selectedWorkflow = App.MainWin.AppSettingsList.SelectedEventIndex.Value;
             // A negative selected index is logged and then sent as cloned workflow ID 0. For
             // example, index -1 gives ws_clonedworkflowid 0.
-            JalleRa.Error(selectedWorkflow < 0, "WSCreateWorkflowDialog.OKButtonHandler - bad clonedWorkflowID selectedIndex");
+            Logger.Error(selectedWorkflow < 0, "WSCreateWorkflowDialog.OKButtonHandler - bad clonedWorkflowID selectedIndex");
 
             uint workflowID = (uint)(selectedWorkflow >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedWorkflow) : 0);
             itemData.Add("ws_clonedworkflowid", JsonValue.CreateNumberValue(workflowID));

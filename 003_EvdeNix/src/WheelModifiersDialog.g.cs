@@ -147,7 +147,7 @@ namespace EvdeNix
         {
             if (event_I.TargetAlias.Equals("@wheelmodifiersdialog"))
             {
-                global::EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"WheelModifiersDialog -> {event_I.EventID}");
+                global::EvdeNix.Helpers.Logger.Debug(TraceActive, $"WheelModifiersDialog -> {event_I.EventID}");
                 switch (event_I.EventID)
                 {
                     case EWEventID.EShow:
@@ -157,7 +157,7 @@ namespace EvdeNix
                         App.MainWin.HideContentDialog(this);
                         break;
                     default:
-                        global::EvdeNix.Helpers.JalleRa.Warning(TraceActive, "WheelModifiersDialog: Unhandled");
+                        global::EvdeNix.Helpers.Logger.Warning(TraceActive, "WheelModifiersDialog: Unhandled");
                         break;
                 }
 
@@ -165,7 +165,7 @@ namespace EvdeNix
             }
             else if (event_I.ParentAlias.Equals("@wheelmodifiersdialog"))
             {
-                global::EvdeNix.Helpers.JalleRa.Debug(TraceActive, $"WheelModifiersDialog -> {event_I.EventID}");
+                global::EvdeNix.Helpers.Logger.Debug(TraceActive, $"WheelModifiersDialog -> {event_I.EventID}");
                 switch (event_I.EventID)
                 {
                     case EWEventID.EUpdate:
@@ -182,7 +182,7 @@ namespace EvdeNix
                         }
                         break;
                     default:
-                        global::EvdeNix.Helpers.JalleRa.Warning(TraceActive, "WheelModifiersDialog: Unhandled");
+                        global::EvdeNix.Helpers.Logger.Warning(TraceActive, "WheelModifiersDialog: Unhandled");
                         break;
                 }
 

@@ -56,7 +56,7 @@ internal class CWCtrJEvent
 		}
 		else
 		{
-			JalleRa.Warning(TraceActive, "WARNING: Missing eventId value");
+			Logger.Warning(TraceActive, "WARNING: Missing eventId value");
 		}
 
 		if (data_I.ContainsKey(CKeys.TARGETID) && data_I[CKeys.TARGETID].ValueType.Equals(JsonValueType.Object))
@@ -74,12 +74,12 @@ internal class CWCtrJEvent
 			}
 			else
 			{
-				JalleRa.Warning(TraceActive, "Missing TID alias");
+				Logger.Warning(TraceActive, "Missing TID alias");
 			}
 		}
 		else
 		{
-			JalleRa.Warning(TraceActive, "WARNING: Missing TID data");
+			Logger.Warning(TraceActive, "WARNING: Missing TID data");
 		}
 
 		if (data_I.ContainsKey(CKeys.PARENTID))
@@ -97,7 +97,7 @@ internal class CWCtrJEvent
 				}
 				else
 				{
-					JalleRa.Warning(TraceActive, "Missing PID alias");
+					Logger.Warning(TraceActive, "Missing PID alias");
 				}
 			}
 		}
@@ -194,7 +194,7 @@ internal class CWCtrJEvent
 		{
 			if (value is null)
 			{
-				JalleRa.Warning(TraceActive, "CWCtrJEvent.Data - WARNING - Bad data value");
+				Logger.Warning(TraceActive, "CWCtrJEvent.Data - WARNING - Bad data value");
 			}
 
 			// Null is replaced with an empty object, so Data is never null.
@@ -214,7 +214,7 @@ internal class CWCtrJEvent
 				}
 			}
 
-			JalleRa.Warning(
+			Logger.Warning(
 				TraceActive,
 				$"ItemDataObject WARNING - missing key or incorrect " +
 				$"datatype for: {CKeys.WSDataItem}, Data: {Data}");
@@ -235,7 +235,7 @@ internal class CWCtrJEvent
 				}
 			}
 
-			JalleRa.Warning(
+			Logger.Warning(
 				TraceActive,
 				$"ItemDataString WARNING - missing key or incorrect " +
 				$"datatype for: {CKeys.WSDataItem}, Data: {Data}");
@@ -255,7 +255,7 @@ internal class CWCtrJEvent
 				}
 			}
 
-			JalleRa.Warning(
+			Logger.Warning(
 				TraceActive,
 				$"ItemDataNumber WARNING - missing key or incorrect " +
 				$"datatype for: {CKeys.WSDataItem}, Data: {Data}");
@@ -275,7 +275,7 @@ internal class CWCtrJEvent
 			}
 		}
 
-		JalleRa.Warning(TraceActive, $"WARNING - missing key: {CKeys.LIST_DATA_ARRAY_KEY}");
+		Logger.Warning(TraceActive, $"WARNING - missing key: {CKeys.LIST_DATA_ARRAY_KEY}");
 		// Unlike the item accessors this returns null on a miss, so callers must check for it.
 		return null;
 	}
@@ -309,7 +309,7 @@ internal class CWCtrJEvent
 								return resourceId;
 							}
 
-							JalleRa.Warning(TraceActive, "TextResourceID - WARNING: empty name resourceID!");
+							Logger.Warning(TraceActive, "TextResourceID - WARNING: empty name resourceID!");
 						}
 					}
 				}
@@ -337,7 +337,7 @@ internal class CWCtrJEvent
 						}
 					}
 
-					JalleRa.Warning(TraceActive, "TextResourceText - WARNING: empty name resource!");
+					Logger.Warning(TraceActive, "TextResourceText - WARNING: empty name resource!");
 				}
 			}
 
@@ -361,7 +361,7 @@ internal class CWCtrJEvent
 						}
 					}
 
-					JalleRa.Warning(TraceActive, "TextResourceText - WARNING: empty image id resource!");
+					Logger.Warning(TraceActive, "TextResourceText - WARNING: empty image id resource!");
 				}
 			}
 

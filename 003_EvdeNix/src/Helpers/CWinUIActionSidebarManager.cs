@@ -22,7 +22,7 @@ namespace EvdeNix.Helpers
     class CWinUIActionSidebarManager : CWinUISidebarManager {
         
         /// <summary>
-        /// Passed to every JalleRa call in this class, so debug output is produced only when this is
+        /// Passed to every Logger call in this class, so debug output is produced only when this is
         /// switched on.
         /// </summary>
         private static readonly bool TraceActive = false; // activate this class' trace output
@@ -243,7 +243,7 @@ namespace EvdeNix.Helpers
 
                         TrulyObservableCollection<CNavViewItem> newNavView = new();
                         JsonArray newSidebar = dataObj.GetNamedArray("Contents");
-                        JalleRa.Debug(TraceActive, "CWinUIActionSidebarManager.UpdateMenuItem: updating menu items from Contents array...");
+                        Logger.Debug(TraceActive, "CWinUIActionSidebarManager.UpdateMenuItem: updating menu items from Contents array...");
                         // The serialized array is the key for the rebuild check below, so any
                         // change in order or content counts as new.
                         string newSBString = newSidebar.ToString();
@@ -283,13 +283,13 @@ namespace EvdeNix.Helpers
                                             {
                                                 // Sub entries take their index from their parent's
                                                 // index and not from their own position.
-                                                JalleRa.Debug(TraceActive, $"CWinUIActionSidebarManager.UpdateMenuItem: HandleAddMenuItem - fakeChild: {fakeChildId}, fakeGrandChild: {fakeGrandChildId}, index{childId}"); 
+                                                Logger.Debug(TraceActive, $"CWinUIActionSidebarManager.UpdateMenuItem: HandleAddMenuItem - fakeChild: {fakeChildId}, fakeGrandChild: {fakeGrandChildId}, index{childId}"); 
                                                 // The parent is found by its id among the new nodes.
                                                 // A sub entry whose parent has no node is not added
                                                 // to the cache.
                                                 var node = HandleAddMenuItem(newNavView, fakeChildId, "@child", fakeGrandChildId, "@grandchild", childId, subMenuItemsData);
                                                 node.Text = subMenuItemsData.GetNamedObject("item_data").GetNamedString("Name");
-                                                JalleRa.Debug(TraceActive, $"CWinUIActionSidebarManager.UpdateMenuItem: text: " + node.Text);
+                                                Logger.Debug(TraceActive, $"CWinUIActionSidebarManager.UpdateMenuItem: text: " + node.Text);
                                                 node.ImageAssetPath = CWinUIResourceManager.GetImageAssetPath(subMenuItemsData.GetNamedObject("item_data").GetNamedString("ImageResID"));
                                                 // if no image present, then set up a text block for the ASB node that has more style control than the default (used by bridge USBxTB)
                                                 if (node.ImageAssetPath.Contains("NoImage"))
@@ -354,7 +354,7 @@ namespace EvdeNix.Helpers
                             // A match needs the two serialized strings to be exactly equal. Only
                             // the first cached match is selected.
                             string newSBString = newSelectedItem.ToString();
-                            JalleRa.Debug(TraceActive, "CWinUIActionSidebarManager.UpdateMenuItem: searching for item to select...");
+                            Logger.Debug(TraceActive, "CWinUIActionSidebarManager.UpdateMenuItem: searching for item to select...");
                             foreach (KeyValuePair<ulong, CNavViewItem> item in mCachedItemsList)
                             {
                                 // The cache holds sub entries as well as top-level ones, so a
@@ -371,7 +371,7 @@ namespace EvdeNix.Helpers
                                     // The index goes onto the synthetic event so that selection
                                     // behaves as it would for a real user click on that node.
                                     newEvent.ItemIndex = item.Value.ItemIndex;
-                                    JalleRa.Debug(TraceActive, $"CWinUIActionSidebarManager.UpdateMenuItem: selecting: {newEvent.TargetAlias}, [{newEvent.TargetID}]");
+                                    Logger.Debug(TraceActive, $"CWinUIActionSidebarManager.UpdateMenuItem: selecting: {newEvent.TargetAlias}, [{newEvent.TargetID}]");
                                     SelectMenuItem(new CJEventDataHelper(newEvent));
                                     break;
                                 }
@@ -381,7 +381,7 @@ namespace EvdeNix.Helpers
                 }
             }
             catch (Exception e) {
-                JalleRa.Error(TraceActive, "CWinUIActionSidebarManager.UpdateMenuItem: " + e.Message);
+                Logger.Error(TraceActive, "CWinUIActionSidebarManager.UpdateMenuItem: " + e.Message);
             }
         }
 
@@ -567,11 +567,11 @@ namespace EvdeNix.Helpers
                 // list of one are both appended.
                 if (dataHelper.ItemIndex >= 0 && dataHelper.ItemIndex < newNavView_IO.Count)
                 {
-                    JalleRa.Debug(TraceActive, $"HandleAddMenuItem - Insert item: {newNavViewItem.ItemId}");
+                    Logger.Debug(TraceActive, $"HandleAddMenuItem - Insert item: {newNavViewItem.ItemId}");
                     newNavView_IO.Insert(dataHelper.ItemIndex, newNavViewItem);
                 }
                 else {
-                    JalleRa.Debug(TraceActive, $"HandleAddMenuItem - Add item: {newNavViewItem.ItemId}");
+                    Logger.Debug(TraceActive, $"HandleAddMenuItem - Add item: {newNavViewItem.ItemId}");
                     newNavView_IO.Add(newNavViewItem);
                 }
                 // A duplicate id makes Add throw, so ids must be unique within one rebuild.
@@ -582,7 +582,7 @@ namespace EvdeNix.Helpers
                 // that list is only swapped in later by ResetSidebar.
                 foreach (var item in newNavView_IO.ToList()) {
                     if (newNavViewItem.ItemParentId.Equals(item.ItemId)) {
-                        JalleRa.Debug(TraceActive, $"HandleAddMenuItem - Add child item: {newNavViewItem.ItemId}");
+                        Logger.Debug(TraceActive, $"HandleAddMenuItem - Add child item: {newNavViewItem.ItemId}");
                         item.Children.Add(newNavViewItem);
                         mCachedItemsList.Add(newNavViewItem.ItemId, newNavViewItem);
                         break;
@@ -707,7 +707,7 @@ namespace EvdeNix.Helpers
                             {
                                 JsonObject dataObjectCopy = item.Value.ItemDataObject;  // starts out as a copy of the item's JOSN data that we loaded at toplevel and stored on the nav item
                                 if (mPrimaryDataHelper == null) {
-                                    JalleRa.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
+                                    Logger.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
                                     return false;
                                 }
                                 var newEvent = new CWCtrJEvent(event_I, mPrimaryDataHelper.ParentID, mPrimaryDataHelper.ParentAlias, mPrimaryDataHelper.TargetID, mPrimaryDataHelper.TargetAlias, dataObjectCopy);
@@ -716,7 +716,7 @@ namespace EvdeNix.Helpers
                             }
                         }
                     }
-                    JalleRa.Warning(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
+                    Logger.Warning(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
                     return false;
                 case EWEventID.ESet:
                     {
@@ -727,12 +727,12 @@ namespace EvdeNix.Helpers
                                 JsonObject dataObjectCopy = item.Value.ItemDataObject;  // starts out as a copy of the item's JOSN data that we loaded at toplevel and stored on the nav item
                                 if (dataObjectCopy == null)
                                 {
-                                    JalleRa.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing item data; bailing out...");
+                                    Logger.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing item data; bailing out...");
                                     return false;
                                 }
                                 if (mPrimaryDataHelper == null)
                                 {
-                                    JalleRa.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
+                                    Logger.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
                                     return false;
                                 }
                                 if ((item.Key % 100).Equals(0))
@@ -767,12 +767,12 @@ namespace EvdeNix.Helpers
                             }
                         }
                     }
-                    JalleRa.Warning(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
+                    Logger.Warning(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
                     return false;
                 default:
                     break;
             }
-            JalleRa.Warning(TraceActive, $"CWinUIActionSidebarManager.NotifyModelControlEvent - event {event_I} not handled");
+            Logger.Warning(TraceActive, $"CWinUIActionSidebarManager.NotifyModelControlEvent - event {event_I} not handled");
             return false;
         }
 
@@ -830,18 +830,18 @@ namespace EvdeNix.Helpers
             // changes - either opened at a new page, or closed and opened again.
             if (TraceItems)
             {
-                JalleRa.Debug(TraceItems, ">>>Sidebar Items:");
+                Logger.Debug(TraceItems, ">>>Sidebar Items:");
                 foreach (var node in SidebarItems.ToList())
                 {
-                    JalleRa.Debug(TraceItems, $"  tag: [{node.NavViewTag}], tID: [{node.ItemId},{node.ItemAlias}], pID: [{node.ItemParentId},{node.ItemParentAlias}], " +
+                    Logger.Debug(TraceItems, $"  tag: [{node.NavViewTag}], tID: [{node.ItemId},{node.ItemAlias}], pID: [{node.ItemParentId},{node.ItemParentAlias}], " +
                         $"Text: [{node.Text}], Asset: [{node.ImageAssetPath}], Data: {node.ItemDataObject}");
                     if (node.Children.Count > 0) {
                         foreach (var childNode in node.Children.ToList()) {
-                            JalleRa.Debug(TraceItems, $"    tag: [{childNode.NavViewTag}], tID: [{childNode.ItemId},{childNode.ItemAlias}], pID: [{childNode.ItemParentId},{childNode.ItemParentAlias}], " +
+                            Logger.Debug(TraceItems, $"    tag: [{childNode.NavViewTag}], tID: [{childNode.ItemId},{childNode.ItemAlias}], pID: [{childNode.ItemParentId},{childNode.ItemParentAlias}], " +
                                 $"Text: [{childNode.Text}], Asset: [{childNode.ImageAssetPath}], Data: {childNode.ItemDataObject}");
                         }
                     }
-                    JalleRa.Debug(TraceItems, "");
+                    Logger.Debug(TraceItems, "");
                 }
             }
         }
@@ -853,11 +853,11 @@ namespace EvdeNix.Helpers
         protected override void DumpCachedItems() {
             if (TraceItems)
             {
-                JalleRa.Debug(TraceItems, ">>>Cached Items:");
+                Logger.Debug(TraceItems, ">>>Cached Items:");
                 foreach (var node in mCachedItemsList.ToList())
                 {
                     var newNode = node.Value;
-                    JalleRa.Debug(TraceItems, $"  tag: [{newNode.NavViewTag}], tID: [{newNode.ItemId},{newNode.ItemAlias}], pID: [{newNode.ItemParentId},{newNode.ItemParentAlias}], " +
+                    Logger.Debug(TraceItems, $"  tag: [{newNode.NavViewTag}], tID: [{newNode.ItemId},{newNode.ItemAlias}], pID: [{newNode.ItemParentId},{newNode.ItemParentAlias}], " +
                         $"Text: [{newNode.Text}], Asset: [{newNode.ImageAssetPath}], Data: {newNode.ItemDataObject}");
                 }
             }

@@ -106,7 +106,7 @@ namespace EvdeNix.Helpers
                     }
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     return false;
             }
 
@@ -142,7 +142,7 @@ namespace EvdeNix.Helpers
                     App.MainWin.SetAppSettingsVisibility(event_I.EventID.Equals(EWEventID.EShow));
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
 
@@ -155,7 +155,7 @@ namespace EvdeNix.Helpers
             // any other caller.
             if (!event_I.TargetAlias.Equals("@appsettingsbarlistitem"))
             {
-                JalleRa.Error(true, "ProcessItemEvent is being called for a wrong target");
+                Logger.Error(true, "ProcessItemEvent is being called for a wrong target");
                 return false;
             }
 
@@ -222,7 +222,7 @@ namespace EvdeNix.Helpers
                         // index is used.
                         if (count == 0)
                         {
-                            JalleRa.Error(true, "Somehow the ContentList indicates zero items! This should be impossible!");
+                            Logger.Error(true, "Somehow the ContentList indicates zero items! This should be impossible!");
                             break;
                         }
 
@@ -236,13 +236,13 @@ namespace EvdeNix.Helpers
 
                         if (uiIndex >= count)
                         {
-                            JalleRa.Error(true, $"Oops - bad uiIndex {uiIndex} found for eventIndex {ccIdx}; bailing out of ERemove handler...");
+                            Logger.Error(true, $"Oops - bad uiIndex {uiIndex} found for eventIndex {ccIdx}; bailing out of ERemove handler...");
                             break;
                         }
 
                         if (uiIndex < 0)
                         {
-                            JalleRa.Error(true, $"Oops - eventIndex: {ccIdx} not found; bailing out of ERemove handler...");
+                            Logger.Error(true, $"Oops - eventIndex: {ccIdx} not found; bailing out of ERemove handler...");
                             break;
                         }
 
@@ -276,7 +276,7 @@ namespace EvdeNix.Helpers
                 case EWEventID.EHide:
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
 
@@ -305,7 +305,7 @@ namespace EvdeNix.Helpers
                 case EWEventID.EUpdate:
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
 
@@ -328,7 +328,7 @@ namespace EvdeNix.Helpers
                     }
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
 
@@ -351,7 +351,7 @@ namespace EvdeNix.Helpers
                     }
                     break;
                 default:
-                    JalleRa.Warning(TraceActive, "Unhandled");
+                    Logger.Warning(TraceActive, "Unhandled");
                     break;
             }
 
@@ -372,7 +372,7 @@ namespace EvdeNix.Helpers
                         int appBarIndex = App.MainWin.AppSettingsList.SelectedUIIndex.Value;
                         if ((appBarIndex < 0) || (appBarIndex >= App.MainWin.AppSettingsList.ContentList.Count))
                         {
-                            JalleRa.Warning(true, $"ProcessWorkflowItemsList - selected index {appBarIndex} is out of range; bailing out...");
+                            Logger.Warning(true, $"ProcessWorkflowItemsList - selected index {appBarIndex} is out of range; bailing out...");
                             return true;
                         }
                         // The old item count is captured before InitWorkflowItemList resets the
@@ -425,7 +425,7 @@ namespace EvdeNix.Helpers
                             }
                             else
                             {
-                                JalleRa.Error(true, "Oops - Malformed workflow data from common code");
+                                Logger.Error(true, "Oops - Malformed workflow data from common code");
                             }
                         }
                     }
@@ -480,7 +480,7 @@ namespace EvdeNix.Helpers
                 if ((App.MainWin.AppSettingsList.SelectedUIIndex.Value < 0) ||
                     (App.MainWin.AppSettingsList.SelectedUIIndex.Value >= App.MainWin.AppSettingsList.ContentList.Count))
                 {
-                    JalleRa.Warning(true, "SyncWorkflowItemsList - selected index out of range; bailing out...");
+                    Logger.Warning(true, "SyncWorkflowItemsList - selected index out of range; bailing out...");
                     return;
                 }
 
@@ -515,7 +515,7 @@ namespace EvdeNix.Helpers
             }
             else
             {
-                JalleRa.Error(true, $"SelectAppSettingsBarItemByEventIndex - eventIndex: {eventIndex_I} is bad.");
+                Logger.Error(true, $"SelectAppSettingsBarItemByEventIndex - eventIndex: {eventIndex_I} is bad.");
                 {
                     return false;
                 }

@@ -149,7 +149,7 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
             };
             if (string.IsNullOrEmpty(translationStr))
             {
-                JalleRa.Error(TraceActive, "UpdateMenuItem: ERROR - empty item text");
+                Logger.Error(TraceActive, "UpdateMenuItem: ERROR - empty item text");
             }
             else
             {
@@ -212,7 +212,7 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
     {
         if (dataHelper_I == null)
         {
-            JalleRa.Error(TraceActive, "CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
+            Logger.Error(TraceActive, "CWinUISidebarManager.ShowMenuItem - ERROR - null dataHelper");
             return;
         }
 
@@ -300,7 +300,7 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
                      }
                      else
                      {
-                        JalleRa.Warning(TraceActive, $"CWinUIDeviceSidebarManager.ProcessQHBEvent - Warning: QHB text for {elID} not found");
+                        Logger.Warning(TraceActive, $"CWinUIDeviceSidebarManager.ProcessQHBEvent - Warning: QHB text for {elID} not found");
                      }
                   }
                }
@@ -352,7 +352,7 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
         {
             if (item.Value.NavViewTag.Equals(pageTag_I))
             {
-                JalleRa.Debug(TraceActive, "CWinUIDeviceSidebarManager.GetPageClassType - matched on pageTag: " + pageTag_I);
+                Logger.Debug(TraceActive, "CWinUIDeviceSidebarManager.GetPageClassType - matched on pageTag: " + pageTag_I);
 
                 // Dials and TouchRing share one page. Device and Unknown give null, and so does
                 // any tag that is not in the cache.
@@ -409,7 +409,7 @@ internal class CWinUIDeviceSidebarManager : CWinUISidebarManager
         {
             if (!string.IsNullOrEmpty(mEEnterItem))
             {
-                JalleRa.Warning(TraceActive, "CWinUIDeviceSidebarManager.NotifyModelControlEvent is already handling EEnter for item: " + mEEnterItem);
+                Logger.Warning(TraceActive, "CWinUIDeviceSidebarManager.NotifyModelControlEvent is already handling EEnter for item: " + mEEnterItem);
                 return false;
             }
             mEEnterItem = itemTag_I;

@@ -236,7 +236,7 @@ internal class CWinUIDialogManager
     }
     else
     {
-      JalleRa.Warning(TraceActive, $"CWinUIDialogManager:ProcessEvent - Unhandled Dialog event for Parent: {event_I.ParentAlias}, Target: {event_I.TargetAlias})");
+      Logger.Warning(TraceActive, $"CWinUIDialogManager:ProcessEvent - Unhandled Dialog event for Parent: {event_I.ParentAlias}, Target: {event_I.TargetAlias})");
     }
 
     return false;

@@ -31,7 +31,7 @@ namespace EvdeNix.Helpers
 		// ----------------------------------------
 		internal bool ProcessEvent(CWCtrJEvent event_I)
 		{
-			JalleRa.Debug(TraceActive, "CWinUINavigationBarManager.ProcessEvent...");
+			Logger.Debug(TraceActive, "CWinUINavigationBarManager.ProcessEvent...");
 
 			// The helper wraps the raw event so parent and target aliases and IDs can be read by
 			// name in the checks below.
@@ -41,7 +41,7 @@ namespace EvdeNix.Helpers
 			// events this bar claims ever reach the switch.
 			if (!IsMyEvent(dataHelper))
 			{
-				JalleRa.Debug(TraceActive, $"CWinUINavigationBarManager.ProcessEvent: {dataHelper.EventID} ignored");
+				Logger.Debug(TraceActive, $"CWinUINavigationBarManager.ProcessEvent: {dataHelper.EventID} ignored");
 				return false;
 			}
 
@@ -67,7 +67,7 @@ namespace EvdeNix.Helpers
 							}
 							default:
 							{
-								JalleRa.Warning(TraceActive, $"CWinUINavigationBarManager.ProcessEvent - EUpdate unhandled for {dataHelper}");
+								Logger.Warning(TraceActive, $"CWinUINavigationBarManager.ProcessEvent - EUpdate unhandled for {dataHelper}");
 								break;
 							}
 						}
@@ -87,11 +87,11 @@ namespace EvdeNix.Helpers
 							string tag = CUIAlias.AliasToElementID(dataHelper.TargetAlias);
 							if (String.IsNullOrEmpty(tag))
 							{
-								JalleRa.Warning(TraceActive, "WARNING - navItem not found");
+								Logger.Warning(TraceActive, "WARNING - navItem not found");
 							}
 							else
 							{
-								JalleRa.Debug(TraceActive, "CWinUINavigationBarManager.ProcessEvent - ESelect for " + tag);
+								Logger.Debug(TraceActive, "CWinUINavigationBarManager.ProcessEvent - ESelect for " + tag);
 
 								// The page is navigated before the matching menu item is selected,
 								// so the selection follows a page that is already loaded.
@@ -110,7 +110,7 @@ namespace EvdeNix.Helpers
 								}
 								// This warning runs after every lookup, including when the break
 								// above found a match.
-								JalleRa.Warning(TraceActive, "CWinUINavigationBarManager.ProcessEvent - ESelect: selection not found");
+								Logger.Warning(TraceActive, "CWinUINavigationBarManager.ProcessEvent - ESelect: selection not found");
 							}
 
 						}
@@ -183,7 +183,7 @@ namespace EvdeNix.Helpers
 								DumpCachedItemList();
 							} else
 							{
-								JalleRa.Warning(TraceActive, $"CWinUINavigationBarManager.Update - WARNING - unhandled EShow event - tag not found");
+								Logger.Warning(TraceActive, $"CWinUINavigationBarManager.Update - WARNING - unhandled EShow event - tag not found");
 							}
 
 						}
@@ -222,7 +222,7 @@ namespace EvdeNix.Helpers
 					}
 					default:
 					{
-						JalleRa.Warning(TraceActive, $"CWinUINavigationBarManager.ProcessEvent - WARNING - unhandled event: {dataHelper.EventID}");
+						Logger.Warning(TraceActive, $"CWinUINavigationBarManager.ProcessEvent - WARNING - unhandled event: {dataHelper.EventID}");
 						break;
 					}
 				}
@@ -230,7 +230,7 @@ namespace EvdeNix.Helpers
 			}
 			catch (Exception e)
 			{
-				JalleRa.Error(true, e.Message);
+				Logger.Error(true, e.Message);
 				return false;
 			}
 
@@ -353,12 +353,12 @@ namespace EvdeNix.Helpers
 						}
 					}
 
-					JalleRa.Warning(TraceActive, "CWinUINavigationBarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
+					Logger.Warning(TraceActive, "CWinUINavigationBarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
 					return false;
 				}
 				default:
 				{
-					JalleRa.Warning(TraceActive, $"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
+					Logger.Warning(TraceActive, $"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
 					return false;
 				}
 			}
@@ -386,7 +386,7 @@ namespace EvdeNix.Helpers
 				}
 				default:
 				{
-					JalleRa.Warning(TraceActive, $"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
+					Logger.Warning(TraceActive, $"CWinUINavigationBarManager.NotifyModelControlEvent - event {event_I} not handled");
 					return false;
 				}
 			}
@@ -477,14 +477,14 @@ namespace EvdeNix.Helpers
 		// ----------------------------------------
 		private void DumpCachedItemList()
 		{
-			JalleRa.Debug(TraceActive, "Navbar Cached Items:");
+			Logger.Debug(TraceActive, "Navbar Cached Items:");
 
 			// The list is copied first so the loop enumerates a snapshot of the cache.
 			foreach (KeyValuePair<ulong, CNavViewItem> elem in mCachedItemsList.ToList())
 			{
 				CNavViewItem navItem = elem.Value;
 
-				JalleRa.Debug(TraceActive, $"  key: [{elem.Key}], tag: [{navItem.NavViewTag}], tID: [{navItem.ItemId}], tIDAlias: [{navItem.ItemAlias}], pID: [{navItem.ItemParentId}], pIDAlias: [{navItem.ItemParentAlias}]");
+				Logger.Debug(TraceActive, $"  key: [{elem.Key}], tag: [{navItem.NavViewTag}], tID: [{navItem.ItemId}], tIDAlias: [{navItem.ItemAlias}], pID: [{navItem.ItemParentId}], pIDAlias: [{navItem.ItemParentAlias}]");
 			}
 
 		}

@@ -238,7 +238,7 @@ namespace EvdeNix.Helpers
 					}
 					default:
 					{
-						JalleRa.Warning(TraceActive, $"WARNING: unknown resourceID: {resourceID}");
+						Logger.Warning(TraceActive, $"WARNING: unknown resourceID: {resourceID}");
 						break;
 					}
 				}
@@ -356,7 +356,7 @@ namespace EvdeNix.Helpers
 		{
 			if (dataHelper_I == null)
 			{
-				JalleRa.Error(TraceActive, "ERROR - SelectMenuItem - null dataHelper");
+				Logger.Error(TraceActive, "ERROR - SelectMenuItem - null dataHelper");
 				return;
 			}
 
@@ -381,7 +381,7 @@ namespace EvdeNix.Helpers
 		{
 			if (dataHelper_I == null)
 			{
-				JalleRa.Error(TraceActive, "CWinUIOSSSidebarManager.ShowMenuItem - ERROR - null dataHelper");
+				Logger.Error(TraceActive, "CWinUIOSSSidebarManager.ShowMenuItem - ERROR - null dataHelper");
 				return;
 			}
 
@@ -407,7 +407,7 @@ namespace EvdeNix.Helpers
 
 			else if (GetPageClassType(itemTag) != null)
 			{
-				JalleRa.Debug(TraceActive, $"CWinUIOSSSidebarManager.ShowMenuItem - NavigateToPage: {itemTag}");
+				Logger.Debug(TraceActive, $"CWinUIOSSSidebarManager.ShowMenuItem - NavigateToPage: {itemTag}");
 				App.MainWin.NavigateToPage(itemTag);
 			}
 
@@ -449,7 +449,7 @@ namespace EvdeNix.Helpers
 		private void HandleActionPopupShow(CWinUISidebarManager.CJEventDataHelper dataHelper_I)
 		{
 			string itemTag = CUIAlias.AliasToElementID(dataHelper_I.TargetAlias);
-			JalleRa.Debug(TraceActive, "HandleActionPopupShow - tag: " + itemTag);
+			Logger.Debug(TraceActive, "HandleActionPopupShow - tag: " + itemTag);
 
 			if (String.IsNullOrEmpty(itemTag)) return;
 

@@ -109,7 +109,7 @@ namespace EvdeNix.Helpers
             }
             if (parentItem == null)
             {
-                JalleRa.Warning(TraceActive, $"CWinUIPSGSidebarManager.UpdateMenuItem - no item for parent {dataHelper_I.ParentID}");
+                Logger.Warning(TraceActive, $"CWinUIPSGSidebarManager.UpdateMenuItem - no item for parent {dataHelper_I.ParentID}");
                 return;
             }
 
@@ -142,7 +142,7 @@ namespace EvdeNix.Helpers
         {
             if (dataHelper_I == null)
             {
-                JalleRa.Error(TraceActive, "CWinUIPSGSidebarManager.SelectMenuItem - ERROR - null dataHelper");
+                Logger.Error(TraceActive, "CWinUIPSGSidebarManager.SelectMenuItem - ERROR - null dataHelper");
                 return;
             }
 
@@ -155,7 +155,7 @@ namespace EvdeNix.Helpers
         {
             if (dataHelper_I == null)
             {
-                JalleRa.Error(TraceActive, "CWinUIPSGSidebarManager.ShowMenuItem - ERROR - null dataHelper");
+                Logger.Error(TraceActive, "CWinUIPSGSidebarManager.ShowMenuItem - ERROR - null dataHelper");
                 return;
             }
 

@@ -119,13 +119,13 @@ namespace EvdeNix.Helpers
             JsonObject dataObj = elem.Value.ItemDataObject;
             if (dataObj == null)
             {
-              JalleRa.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing item data; bailing out...");
+              Logger.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing item data; bailing out...");
               return false;
             }
 
 						if (mPrimaryDataHelper == null)
 						{
-							JalleRa.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
+							Logger.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
 							return false;
 						}
 
@@ -150,11 +150,11 @@ namespace EvdeNix.Helpers
           }
         }
 
-        JalleRa.Warning(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
+        Logger.Warning(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent - couldn't resolve " + itemTag_I);
         return false;
       }
 
-      JalleRa.Warning(TraceActive, $"CWinUIActionSidebarManager.NotifyModelControlEvent - event {event_I} not handled");
+      Logger.Warning(TraceActive, $"CWinUIActionSidebarManager.NotifyModelControlEvent - event {event_I} not handled");
       return false;
     }
 

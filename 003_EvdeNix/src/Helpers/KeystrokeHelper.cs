@@ -401,7 +401,7 @@ namespace EvdeNix.Helpers
                 }
             }
 
-            JalleRa.Error(TraceActive, $"Unhandled vKey {vKey_I}");
+            Logger.Error(TraceActive, $"Unhandled vKey {vKey_I}");
             // Unknown keys get HasVKey == false. Their key name is used as both the resource ID
             // and the entity.
             return KeyMapElement.Create(VirtualKey.None, vKey_I.ToString(), vKey_I.ToString());
@@ -422,7 +422,7 @@ namespace EvdeNix.Helpers
                     return kKeyList[i];
                 }
             }
-            JalleRa.Error(TraceActive, $"Unhandled charcode {charCode_I}");
+            Logger.Error(TraceActive, $"Unhandled charcode {charCode_I}");
             // The fallback is a character entry with VirtualKey.None, so IsCharCode is true but
             // HasVKey is false.
             return KeyMapElement.Create(VirtualKey.None, charCode_I);
@@ -439,7 +439,7 @@ namespace EvdeNix.Helpers
             {
                 // This only logs. The search below still runs, and "&amp;" has no entry in
                 // kKeyList, so it ends in the unhandled path.
-                JalleRa.Error(TraceActive, "Special case for &");
+                Logger.Error(TraceActive, "Special case for &");
             }
 
             for (int i = 0; i < kKeyList.Count; ++i)
@@ -453,7 +453,7 @@ namespace EvdeNix.Helpers
                     return kKeyList[i];
                 }
             }
-            JalleRa.Error(TraceActive, $"Unhandled entity {entity_I}");
+            Logger.Error(TraceActive, $"Unhandled entity {entity_I}");
             // The unknown entity is kept, so it can still be written back out unchanged.
             return KeyMapElement.Create(VirtualKey.None, string.Empty, entity_I);
         }

@@ -94,9 +94,9 @@ namespace EvdeNix.Interface
             mLibIf = new CWinUIIxnetecCenterLibraryInterface();
 
             if (mLibIf == null)
-                JalleRa.Warning(TraceActive, "WARNING: Init - mLibIf is null");
+                Logger.Warning(TraceActive, "WARNING: Init - mLibIf is null");
 
-            JalleRa.Warning(BlockHoverEvents, "WARNING - Hover events blocked!");
+            Logger.Warning(BlockHoverEvents, "WARNING - Hover events blocked!");
 
             return;
         }
@@ -152,7 +152,7 @@ namespace EvdeNix.Interface
             if (mLibIf != null)
                 mLibIf.Connect(UpdateUICallback);
             else
-                JalleRa.Warning(TraceActive, "WARNING: ConnectIF - mLibIf is null");
+                Logger.Warning(TraceActive, "WARNING: ConnectIF - mLibIf is null");
         }
 
         internal static void DisconnectIF()
@@ -160,7 +160,7 @@ namespace EvdeNix.Interface
             if (mLibIf != null)
                 mLibIf.Disconnect();
             else
-                JalleRa.Warning(TraceActive, "WARNING: DisconnectIF - mLibIf is null");
+                Logger.Warning(TraceActive, "WARNING: DisconnectIF - mLibIf is null");
         }
 
 
@@ -172,19 +172,19 @@ namespace EvdeNix.Interface
         {
             if (event_I == null)
             {
-                JalleRa.Warning(TraceActive, "ProcessEvent - event null - bailing out...");
+                Logger.Warning(TraceActive, "ProcessEvent - event null - bailing out...");
                 return false;
             }
             
             if (!event_I.IsValid)
             {
-                JalleRa.Warning(TraceActive, "ProcessEvent - event invalid - bailing out...");
+                Logger.Warning(TraceActive, "ProcessEvent - event invalid - bailing out...");
                 return false;
             }
 
             // ParentAlias and TargetAlias must be non-null here, since Equals is called on them
             // directly.
-            JalleRa.Info(TraceEvents && (TraceQHBarEvents || (!event_I.ParentAlias.Equals("@qhbar") && !event_I.TargetAlias.Equals("@qhbar"))),
+            Logger.Info(TraceEvents && (TraceQHBarEvents || (!event_I.ParentAlias.Equals("@qhbar") && !event_I.TargetAlias.Equals("@qhbar"))),
                         $"RouteJEvent: [E:{event_I.DbgEventNum}], ItemIndex: {event_I.ItemIndex}, Msg->UI: {event_I.SourceJson}");
 
             return RouteJEvent(event_I);
@@ -202,17 +202,17 @@ namespace EvdeNix.Interface
 
             if (mLibIf == null)
             {
-                JalleRa.Error(TraceActive, "NotifyModel - ERROR - mLibIf is null");
+                Logger.Error(TraceActive, "NotifyModel - ERROR - mLibIf is null");
                 return false;
             }
 
             if (event_I == null || !event_I.IsValid)
             {
-                JalleRa.Error(TraceActive, "NotifyModel - ERROR - invalid jEvent");
+                Logger.Error(TraceActive, "NotifyModel - ERROR - invalid jEvent");
                 return false;
             }
 
-            JalleRa.Debug(TraceEventToModel, $"NotifyModel: event: {event_I.EventID}, parent: {event_I.ParentAlias} [{event_I.ParentID}], target: {event_I.TargetAlias} [{event_I.TargetID}], data: {event_I.Data}");
+            Logger.Debug(TraceEventToModel, $"NotifyModel: event: {event_I.EventID}, parent: {event_I.ParentAlias} [{event_I.ParentID}], target: {event_I.TargetAlias} [{event_I.TargetID}], data: {event_I.Data}");
 
             // The return value is whatever the interface reports for the send. Callers see false
             // only from that result or from the checks above.
@@ -232,7 +232,7 @@ namespace EvdeNix.Interface
             }
             else
             {
-                JalleRa.Error(TraceActive, $"SendQHBNotify - ERROR: unhandled event: {event_I}");
+                Logger.Error(TraceActive, $"SendQHBNotify - ERROR: unhandled event: {event_I}");
             }
         }
 
@@ -252,15 +252,15 @@ namespace EvdeNix.Interface
         {
             // Runs on the backend's thread, not the UI thread. Nothing here may touch XAML objects
             // directly.
-            JalleRa.Debug(TraceActive, $"UpdateCallback - launching Dispatcher for JsonObject: {jobj_I.Stringify()}");
+            Logger.Debug(TraceActive, $"UpdateCallback - launching Dispatcher for JsonObject: {jobj_I.Stringify()}");
 
-            JalleRa.Debug(TraceEvents, $"Server Event#: {mDebugServerEventNum}"); mDebugServerEventNum++;
+            Logger.Debug(TraceEvents, $"Server Event#: {mDebugServerEventNum}"); mDebugServerEventNum++;
 
             // The JsonObject is captured by the lambda and parsed into an event on the UI thread.
             // If TryEnqueue fails, the event is dropped after logging.
             if (!App.MainWin.DispatcherQueue.TryEnqueue(() => 
                     ProcessEvent(new CWCtrJEvent(jobj_I) { DbgEventNum = ++mDebugClientEventNum })))
-                JalleRa.Error(TraceActive, "ERROR: Couldn't launch dispatcher");
+                Logger.Error(TraceActive, "ERROR: Couldn't launch dispatcher");
         }
 
         internal static void DisconnectInterface()
@@ -270,10 +270,10 @@ namespace EvdeNix.Interface
             // interface stays connected.
             if (!App.MainWin.DispatcherQueue.TryEnqueue(() =>
                 {
-                    JalleRa.Debug(TraceActive, "CWinUIElementController.DisconnectInterface - enqueuing DisconnectIF...");
+                    Logger.Debug(TraceActive, "CWinUIElementController.DisconnectInterface - enqueuing DisconnectIF...");
                     DisconnectIF();
                 }))
-                JalleRa.Warning(TraceActive, "CWinUIElementController.DisconnectInterface - WARNING: Could not enqueue Disconnect");
+                Logger.Warning(TraceActive, "CWinUIElementController.DisconnectInterface - WARNING: Could not enqueue Disconnect");
         }
 
         /*
@@ -299,7 +299,7 @@ namespace EvdeNix.Interface
             
             // Unhandled events are normal and are logged only when TraceUnhandledEvent is on.
             if (TraceUnhandledEvent)
-                JalleRa.Warning(TraceActive, "CWinUIElementController.RouteJEvent - WARNING - unhandled event");
+                Logger.Warning(TraceActive, "CWinUIElementController.RouteJEvent - WARNING - unhandled event");
 
             return false;
         }
@@ -314,7 +314,7 @@ namespace EvdeNix.Interface
                 mLibIf.SetFastHeartbeat();
             }
             else
-                JalleRa.Warning(TraceActive, "WARNING: SetHeartbeatFast - mLibIf is null");
+                Logger.Warning(TraceActive, "WARNING: SetHeartbeatFast - mLibIf is null");
         }
 
         internal static void SetHeartbeatNormal()
@@ -324,7 +324,7 @@ namespace EvdeNix.Interface
                 mLibIf.SetNormalHeartbeat();
             }
             else
-                JalleRa.Warning(TraceActive, "WARNING: SetHeartbeatNormal - mLibIf is null");
+                Logger.Warning(TraceActive, "WARNING: SetHeartbeatNormal - mLibIf is null");
         }
 
 
@@ -340,7 +340,7 @@ namespace EvdeNix.Interface
         /// </summary>
         private static bool ProcessedByPage(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"ProcessedByPage: processing event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProcessedByPage: processing event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
 
             // Feed the event to the valid pages until one takes it...
             foreach (KeyValuePair<string, Page> item in mPageList)
@@ -355,7 +355,7 @@ namespace EvdeNix.Interface
                     case "NoDevicePage":
                         if (((NoDevicePage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -364,7 +364,7 @@ namespace EvdeNix.Interface
                     case "LegacyDeviceLandingPage":
                         if (((LegacyDeviceLandingPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -373,7 +373,7 @@ namespace EvdeNix.Interface
                     case "DeviceLandingPage":
                         if (((DeviceLandingPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -382,7 +382,7 @@ namespace EvdeNix.Interface
                     case "DisplaySettingsPage":
                         if (((DisplaySettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -391,7 +391,7 @@ namespace EvdeNix.Interface
                     case "DisplayToggleSettingsPage":
                         if (((DisplayToggleSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -400,7 +400,7 @@ namespace EvdeNix.Interface
                     case "OSDPage":
                         if (((OSDPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -409,7 +409,7 @@ namespace EvdeNix.Interface
                         case "ExpressKeysSettingsPage":
                         if (((ExpressKeysSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -418,7 +418,7 @@ namespace EvdeNix.Interface
                     case "ExpressKeysSettingsEKRPage":
                         if (((ExpressKeysSettingsEKRPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -427,7 +427,7 @@ namespace EvdeNix.Interface
                     case "EKRTabPage":
                         if (((EKRTabPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -436,7 +436,7 @@ namespace EvdeNix.Interface
                     case "DialSettingsPage":
                         if (((DialSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -445,7 +445,7 @@ namespace EvdeNix.Interface
                     case "StylusSettingsPage":
                         if (((StylusSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -457,7 +457,7 @@ namespace EvdeNix.Interface
                     case "TouchAndGesturesSettingsPage":    // this is the JUMP page ONLY...
                         if (((TouchAndGestureSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -466,7 +466,7 @@ namespace EvdeNix.Interface
                     case "TouchSettingsPage":
                         if (((TouchSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -475,7 +475,7 @@ namespace EvdeNix.Interface
                     case "BasicGesturesPage":
                         if (((BasicGesturesPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -484,7 +484,7 @@ namespace EvdeNix.Interface
                     case "AdvancedGesturesPage":
                         if (((AdvancedGesturesPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -499,7 +499,7 @@ namespace EvdeNix.Interface
                     case "OSSLandingPage":
                         if (((OSSLandingPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -508,7 +508,7 @@ namespace EvdeNix.Interface
                     case "OSSGridPanelDefinitionPage":
                         if (((OSSGridPanelDefinitionPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -517,7 +517,7 @@ namespace EvdeNix.Interface
                     case "OSSGridPanelLayoutPage":
                         if (((OSSGridPanelLayoutPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -526,7 +526,7 @@ namespace EvdeNix.Interface
                     case "OSSRadialMenuDefinitionPage":
                         if (((OSSRadialMenuDefinitionPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -535,7 +535,7 @@ namespace EvdeNix.Interface
                     case "OSSRadialMenuLayoutPage":
                         if (((OSSRadialMenuLayoutPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -544,7 +544,7 @@ namespace EvdeNix.Interface
                     case "OSSPenGestureDefinitionPage":
                         if (((OSSPenGestureDefinitionPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -552,7 +552,7 @@ namespace EvdeNix.Interface
                     case "OSSPenGestureLayoutPage":
                         if (((OSSPenGestureLayoutPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -569,7 +569,7 @@ namespace EvdeNix.Interface
                     case "ProfileLandingPage":
                         if (((ProfileView)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -578,7 +578,7 @@ namespace EvdeNix.Interface
                     case "ProfileIxnetecIDPage":
                         if (((ProfileIxnetecIDPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -587,7 +587,7 @@ namespace EvdeNix.Interface
                     case "DeviceManagerPage":
                         if (((DeviceManagerPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -596,7 +596,7 @@ namespace EvdeNix.Interface
                     case "ProfileDeviceManagerPage":
                         if (((ProfileDeviceManagerPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -605,7 +605,7 @@ namespace EvdeNix.Interface
                     case "BonusPackPage":
                         if (((BonusPackPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -614,7 +614,7 @@ namespace EvdeNix.Interface
                     case "ProfileDeviceRegistrationPage":
                         if (((ProfileDeviceRegisterPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -624,7 +624,7 @@ namespace EvdeNix.Interface
                     case "GlobalSettingsLandingPage":
                         if (((GlobalSettingsView)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -634,7 +634,7 @@ namespace EvdeNix.Interface
                     case "GlobalSettingsGeneralPage":
                         if (((GlobalSettingsGeneral)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -644,7 +644,7 @@ namespace EvdeNix.Interface
                     case "GlobalSettingsBackupRestorePage":
                         if (((GlobalSettingsBackupRestore)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -663,7 +663,7 @@ namespace EvdeNix.Interface
                     case "MappingSettingsPage":
                         if (((MappingSettingsPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -672,7 +672,7 @@ namespace EvdeNix.Interface
                     case "InstantStrokelinePage":
                         if (((InstantStrokelinePage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -681,7 +681,7 @@ namespace EvdeNix.Interface
                     case "InstantStrokeline2Page":
                         if (((InstantStrokeline2Page)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -690,7 +690,7 @@ namespace EvdeNix.Interface
                     case "StratoVirtualTabletPage":
                         if (((StratoVirtualTabletPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -699,7 +699,7 @@ namespace EvdeNix.Interface
                     case "LearningPage":
                         if (((LearningPage)page).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $"ProcessedByPage>>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -707,7 +707,7 @@ namespace EvdeNix.Interface
                 }
             }
 
-            JalleRa.Debug(TraceActive, $"ProcessedByPage: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProcessedByPage: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
 
             return false;
         }
@@ -719,7 +719,7 @@ namespace EvdeNix.Interface
         /// </summary>
         private static bool ProcessedByDialog(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"ProcessedByDialog: processing event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProcessedByDialog: processing event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
 
             // Feed the event to the valid dialogs until one takes it...
             foreach (KeyValuePair<string, ContentDialog> item in mDialogList)
@@ -732,7 +732,7 @@ namespace EvdeNix.Interface
                     case "OSSActionPopupRenameDialog":
                         if (((OSSActionPopupRenameDialog)dlg).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -741,7 +741,7 @@ namespace EvdeNix.Interface
                     case "OSSActionPopupDeleteDialog":
                         if (((OSSActionPopupDeleteDialog)dlg).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -750,7 +750,7 @@ namespace EvdeNix.Interface
                     case "PSGActionPopupRenameDialog":
                         if (((PSGActionPopupRenameDialog)dlg).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -759,7 +759,7 @@ namespace EvdeNix.Interface
                     case "PSGActionPopupDeleteDialog":
                         if (((PSGActionPopupDeleteDialog)dlg).ProcessEvent(event_I))
                         {
-                            JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
+                            Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by {name}");
                             return true;
                         }
                         break;
@@ -767,7 +767,7 @@ namespace EvdeNix.Interface
                 }
             }
 
-            JalleRa.Debug(TraceActive, $"ProcessedByDialog: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProcessedByDialog: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
 
             return false;
         }
@@ -783,53 +783,53 @@ namespace EvdeNix.Interface
         /// </summary>
         private static bool ProcessedByManager(CWCtrJEvent event_I)
         {
-            JalleRa.Debug(TraceActive, $"ProcessedByManager: processing event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProcessedByManager: processing event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
 
             if (MainWindow.NavbarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by NavbarMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by NavbarMgr");
                 return true;
             }
 
 
             if (MainWindow.DevSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by DevSidebarMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by DevSidebarMgr");
                 return true;
             }
 
 
             if (MainWindow.OssSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by OssSidebarMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by OssSidebarMgr");
                 return true;
             }
 
 
             if (MainWindow.QuickHelpbarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by QuickHelpbarMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by QuickHelpbarMgr");
                 return true;
             }
 
 
             if (MainWindow.AsbSidebarMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by AsbSidebarMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by AsbSidebarMgr");
                 return true;
             }
 
 
             if (MainWindow.AppSettingsMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by AppSettingsMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by AppSettingsMgr");
                 return true;
             }
 
 
             if (MainWindow.DialogMgr.ProcessEvent(event_I))
             {
-                JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by DialogMgr");
+                Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by DialogMgr");
                 return true;
             }
 
@@ -839,13 +839,13 @@ namespace EvdeNix.Interface
             {
                 if (MainWindow.PsgSidebarMgr.ProcessEvent(event_I))
                 {
-                    JalleRa.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by PSGSidebarMgr");
+                    Logger.Debug(TraceActive, $">>>[E:{event_I.DbgEventNum}] evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias} processed by PSGSidebarMgr");
                     return true;
                 }
             }
 
 
-            JalleRa.Debug(TraceActive, $"ProcessedByManager: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
+            Logger.Debug(TraceActive, $"ProcessedByManager: did not handle event: evt: {event_I.EventID}, parent: {event_I.ParentAlias}, target: {event_I.TargetAlias}");
 
             return false;
         }
@@ -876,7 +876,7 @@ namespace EvdeNix.Interface
             {
                 if (event_I.EventID.Equals(wevent_I))
                 {
-                    JalleRa.Debug(TraceActive, $"HOOK @[E:{event_I.DbgEventNum}] event: {event_I.EventID}, parent: {event_I.ParentAlias} [{event_I.ParentID}], target: {event_I.TargetAlias} [{event_I.TargetID}]");
+                    Logger.Debug(TraceActive, $"HOOK @[E:{event_I.DbgEventNum}] event: {event_I.EventID}, parent: {event_I.ParentAlias} [{event_I.ParentID}], target: {event_I.TargetAlias} [{event_I.TargetID}]");
 
                     // Debugger.Break with no debugger attached can prompt to attach. Pass true
                     // only in sessions meant for it.

@@ -74,7 +74,7 @@ namespace EvdeNix.Interface
             WCSetHeartbeat(NormalHeartbeatMs);
 
             if (WCConnect(mLibCallback) == 0)
-                JalleRa.Error(TraceActive, "CWinUIIxnetecCenterLibraryInterface.Connect - ERROR - library refused to connect");
+                Logger.Error(TraceActive, "CWinUIIxnetecCenterLibraryInterface.Connect - ERROR - library refused to connect");
         }
 
         internal void Disconnect()
@@ -92,7 +92,7 @@ namespace EvdeNix.Interface
 
         internal bool SendEventText(string eventJson_I)
         {
-            JalleRa.Debug(TraceActive, $"CWinUIIxnetecCenterLibraryInterface.SendEventText: {eventJson_I}");
+            Logger.Debug(TraceActive, $"CWinUIIxnetecCenterLibraryInterface.SendEventText: {eventJson_I}");
 
             return WCSendEventData(eventJson_I) != 0;
         }
@@ -130,7 +130,7 @@ namespace EvdeNix.Interface
             catch (Exception e)
             {
                 // An exception cannot unwind through the library's frames.
-                JalleRa.Error(true, $"CWinUIIxnetecCenterLibraryInterface.OnLibEvent - ERROR - {e.Message}");
+                Logger.Error(true, $"CWinUIIxnetecCenterLibraryInterface.OnLibEvent - ERROR - {e.Message}");
             }
         }
 

@@ -24,7 +24,7 @@ namespace EvdeNix.Appearance.tabletarea
         {
             if (event_I.TargetAlias.Equals("@mappingtabletportionclicktodefineoverlay"))
             {
-                JalleRa.Debug(TraceActive, "TabletAreaOverlay -> " + event_I.EventID);
+                Logger.Debug(TraceActive, "TabletAreaOverlay -> " + event_I.EventID);
                 switch (event_I.EventID)
                 {
                     case EWEventID.EShow:
@@ -54,7 +54,7 @@ namespace EvdeNix.Appearance.tabletarea
                         mOverlayWindows.Clear();
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "TabletAreaOverlay: Unhandled");
+                        Logger.Warning(TraceActive, "TabletAreaOverlay: Unhandled");
                         break;
 
                 }
@@ -62,7 +62,7 @@ namespace EvdeNix.Appearance.tabletarea
             }
             if (event_I.ParentAlias.Equals("@mappingtabletportionclicktodefineoverlay"))
             {
-                JalleRa.Debug(TraceActive, "TabletAreaOverlay -> " + event_I.EventID);
+                Logger.Debug(TraceActive, "TabletAreaOverlay -> " + event_I.EventID);
                 switch (event_I.EventID)
                 {
                     case EWEventID.EUpdate:
@@ -107,7 +107,7 @@ namespace EvdeNix.Appearance.tabletarea
                         }
                         break;
                     default:
-                        JalleRa.Warning(TraceActive, "TabletAreaOverlay: Unhandled");
+                        Logger.Warning(TraceActive, "TabletAreaOverlay: Unhandled");
                         break;
                 }
 

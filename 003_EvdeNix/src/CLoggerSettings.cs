@@ -11,7 +11,7 @@ namespace EvdeNix.Helpers
     /// &lt;activateTraceLog&gt;true&lt;/activateTraceLog&gt;.... A missing file, element or value
     /// reads as false.
     /// </summary>
-    internal static class CJalleRaSettings
+    internal static class CLoggerSettings
     {
         internal static string SettingsFile { get; set; } = Path.Combine(AppContext.BaseDirectory, "JalleRaSettings.xml");
 
@@ -31,7 +31,7 @@ namespace EvdeNix.Helpers
             }
             catch (Exception e) when (e is XmlException || e is System.Xml.XPath.XPathException || e is IOException)
             {
-                JalleRa.Error(true, $"CJalleRaSettings.GetSettingsBool - {path_I}: {e.Message}");
+                Logger.Error(true, $"CLoggerSettings.GetSettingsBool - {path_I}: {e.Message}");
                 return false;
             }
         }
