@@ -1,5 +1,5 @@
 // Stand-in: WinRT.BaseActivationFactory, a helper that a C#/WinRT projection assembly carries itself and that neither
-// served WinRT.Runtime (2.2.0, 2.3.1) holds. Written here from its callers in 002 (Microsoft/Graphics/Canvas/CanvasImage.cs:
+// served WinRT.Runtime (2.2.0, 2.3.1) holds. Written here from its callers in the projection (Microsoft/Graphics/Canvas/CanvasImage.cs:
 // the constructor, AsInterface<I>() and _As(Guid)), with only those members. The real work is WinRT.Runtime's: the factory
 // comes from WinRT.ActivationFactory.Get, the interfaces from IObjectReference.AsInterface<I>() / As(Guid).
 namespace WinRT

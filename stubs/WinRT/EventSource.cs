@@ -1,4 +1,4 @@
-// Stand-in: WinRT.EventSource<TDelegate>, the event source that 002 creates by this name with the native object and the
+// Stand-in: WinRT.EventSource<TDelegate>, the event source that the projection creates by this name with the native object and the
 // vtable index of the event's add slot (ICanvasDeviceMethods.cs, Printing/ProjectionsForComposition_xaml.cs,
 // UI/Xaml/ICanvasControl.cs, UI/Xaml/ICanvasVirtualImageSource.cs, UI/Xaml/Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl.cs)
 // and uses through Subscribe and Unsubscribe. The registration is WinRT.Runtime's: the served WinRT.Runtime (2.2.0) has the

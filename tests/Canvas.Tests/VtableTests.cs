@@ -208,7 +208,7 @@ namespace Canvas.Tests
         [Fact]
         public void DrawingSession_DrawLine_reaches_the_session_through_its_vtable()
         {
-            // 003's stylus page draws each stroke piece with this DrawLine on the session of the Draw event's arguments
+            // EvdeNix's stylus page draws each stroke piece with this DrawLine on the session of the Draw event's arguments
             ICanvasDrawingSession target = DispatchProxy.Create<ICanvasDrawingSession, SessionLog>();
             IntPtr p = MarshalInterface<ICanvasDrawingSession>.FromManaged(target);
             try

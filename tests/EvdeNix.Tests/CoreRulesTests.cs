@@ -8,7 +8,7 @@ using Xunit;
 namespace EvdeNix.Tests
 {
     /// <summary>
-    /// Rules of 003's shared core classes that run without WinRT activation. KeystrokeHelper's key
+    /// Rules of EvdeNix's shared core classes that run without WinRT activation. KeystrokeHelper's key
     /// map is not reached here: its static constructor asks user32's ToUnicode for the arrow keys.
     /// </summary>
     public class CoreRulesTests

@@ -51,7 +51,7 @@ namespace Microsoft.Graphics.Canvas
         private IObjectReference _objRef_ICanvasDrawingSession;
         internal CanvasDrawingSession(IObjectReference objRef) => _inner = objRef;
         public static CanvasDrawingSession FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : MarshalInspectable<CanvasDrawingSession>.FromAbi(thisPtr);
-        /// <summary>003's pressure test area draws its strokes with this form: ICanvasDrawingSession slot 29 (Do_Abi_DrawLine_29).</summary>
+        /// <summary>EvdeNix's pressure test area draws its strokes with this form: ICanvasDrawingSession slot 29 (Do_Abi_DrawLine_29).</summary>
         public void DrawLine(float x0, float y0, float x1, float y1, global::Windows.UI.Color color, float strokeWidth)
         {
             IObjectReference session = _objRef_ICanvasDrawingSession ??= _inner.As(typeof(ICanvasDrawingSession).GUID);

@@ -1,6 +1,6 @@
-// Projected runtime class CanvasControl of the 2D drawing library, written from the code: 003's XAML type table creates it
+// Projected runtime class CanvasControl of the 2D drawing library, written from the code: EvdeNix's XAML type table creates it
 // with its public parameterless constructor and names its members ClearColor, CustomDevice, Device, Dpi, DpiScale,
-// ForceSoftwareRenderer, ReadyToDraw, Size and UseSharedDevice; 003 redraws it with Invalidate() and draws in its Draw event;
+// ForceSoftwareRenderer, ReadyToDraw, Size and UseSharedDevice; EvdeNix redraws it with Invalidate() and draws in its Draw event;
 // the ABI code needs FromAbi. Each member calls its slot of the native ICanvasControl (slot numbers as the Do_Abi_* entry
 // points of ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl give them: ClearColor put 5 before get 6, Invalidate 7, Size 8,
 // then a get before its put, UseSharedDevice 10/11, ForceSoftwareRenderer 12/13, CustomDevice 14/15, DpiScale 16/17;
