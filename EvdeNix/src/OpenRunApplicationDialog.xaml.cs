@@ -62,14 +62,6 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
     }
 
     /// <summary>
-    /// These are static, so they are shared by every instance and kept after the dialog closes.
-    /// Only browsing sets them, and Apply sends what the dialog shows rather than these, so they
-    /// stay empty until a file is picked.
-    /// </summary>
-    private static string fileName = string.Empty;
-    private static string displayPath = string.Empty;
-
-    /// <summary>
     /// Process item events
     /// </summary>
     /// <param name="event_I">The event to process</param>
@@ -168,9 +160,7 @@ internal sealed partial class OpenRunApplicationDialog : ContentDialog
         if (file != null)
         {
             BrowseBar.Text = file.Name;
-            fileName = file.Name;
             OpenRunDisplayPath.Text = file.Path;
-            displayPath = file.Path;
         }
     }
 
