@@ -1,5 +1,5 @@
 // Stand-in: WinRT.EventSource<TDelegate>, the event source that the projection creates by this name with the native object and the
-// vtable index of the event's add slot (ICanvasDeviceMethods.cs, Printing/ProjectionsForComposition_xaml.cs,
+// vtable index of the event's add slot (ICanvasDeviceMethods.cs, Printing/ABI.Microsoft.Graphics.Canvas.Printing.cs,
 // UI/Xaml/ICanvasControl.cs, UI/Xaml/ICanvasVirtualImageSource.cs, UI/Xaml/Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl.cs)
 // and uses through Subscribe and Unsubscribe. The registration is WinRT.Runtime's: the served WinRT.Runtime (2.2.0) has the
 // public abstract ABI.WinRT.Interop.EventSource<TDelegate>, whose Subscribe/Unsubscribe register one native handler per
