@@ -244,7 +244,7 @@ namespace HubWPF
             Reset();
 
             // Reset cursor
-            MessageWindow.Cursor = (Cursor)null;
+            MessageWindow.Cursor = null;
 
             // Switch to the new state to set the UI appropriately
             switch (CheckState)

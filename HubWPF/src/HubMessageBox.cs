@@ -83,14 +83,14 @@ namespace HubWPF
                 case HubMessageBoxType.eHubMessageBoxAppNotFoundWarning:
                     // These warnings are shown with an empty caption.
                     tabletName = "";
-                    string messageBoxText2 = HubXMLConfigData.GetTranslationUsingWacomese("%s can't be found", language);
-                    int tokenIndex = messageBoxText2.IndexOf("%s", StringComparison.Ordinal);
+                    string notFoundTemplate = HubXMLConfigData.GetTranslationUsingWacomese("%s can't be found", language);
+                    int tokenIndex = notFoundTemplate.IndexOf("%s", StringComparison.Ordinal);
                     if (tokenIndex >= 0)
                     {
                         // The item name replaces the "%s" token, so the name lands wherever the
                         // translation places the token. For example, "%s can't be found" with
                         // "Notes" becomes "Notes can't be found".
-                        messageBoxText = messageBoxText2.Substring(0, tokenIndex) + msgBoxData_I + messageBoxText2.Substring(tokenIndex + 2);
+                        messageBoxText = notFoundTemplate.Substring(0, tokenIndex) + msgBoxData_I + notFoundTemplate.Substring(tokenIndex + 2);
                     }
                     else
                     {

@@ -63,11 +63,11 @@ namespace HubWPF
 
             // Validation checked the raw text; both names go through GetValidSettingsFileName only
             // for the command sent.
-            string o = HubXMLConfigData.GetValidSettingsFileName(labelOldFileName.Text);
-            string n = HubXMLConfigData.GetValidSettingsFileName(textBoxNewFileName.Text);
+            string oldFileName = HubXMLConfigData.GetValidSettingsFileName(labelOldFileName.Text);
+            string newFileName = HubXMLConfigData.GetValidSettingsFileName(textBoxNewFileName.Text);
 
             // Send rename command
-            SendHubHostCommandRename(o, n);
+            SendHubHostCommandRename(oldFileName, newFileName);
 
             // Start progress indicator
             mZushiStatus = HubUICloudStatus.eZushiStatus_MAX;

@@ -40,8 +40,8 @@ namespace HubWPF
         }
 
         // Compare operators
-        public static bool operator ==(SimpleDlgData point1, SimpleDlgData point2) => point1.Equals(point2);
-        public static bool operator !=(SimpleDlgData point1, SimpleDlgData point2) => !point1.Equals(point2);
+        public static bool operator ==(SimpleDlgData left, SimpleDlgData right) => left.Equals(right);
+        public static bool operator !=(SimpleDlgData left, SimpleDlgData right) => !left.Equals(right);
     }
 
     /// <summary>

@@ -368,8 +368,7 @@ namespace HubWPF
             double top = System.Convert.ToDouble( HubXMLConfigData.ParseHubXmlChunk( queryResultXml, "HubUIQueryData", "top" ), CultureInfo.InvariantCulture );
             double right = System.Convert.ToDouble( HubXMLConfigData.ParseHubXmlChunk( queryResultXml, "HubUIQueryData", "right" ), CultureInfo.InvariantCulture );
             double bottom = System.Convert.ToDouble( HubXMLConfigData.ParseHubXmlChunk( queryResultXml, "HubUIQueryData", "bottom" ), CultureInfo.InvariantCulture );
-            Rect wdcRect = new Rect( left, top, right - left, bottom - top );
-            return wdcRect;
+            return new Rect( left, top, right - left, bottom - top );
         }
 
         /// <summary>
@@ -806,7 +805,7 @@ namespace HubWPF
                             {
                                 //  This call to int.ToString() needs to remain InvariantCulture, as the
                                 //  XML sent by unmanaged C++ requires it.
-                                string indexStr = "Index" + Convert.ToInt32(i, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
+                                string indexStr = "Index" + i.ToString(CultureInfo.InvariantCulture);
 
                                 //  parse the Xml and get the tablet status 
                                 string tablet = XDocument.Parse(queryResultXml).Element("HubUIQueryData").Element( indexStr ).ToString();
@@ -829,11 +828,11 @@ namespace HubWPF
                     case HubUIProperty.CurrentTablet:
                         {
                             //  Need to know the currently selected tablet
-                            int number = Convert.ToInt32(queryResult, CultureInfo.InvariantCulture);  //  current selected tablet ID
+                            int currentTabletID = Convert.ToInt32(queryResult, CultureInfo.InvariantCulture);  //  current selected tablet ID
                             // int.MaxValue is the value this reply uses when no tablet is
                             // attached.
-                            HubXMLConfigData.SendHostLogMessage("Setting button properties for CurrentTablet ID: " + ((number == int.MaxValue) ? "No tablet attached" : number.ToString(CultureInfo.InvariantCulture)));
-                            mDeviceList.SetCurrentTabletByID(number);
+                            HubXMLConfigData.SendHostLogMessage("Setting button properties for CurrentTablet ID: " + ((currentTabletID == int.MaxValue) ? "No tablet attached" : currentTabletID.ToString(CultureInfo.InvariantCulture)));
+                            mDeviceList.SetCurrentTabletByID(currentTabletID);
 
                             //  set these items when a tablet is plugged in
                             SetControlStatus(HubUIProperty.CurrentTablet);
@@ -1403,14 +1402,14 @@ namespace HubWPF
                 string tablet = XDocument.Parse(data_I).Element("HubNotifyData").Element(nth).ToString();
 
                 //  add new buttons based on the number of tablets
-                int nowCurrentTabletUnsigned = AddTabletButton(tablet, 0);
+                int addedTabletID = AddTabletButton(tablet, 0);
 
                 // update the tablet display assuming one has been added
                 mCurrentCategoryButton.RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
                 
                 // Re-clicking the current category redraws it with the new tablet listed. This
                 // needs a category to have been shown already.
-                HubXMLConfigData.SendHostLogMessage("PropertyChangedEventHandler:DeviceAttach: tabletID = " + nowCurrentTabletUnsigned.ToString( CultureInfo.InvariantCulture ));
+                HubXMLConfigData.SendHostLogMessage("PropertyChangedEventHandler:DeviceAttach: tabletID = " + addedTabletID.ToString( CultureInfo.InvariantCulture ));
 
                 // Support flags are queried again because they can change when a tablet is added
                 // or removed.
@@ -2583,7 +2582,7 @@ namespace HubWPF
             HubUIBatteryState batteryState;
             string batteryLevelString;
 
-            int currentTabletIDint;
+            int addedTabletID;
 
             // All parsing and the AddTablet call happen under hubUILock, so two adds cannot
             // interleave.
@@ -2591,7 +2590,7 @@ namespace HubWPF
             {
                 //  This call to int.ToString() needs to remain InvariantCulture, as the
                 //  XML sent by unmanaged C++ requires it.
-                indexStr = "Index" + Convert.ToInt32(index_I).ToString(CultureInfo.InvariantCulture);
+                indexStr = "Index" + index_I.ToString(CultureInfo.InvariantCulture);
                 //  parse integers as substring of Xml Chunk (c++)
                 tabletIDStr = HubXMLConfigData.ParseHubXmlChunk(xmlChunk_I, indexStr, "TabletID");
                 sensorIDStr = HubXMLConfigData.ParseHubXmlChunk(xmlChunk_I, indexStr, "SensorID");
@@ -2615,17 +2614,17 @@ namespace HubWPF
                     int batteryLevel = Convert.ToInt32(batteryLevelString, CultureInfo.InvariantCulture);
                     mDeviceList.AddTablet(this, tabletID, sensorIDStr, nameStr, serialNumberStr, auxSerialNumberStr, batteryState, batteryLevel);
 
-                    currentTabletIDint = tabletID;
+                    addedTabletID = tabletID;
                 }
                 catch (FormatException e)
                 {
                     HubXMLConfigData.SendHostLogMessage(e.ToString());
 
-                    currentTabletIDint = int.MaxValue;
+                    addedTabletID = int.MaxValue;
                 }
             }
 
-            return currentTabletIDint;
+            return addedTabletID;
         }//  end AddTabletButton
 
         /// <summary>
@@ -2762,8 +2761,7 @@ namespace HubWPF
             // Tablet ID 0 is sent because the list of open driver API apps does not depend on any
             // one tablet.
             string resultQueryXml = HubXMLConfigData.SendHubUItoHubHostQueryXmlChunk(0, HubUIProperty.eHubDriverApiStr, HubUIQueryType.eQueryTypeSynch);
-            string driverApiStr = HubXMLConfigData.ParseHubXmlChunk(resultQueryXml, "HubUIQueryData", "driverApiStr");
-            return driverApiStr;
+            return HubXMLConfigData.ParseHubXmlChunk(resultQueryXml, "HubUIQueryData", "driverApiStr");
         }
 
         /// <summary>

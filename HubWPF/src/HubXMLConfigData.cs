@@ -467,30 +467,30 @@ namespace HubWPF
         /// </summary>
         public static HubDataStrings GetCategoryStringsByName(string name_I)
         {
-            HubDataKeys returnVal = new HubDataKeys();
-            returnVal.FromComposite(name_I);
+            HubDataKeys keys = new HubDataKeys();
+            keys.FromComposite(name_I);
 
-            XElement catXml = GetCategoryXML(returnVal.Category);
+            XElement catXml = GetCategoryXML(keys.Category);
             return new HubDataStrings(GetCategoryTitle(catXml), GetCategorySubTitle(catXml),
                                       GetCategorySpecialText(catXml), GetCategoryIcon(catXml));
         }
 
         public static HubDataStrings GetSubCategoryStringsByName(string name_I)
         {
-            HubDataKeys returnVal = new HubDataKeys();
-            returnVal.FromComposite(name_I);
+            HubDataKeys keys = new HubDataKeys();
+            keys.FromComposite(name_I);
 
-            XElement subCatXml = GetSubCategoryXML(returnVal.Category, returnVal.SubCategory);
+            XElement subCatXml = GetSubCategoryXML(keys.Category, keys.SubCategory);
             return new HubDataStrings(GetSubCategoryTitle(subCatXml), GetSubCategorySubTitle(subCatXml),
                                       GetSubCategorySpecialText(subCatXml), GetSubCategoryIcon(subCatXml));
         }
 
         public static HubDataStrings GetActionStringsByName(string name_I)
         {
-            HubDataKeys returnVal = new HubDataKeys();
-            returnVal.FromComposite(name_I);
+            HubDataKeys keys = new HubDataKeys();
+            keys.FromComposite(name_I);
 
-            XElement actionXml = GetActionXML(returnVal.Category, returnVal.SubCategory, returnVal.Action);
+            XElement actionXml = GetActionXML(keys.Category, keys.SubCategory, keys.Action);
             return new HubDataStrings(GetActionTitle(actionXml), GetActionSubTitle(actionXml),
                                       GetActionSpecialText(actionXml), GetActionIcon(actionXml));
         }
@@ -500,11 +500,11 @@ namespace HubWPF
         {
             try
             {
-                HubDataKeys returnVal = new HubDataKeys();
-                returnVal.FromComposite(name_I);
+                HubDataKeys keys = new HubDataKeys();
+                keys.FromComposite(name_I);
                 // The whole ComboBoxList is returned lazily as its child elements. A missing list
                 // or action yields null, not an empty sequence, so callers must check for null.
-                return GetActionXML(returnVal.Category, returnVal.SubCategory, returnVal.Action).Element("ComboBoxList").Elements();
+                return GetActionXML(keys.Category, keys.SubCategory, keys.Action).Element("ComboBoxList").Elements();
             }
             catch (Exception ex)
             {
@@ -539,10 +539,10 @@ namespace HubWPF
         {
             try
             {
-                HubDataKeys returnVal = new HubDataKeys();
-                returnVal.FromComposite(name_I);
+                HubDataKeys keys = new HubDataKeys();
+                keys.FromComposite(name_I);
 
-                XElement dataXml = GetActionData(returnVal.Category, returnVal.SubCategory, returnVal.Action);
+                XElement dataXml = GetActionData(keys.Category, keys.SubCategory, keys.Action);
 
                 string actType = dataXml.SafeGetElementValue(TYPE_TAG);
                 string actId = dataXml.SafeGetElementValue(ID_TAG);
@@ -567,10 +567,8 @@ namespace HubWPF
                     string actType = dataXml.SafeGetElementValue(TYPE_TAG);
                     string actId = dataXml.SafeGetElementValue(ID_TAG);
 
-                    string param1Tag = dataXml.SafeGetElementValue(PARAM1_TAG);
-                    string param2Tag = dataXml.SafeGetElementValue(PARAM2_TAG);
-                    string actParam1 = param1Tag;
-                    string actParam2 = param2Tag;
+                    string actParam1 = dataXml.SafeGetElementValue(PARAM1_TAG);
+                    string actParam2 = dataXml.SafeGetElementValue(PARAM2_TAG);
 
                     // Param1 can name a lookup instead of a value. "Param1_language" takes the
                     // child element named by the language code, and "Param1_region" takes the

@@ -14,7 +14,7 @@ namespace HubWPF
     public class UITabletButton : Button
     {
         // CONSTANTS 
-        public const int    TABLET_SYSTEM_ID_NONE           = 2147483647;   // nUserData in a MainscreenTablet ListViewItem used to indicate that the item is NOT linked to the system (i.e. a FriendlyName to associate tablet settings files to)
+        public const int    TABLET_SYSTEM_ID_NONE           = int.MaxValue;   // nUserData in a MainscreenTablet ListViewItem used to indicate that the item is NOT linked to the system (i.e. a FriendlyName to associate tablet settings files to)
 
         // PROPERTIES
         public int          TabletID                { get; set; }            // As assigned by the TabletPCHub, specific to the system
