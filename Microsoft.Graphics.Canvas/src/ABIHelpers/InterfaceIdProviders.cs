@@ -50,7 +50,7 @@ namespace ABI.Microsoft.Graphics.Canvas
     /// <summary>
     /// The brush identifiers by interface name.
     /// </summary>
-    internal static class GuidStrings
+    internal static class BrushInterfaceIds
     {
         internal static ReadOnlySpan<byte> LinearGradientBrushIid() => InterfaceIds.IID_A4FFBCB1_EC22_48C8_B1AF_09BCFD34EEBD();
         internal static ReadOnlySpan<byte> RadialGradientBrushIid() => InterfaceIds.IID_4D27D756_14A9_4EB7_973F_E6614D4F89E7();

@@ -48,7 +48,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
             try
             {
                 // Resolves the managed object behind the native pointer on each call.
-                __value = (float)(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(thisPtr).Opacity);
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(thisPtr).Opacity;
                 *value = __value;
             }
             catch (global::System.Exception __exception__)

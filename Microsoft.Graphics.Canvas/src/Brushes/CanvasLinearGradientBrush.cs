@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         /// A null brush gives a null marshaler. Otherwise the reference is narrowed to the brush's
         /// own interface IID, so native code gets the right vtable.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(GuidStrings.LinearGradientBrushIid())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(BrushInterfaceIds.LinearGradientBrushIid())) : null;
         /// <summary>
         /// A null reference gives a zero pointer, so null travels as a zero pointer.
         /// </summary>

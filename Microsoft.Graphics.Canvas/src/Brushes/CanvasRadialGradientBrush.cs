@@ -20,7 +20,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         /// A null brush gives null. Otherwise the reference is narrowed to the radial brush
         /// interface so native code sees that vtable.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(GuidStrings.RadialGradientBrushIid())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(BrushInterfaceIds.RadialGradientBrushIid())) : null;
         /// <summary>
         /// A null reference marshals as a zero pointer.
         /// </summary>

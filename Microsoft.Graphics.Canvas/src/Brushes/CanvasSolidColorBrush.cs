@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         /// A null brush gives null. Otherwise the reference is narrowed to the solid colour brush
         /// interface IID.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(GuidStrings.SolidColorBrushIid())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush obj) => obj is not null ? MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(BrushInterfaceIds.SolidColorBrushIid())) : null;
         /// <summary>
         /// A null reference becomes a zero pointer.
         /// </summary>

@@ -44,7 +44,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
                 // Recovers the managed object behind the native pointer and assigns the angle
                 // unchanged. Any range handling is left to the property itself.
-                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>((IntPtr)thisPtr).Angle = value;
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Angle = value;
             }
             catch (Exception __exception__)
             {
@@ -75,7 +75,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
                 // The value is copied out only after the read succeeds. If the read throws, the
                 // caller keeps the zero written above.
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>((IntPtr)thisPtr).Angle;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Angle;
                 *value = __value;
             }
             catch (Exception __exception__)
@@ -99,7 +99,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
                 // The native pointer is wrapped as a managed effect source before assignment, so
                 // the effect holds a managed reference rather than the raw pointer.
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>((IntPtr)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi((IntPtr)source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {
@@ -217,7 +217,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>((IntPtr)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi((IntPtr)source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {
@@ -235,7 +235,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>((IntPtr)thisPtr).SourceColorSpace = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).SourceColorSpace = value;
             }
             catch (Exception __exception__)
             {
@@ -260,7 +260,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
                 // The value is cast to int only after the read succeeds, keeping the write to the
                 // caller's memory at a fixed 32 bits.
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>((IntPtr)thisPtr).SourceColorSpace;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IHueToRgbEffect>(thisPtr).SourceColorSpace;
                 *(int*)value = (int)__value;
             }
             catch (Exception __exception__)
@@ -365,7 +365,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IInvertEffect>((IntPtr)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi((IntPtr)source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IInvertEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {

@@ -59,8 +59,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             {
                 // thisPtr is resolved back to the managed object that native code holds a pointer
                 // to; otherGeometry is wrapped as a managed CanvasGeometry.
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry.FromAbi(otherGeometry));
-                 __relation = __resultFromCallback;
+                __relation = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry.FromAbi(otherGeometry));
                 *(int*)&*relation = (int)__relation;
             }
             catch (Exception __exception__)
@@ -84,8 +83,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *(int*)&*relation = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry.FromAbi(otherGeometry), otherGeometryTransform, flatteningTolerance);
-                 __relation = __resultFromCallback;
+                __relation = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry.FromAbi(otherGeometry), otherGeometryTransform, flatteningTolerance);
                 *(int*)&*relation = (int)__relation;
             }
             catch (Exception __exception__)
@@ -105,8 +103,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *area = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputeArea();
-                 __area = __resultFromCallback;
+                __area = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputeArea();
                 *area = __area;
             }
             catch (Exception __exception__)
@@ -126,8 +123,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *area = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputeArea(transform, flatteningTolerance);
-                 __area = __resultFromCallback;
+                __area = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputeArea(transform, flatteningTolerance);
                 *area = __area;
             }
             catch (Exception __exception__)
@@ -147,8 +143,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *length = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputePathLength();
-                 __length = __resultFromCallback;
+                __length = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputePathLength();
                 *length = __length;
             }
             catch (Exception __exception__)
@@ -165,8 +160,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *length = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputePathLength(transform, flatteningTolerance);
-                 __length = __resultFromCallback;
+                __length = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputePathLength(transform, flatteningTolerance);
                 *length = __length;
             }
             catch (Exception __exception__)
@@ -188,8 +182,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *containsPoint = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).FillContainsPoint(point);
-                 __containsPoint = __resultFromCallback;
+                __containsPoint = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).FillContainsPoint(point);
                 *containsPoint = (byte)(__containsPoint ? 1 : 0);
             }
             catch (Exception __exception__)
@@ -206,8 +199,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *containsPoint = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).FillContainsPoint(point, transform, flatteningTolerance);
-                 __containsPoint = __resultFromCallback;
+                __containsPoint = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).FillContainsPoint(point, transform, flatteningTolerance);
                 *containsPoint = (byte)(__containsPoint ? 1 : 0);
             }
             catch (Exception __exception__)
@@ -228,8 +220,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *containsPoint = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).StrokeContainsPoint(point, strokeWidth);
-                 __containsPoint = __resultFromCallback;
+                __containsPoint = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).StrokeContainsPoint(point, strokeWidth);
                 *containsPoint = (byte)(__containsPoint ? 1 : 0);
             }
             catch (Exception __exception__)
@@ -250,8 +241,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *containsPoint = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).StrokeContainsPoint(point, strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle.FromAbi(strokeStyle));
-                 __containsPoint = __resultFromCallback;
+                __containsPoint = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).StrokeContainsPoint(point, strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle.FromAbi(strokeStyle));
                 *containsPoint = (byte)(__containsPoint ? 1 : 0);
             }
             catch (Exception __exception__)
@@ -271,8 +261,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *containsPoint = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).StrokeContainsPoint(point, strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle.FromAbi(strokeStyle), transform, flatteningTolerance);
-                 __containsPoint = __resultFromCallback;
+                __containsPoint = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).StrokeContainsPoint(point, strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle.FromAbi(strokeStyle), transform, flatteningTolerance);
                 *containsPoint = (byte)(__containsPoint ? 1 : 0);
             }
             catch (Exception __exception__)

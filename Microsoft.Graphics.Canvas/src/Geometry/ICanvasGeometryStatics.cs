@@ -42,8 +42,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *flatteningTolerance = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics>(thisPtr).ComputeFlatteningTolerance(dpi, maximumZoomFactor);
-                 __flatteningTolerance = __resultFromCallback;
+                __flatteningTolerance = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics>(thisPtr).ComputeFlatteningTolerance(dpi, maximumZoomFactor);
                 *flatteningTolerance = __flatteningTolerance;
             }
             catch (Exception __exception__)
@@ -64,8 +63,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *flatteningTolerance = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics>(thisPtr).ComputeFlatteningTolerance(dpi, maximumZoomFactor, expectedGeometryTransform);
-                 __flatteningTolerance = __resultFromCallback;
+                __flatteningTolerance = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics>(thisPtr).ComputeFlatteningTolerance(dpi, maximumZoomFactor, expectedGeometryTransform);
                 *flatteningTolerance = __flatteningTolerance;
             }
             catch (Exception __exception__)
@@ -86,8 +84,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             *value = default;
             try
             {
-                var __resultFromCallback = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics>(thisPtr).DefaultFlatteningTolerance;
-                 __value = __resultFromCallback;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics>(thisPtr).DefaultFlatteningTolerance;
                 *value = __value;
             }
             catch (Exception __exception__)

@@ -7,9 +7,9 @@ using ABI.Windows.Foundation.Collections;
 using ABI.System.Collections.Generic;
 using global::WinRT;
 using global::System.Runtime.InteropServices;
-using EventRegistrationTokenTable = WinRT.EventRegistrationTokenTable<Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>>;
-using EventRegistrationTokenTable1 = WinRT.EventRegistrationTokenTable<Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>>;
-using EventRegistrationTokenTable2 = WinRT.EventRegistrationTokenTable<Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>>;
+using PreviewTokenTable = WinRT.EventRegistrationTokenTable<Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>>;
+using PrintTokenTable = WinRT.EventRegistrationTokenTable<Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>>;
+using PrintTaskOptionsChangedTokenTable = WinRT.EventRegistrationTokenTable<Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>>;
 
 #pragma warning disable CS0169
 #pragma warning disable 0649
@@ -89,21 +89,21 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             return 0;
         }
 
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable> _Preview_tokenTables;
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PreviewTokenTable> _Preview_tokenTables;
         /// <summary>
         /// Creates the shared table lazily. CompareExchange publishes only the first instance, so
         /// racing threads all return the same table and none drops another's registrations.
         /// </summary>
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable> MakePreviewTable()
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PreviewTokenTable> MakePreviewTable()
         {
-            Interlocked.CompareExchange(ref _Preview_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable>(), null);
+            Interlocked.CompareExchange(ref _Preview_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PreviewTokenTable>(), null);
             return _Preview_tokenTables;
         }
         /// <summary>
         /// Keyed weakly by the document, so an entry never keeps a document alive; it goes away
         /// once the document is collected.
         /// </summary>
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable> _Preview_TokenTables => _Preview_tokenTables ?? MakePreviewTable();
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PreviewTokenTable> _Preview_TokenTables => _Preview_tokenTables ?? MakePreviewTable();
 
         /// <summary>
         /// An unknown token, or a document that never registered a handler, is not an error: the
@@ -134,16 +134,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             }
         }
 
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable1> _Print_tokenTables;
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTokenTable> _Print_tokenTables;
         /// <summary>
         /// Same lazy, race-tolerant creation as the Preview table, but holding Print handlers.
         /// </summary>
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable1> MakePrintTable()
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTokenTable> MakePrintTable()
         {
-            Interlocked.CompareExchange(ref _Print_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable1>(), null);
+            Interlocked.CompareExchange(ref _Print_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTokenTable>(), null);
             return _Print_tokenTables;
         }
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable1> _Print_TokenTables => _Print_tokenTables ?? MakePrintTable();
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTokenTable> _Print_TokenTables => _Print_tokenTables ?? MakePrintTable();
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_Print_5(IntPtr thisPtr, EventRegistrationToken token)
@@ -166,16 +166,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             }
         }
 
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable2> _PrintTaskOptionsChanged_tokenTables;
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTaskOptionsChangedTokenTable> _PrintTaskOptionsChanged_tokenTables;
         /// <summary>
         /// Same pattern again, for PrintTaskOptionsChanged handlers.
         /// </summary>
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable2> MakePrintTaskOptionsChangedTable()
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTaskOptionsChangedTokenTable> MakePrintTaskOptionsChangedTable()
         {
-            Interlocked.CompareExchange(ref _PrintTaskOptionsChanged_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable2>(), null);
+            Interlocked.CompareExchange(ref _PrintTaskOptionsChanged_tokenTables, new ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTaskOptionsChangedTokenTable>(), null);
             return _PrintTaskOptionsChanged_tokenTables;
         }
-        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, EventRegistrationTokenTable2> _PrintTaskOptionsChanged_TokenTables => _PrintTaskOptionsChanged_tokenTables ?? MakePrintTaskOptionsChangedTable();
+        private static ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, PrintTaskOptionsChangedTokenTable> _PrintTaskOptionsChanged_TokenTables => _PrintTaskOptionsChanged_tokenTables ?? MakePrintTaskOptionsChangedTable();
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_PrintTaskOptionsChanged_1(IntPtr thisPtr, EventRegistrationToken token)

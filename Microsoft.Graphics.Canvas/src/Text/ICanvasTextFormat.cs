@@ -7,12 +7,12 @@ using WinRT;
 using WinRT.Interop;
 using static WinRT.ExceptionHelpers;
 using MicrosoftGraphicsCanvasText = global::Microsoft.Graphics.Canvas.Text;
-using MicrosoftGraphicsDevice = global::Microsoft.Graphics.Canvas;
-using MicrosoftGraphicsEffects = global::Microsoft.Graphics.Canvas.Effects;
-using WindowsDevicesChange = global::Windows.Devices;
-using WindowsStorageIo = global::Windows.Storage;
-using WindowsUIColor = global::Windows.UI;
-using WindowsUIColorText = global::Windows.UI.Text;
+using MicrosoftGraphicsCanvas = global::Microsoft.Graphics.Canvas;
+using MicrosoftGraphicsCanvasEffects = global::Microsoft.Graphics.Canvas.Effects;
+using WindowsDevices = global::Windows.Devices;
+using WindowsStorage = global::Windows.Storage;
+using WindowsUI = global::Windows.UI;
+using WindowsUIText = global::Windows.UI.Text;
 namespace ABI.Microsoft.Graphics.Canvas.Text
 {
     /// <summary>

@@ -31,7 +31,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Composition
             {
                 // Both native pointers are turned into projected objects before SetCanvasDevice is
                 // called. Any exception is turned into an HRESULT below.
-                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics>(thisPtr).SetCanvasDevice((global::Microsoft.UI.Composition.CompositionGraphicsDevice)global::ABI.Microsoft.UI.Composition.CompositionGraphicsDevice.FromAbi(graphicsDevice), (global::Microsoft.Graphics.Canvas.CanvasDevice)global::Microsoft.Graphics.Canvas.CanvasDevice.FromAbi(canvasDevice));
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics>(thisPtr).SetCanvasDevice(global::ABI.Microsoft.UI.Composition.CompositionGraphicsDevice.FromAbi(graphicsDevice), global::Microsoft.Graphics.Canvas.CanvasDevice.FromAbi(canvasDevice));
             }
             catch (Exception __exception__)
             {
@@ -48,7 +48,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Composition
             {
                 // sizeInPixels is passed in pixels, not device-independent units, without
                 // conversion.
-                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics>(thisPtr).Resize((global::Microsoft.UI.Composition.CompositionDrawingSurface)global::ABI.Microsoft.UI.Composition.CompositionDrawingSurface.FromAbi(drawingSurface), sizeInPixels);
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics>(thisPtr).Resize(global::ABI.Microsoft.UI.Composition.CompositionDrawingSurface.FromAbi(drawingSurface), sizeInPixels);
             }
             catch (Exception __exception__)
             {

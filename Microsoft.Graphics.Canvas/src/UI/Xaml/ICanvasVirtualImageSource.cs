@@ -32,8 +32,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             // _obj differs.
             var _eventSource = _RegionsInvalidated.GetValue(_thisObj, (key) =>
             {
-                var __eventSource = new EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>(_obj, Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.RegionsInvalidatedEvent);
-                return __eventSource;
+                return new EventSource<TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>(_obj, Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.RegionsInvalidatedEvent);
             });
             return 
                 (_eventSource.Subscribe, _eventSource.Unsubscribe);
@@ -80,7 +79,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             {
                 // Maps the native this pointer back to the managed implementation before
                 // forwarding the call.
-                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).SuspendDrawingSession((global::Microsoft.Graphics.Canvas.CanvasDrawingSession)global::Microsoft.Graphics.Canvas.CanvasDrawingSession.FromAbi(drawingSession));
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).SuspendDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession.FromAbi(drawingSession));
             }
             catch (Exception __exception__)
             {
@@ -98,7 +97,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             try
             {
-                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).ResumeDrawingSession((global::Microsoft.Graphics.Canvas.CanvasDrawingSession)global::Microsoft.Graphics.Canvas.CanvasDrawingSession.FromAbi(drawingSession));
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).ResumeDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession.FromAbi(drawingSession));
             }
             catch (Exception __exception__)
             {
@@ -230,8 +229,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             *value = default;
             try
             {
-                var __result = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).AlphaMode;
-                *value = __result;
+                *value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).AlphaMode;
             }
             catch (Exception __exception__)
             {

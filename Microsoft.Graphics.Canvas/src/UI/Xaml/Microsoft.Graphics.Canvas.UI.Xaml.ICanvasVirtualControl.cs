@@ -222,7 +222,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             float __value = default;
             *value = default;
             try {
-                __value = (float)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).DpiScale;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).DpiScale;
                 *value = __value;
             } catch (Exception __exception__) {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
@@ -250,7 +250,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             bool __value = default;
             *value = default;
             try {
-                __value = (bool)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).ForceSoftwareRenderer;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).ForceSoftwareRenderer;
                 *value = (byte)(__value ? 1 : 0);
             } catch (Exception __exception__) {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
@@ -265,7 +265,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             *value = default;
             try {
                 // If the lookup or the getter throws, *value stays 0, which reads as false.
-                __value = (bool)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).ReadyToDraw;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).ReadyToDraw;
                 *value = (byte)(__value ? 1 : 0);
             } catch (Exception __exception__) {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
@@ -291,7 +291,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             bool __value = default;
             *value = default;
             try {
-                __value = (bool)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).UseSharedDevice;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).UseSharedDevice;
                 *value = (byte)(__value ? 1 : 0);
             } catch (Exception __exception__) {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);

@@ -93,7 +93,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         /// <summary>Returns an instance of this class from its ABI.</summary>
         /// <param name="thisPtr">The ABI pointer to an instance of this class.</param>
         /// <returns>An instance of this class.</returns>
-        public static global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : (global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource>.FromAbi(thisPtr);
+        public static global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource>.FromAbi(thisPtr);
         /// <summary>Creates an instance of the class from a specific instance.</summary>
         /// <param name="objRef">The instance.</param>
         /// <returns>The instance of this class.</returns>
