@@ -433,7 +433,7 @@ namespace EvdeNix
                 {
                    // A combo box with no selection reports -1, and that -1 is written to the model
                    // as is.
-                   this.dataRoot.AdvSetMonitorData.SelectedIndex = (global::System.Int32) this.obj29.SelectedIndex;
+                   this.dataRoot.AdvSetMonitorData.SelectedIndex = this.obj29.SelectedIndex;
                 }
             }
             [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2501")]

@@ -46,7 +46,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchPointsText_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchPointsText_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -55,7 +55,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchPointsText_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchPointsText_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -88,7 +88,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchPointsVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchPointsVisibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -97,7 +97,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchPointsVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchPointsVisibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -172,7 +172,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchFinger1Text_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchFinger1Text_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -181,7 +181,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchFinger1Text_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchFinger1Text_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -214,7 +214,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchFinger1Visibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchFinger1Visibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -223,7 +223,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchFinger1Visibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchFinger1Visibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -298,7 +298,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchFinger2Text_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchFinger2Text_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -307,7 +307,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchFinger2Text_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchFinger2Text_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -340,7 +340,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchFinger2Visibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchFinger2Visibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -349,7 +349,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchFinger2Visibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchFinger2Visibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -424,7 +424,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchDataRateText_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchDataRateText_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -433,7 +433,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchDataRateText_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchDataRateText_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -466,7 +466,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_TouchDataRateVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_TouchDataRateVisibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -475,7 +475,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_TouchDataRateVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_TouchDataRateVisibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -550,7 +550,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_DeviceModelText_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_DeviceModelText_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -559,7 +559,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_DeviceModelText_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_DeviceModelText_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -592,7 +592,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_DeviceModelVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_DeviceModelVisibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -601,7 +601,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_DeviceModelVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_DeviceModelVisibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -676,7 +676,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_DeviceSNText_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_DeviceSNText_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -685,7 +685,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_DeviceSNText_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_DeviceSNText_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -718,7 +718,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_DeviceSNVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_DeviceSNVisibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -727,7 +727,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_DeviceSNVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_DeviceSNVisibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -802,7 +802,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_DevicePenFirmwareText_Value((string) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_DevicePenFirmwareText_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -811,7 +811,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_DevicePenFirmwareText_Value((string) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_DevicePenFirmwareText_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }
@@ -844,7 +844,7 @@ namespace EvdeNix
                          {
                             if (notifySource != null)
                             {
-                                bindings.Update_DevicePenFirmwareVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                bindings.Update_DevicePenFirmwareVisibility_Value(notifySource.Value, DATA_CHANGED);
                             }
                          }
                          else
@@ -853,7 +853,7 @@ namespace EvdeNix
                              {
                                 if (notifySource != null)
                                 {
-                                    bindings.Update_DevicePenFirmwareVisibility_Value((global::Microsoft.UI.Xaml.Visibility) notifySource.Value, DATA_CHANGED);
+                                    bindings.Update_DevicePenFirmwareVisibility_Value(notifySource.Value, DATA_CHANGED);
                                 }
                              }
                          }

@@ -465,7 +465,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj25, (global::Microsoft.UI.Xaml.Visibility) obj);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj25, obj);
                 }
             }
             private void Update_InfoIconSource(CBindableValue<global::System.String> obj, int phase)
@@ -495,7 +495,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj27, (global::System.String) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj27, obj, null);
                 }
             }
             private void Update_RightGroupVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
@@ -510,7 +510,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj29, (global::Microsoft.UI.Xaml.Visibility) obj);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj29, obj);
                 }
             }
             private void Update_PSGRightLinkButtonVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
@@ -525,7 +525,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj30, (global::Microsoft.UI.Xaml.Visibility) obj);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj30, obj);
                 }
             }
             private void Update_RightMode1Data(CDialModeData obj, int phase)
@@ -537,8 +537,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj31, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj35, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj31, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj35, obj, null);
                 }
             }
             private void Update_RightMode2Data(CDialModeData obj, int phase)
@@ -550,8 +550,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj32, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj36, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj32, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj36, obj, null);
                 }
             }
             private void Update_RightMode3Data(CDialModeData obj, int phase)
@@ -563,8 +563,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj33, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj37, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj33, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj37, obj, null);
                 }
             }
             private void Update_RightMode4Data(CDialModeData obj, int phase)
@@ -576,8 +576,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj34, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj38, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj34, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj38, obj, null);
                 }
             }
             private void Update_PSGRightUndoButtonEnabled(CBindableValue<global::System.Boolean> obj, int phase)
@@ -592,7 +592,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Control_IsEnabled(this.obj40, (global::System.Boolean) obj);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Control_IsEnabled(this.obj40, obj);
                 }
             }
             private void Update_PSGRightUndoButtonVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
@@ -607,7 +607,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj40, (global::Microsoft.UI.Xaml.Visibility) obj);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj40, obj);
                 }
             }
             private void Update_PSGRightUndoButtonImagePath(CBindableValue<global::System.String> obj, int phase)
@@ -653,7 +653,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj43, (global::System.String) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj43, obj, null);
                 }
             }
             private void Update_PSGLeftLinkButtonVisibility(CBindableValue<global::Microsoft.UI.Xaml.Visibility> obj, int phase)
@@ -668,7 +668,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj44, (global::Microsoft.UI.Xaml.Visibility) obj);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj44, obj);
                 }
             }
             private void Update_NoneMode1Data(CDialModeData obj, int phase)
@@ -676,7 +676,7 @@ namespace EvdeNix
                 this.bindingsTracking.UpdateChildListeners_NoneMode1Data(obj);
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj45, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj45, obj, null);
                 }
             }
             private void Update_NoneMode2Data(CDialModeData obj, int phase)
@@ -684,7 +684,7 @@ namespace EvdeNix
                 this.bindingsTracking.UpdateChildListeners_NoneMode2Data(obj);
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj46, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj46, obj, null);
                 }
             }
             private void Update_NoneMode3Data(CDialModeData obj, int phase)
@@ -692,7 +692,7 @@ namespace EvdeNix
                 this.bindingsTracking.UpdateChildListeners_NoneMode3Data(obj);
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj47, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj47, obj, null);
                 }
             }
             private void Update_NoneMode4Data(CDialModeData obj, int phase)
@@ -700,7 +700,7 @@ namespace EvdeNix
                 this.bindingsTracking.UpdateChildListeners_NoneMode4Data(obj);
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj48, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj48, obj, null);
                 }
             }
             private void Update_LeftMode1Data(CDialModeData obj, int phase)
@@ -712,8 +712,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj49, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj53, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj49, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj53, obj, null);
                 }
             }
             private void Update_LeftMode2Data(CDialModeData obj, int phase)
@@ -725,8 +725,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj50, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj54, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj50, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj54, obj, null);
                 }
             }
             private void Update_LeftMode3Data(CDialModeData obj, int phase)
@@ -738,8 +738,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj51, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj55, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj51, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj55, obj, null);
                 }
             }
             private void Update_LeftMode4Data(CDialModeData obj, int phase)
@@ -751,8 +751,8 @@ namespace EvdeNix
                 }
                 if ((phase & (NOT_PHASED | DATA_CHANGED | (1 << 0))) != 0)
                 {
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj52, (CDialModeData) obj, null);
-                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj56, (CDialModeData) obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj52, obj, null);
+                    DialSettingsPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(this.obj56, obj, null);
                 }
             }
         }

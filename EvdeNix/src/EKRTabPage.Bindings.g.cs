@@ -385,7 +385,7 @@ internal sealed partial class EKRTabPage : Page
 		{
 			// The root is passed as NOT_PHASED so every step below passes its phase check. A null
 			// root makes Update_ do nothing, but the page still counts as initialized.
-			this.Update_((global::EvdeNix.EKRTabPage) dataRoot, NOT_PHASED);
+			this.Update_(dataRoot, NOT_PHASED);
 
 			initialized = true;
 		}
@@ -568,8 +568,8 @@ internal sealed partial class EKRTabPage : Page
 				// The label and the connector line both get the whole CEKData as content. This
 				// lets their templates bind to the text, font size, width and alignment that the
 				// template listener below keeps current.
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj18, (global::EvdeNix.CEKData) obj, null);
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj19, (global::EvdeNix.CEKData) obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj18, obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj19, obj, null);
 			}
 		}
 		private void Update_EK1Data_Left(global::System.Double obj, int phase)
@@ -624,8 +624,8 @@ internal sealed partial class EKRTabPage : Page
 			}
 			if((phase & ((1 << 30) | NOT_PHASED | (1 << 0))) != 0)
 			{
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj20, (global::EvdeNix.CEKData) obj, null);
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj21, (global::EvdeNix.CEKData) obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj20, obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj21, obj, null);
 			}
 		}
 		private void Update_EK2Data_Left(global::System.Double obj, int phase)
@@ -678,8 +678,8 @@ internal sealed partial class EKRTabPage : Page
 			}
 			if((phase & ((1 << 30) | NOT_PHASED | (1 << 0))) != 0)
 			{
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj22, (global::EvdeNix.CEKData) obj, null);
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj23, (global::EvdeNix.CEKData) obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj22, obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj23, obj, null);
 			}
 		}
 		private void Update_EK3Data_Left(global::System.Double obj, int phase)
@@ -732,8 +732,8 @@ internal sealed partial class EKRTabPage : Page
 			}
 			if((phase & ((1 << 30) | NOT_PHASED | (1 << 0))) != 0)
 			{
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj24, (global::EvdeNix.CEKData) obj, null);
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj25, (global::EvdeNix.CEKData) obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj24, obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj25, obj, null);
 			}
 		}
 		private void Update_EK4Data_Left(global::System.Double obj, int phase)
@@ -786,8 +786,8 @@ internal sealed partial class EKRTabPage : Page
 			}
 			if((phase & ((1 << 30) | NOT_PHASED | (1 << 0))) != 0)
 			{
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj26, (global::EvdeNix.CEKData) obj, null);
-				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj27, (global::EvdeNix.CEKData) obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj26, obj, null);
+				EvdeNix.EKRTabPage.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_ContentControl_Content(obj27, obj, null);
 			}
 		}
 		private void Update_EK5Data_Left(global::System.Double obj, int phase)

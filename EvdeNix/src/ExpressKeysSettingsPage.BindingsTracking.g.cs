@@ -94,19 +94,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftLinkButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftLinkButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -140,19 +140,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightLinkButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightLinkButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightLinkButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -186,19 +186,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
+                            if (obj != null)
                             {
-                                bindings.Update_MCAThickness_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MCAThickness_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Thickness>;
+                            if (obj != null)
                             {
-                                bindings.Update_MCAThickness_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MCAThickness_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -232,19 +232,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_MoreInfoButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MoreInfoButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_MoreInfoButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MoreInfoButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -278,19 +278,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_MoreInfoIconPath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MoreInfoIconPath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_MoreInfoIconPath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MoreInfoIconPath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -324,19 +324,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_MoreInfoButtonText_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MoreInfoButtonText_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_MoreInfoButtonText_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_MoreInfoButtonText_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -370,19 +370,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_DeviceImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_DeviceImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_DeviceImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_DeviceImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -416,19 +416,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Double>;
+                            if (obj != null)
                             {
-                                bindings.Update_ImagePositionLeft_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_ImagePositionLeft_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Double>;
+                            if (obj != null)
                             {
-                                bindings.Update_ImagePositionLeft_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_ImagePositionLeft_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -462,19 +462,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Double>;
+                            if (obj != null)
                             {
-                                bindings.Update_ImagePositionTop_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_ImagePositionTop_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Double>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Double>;
+                            if (obj != null)
                             {
-                                bindings.Update_ImagePositionTop_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_ImagePositionTop_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -508,59 +508,59 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK1Data_Left(r0.Left, DATA_CHANGED);
-                                bindings.Update_LeftEK1Data_Top(r0.Top, DATA_CHANGED);
-                                bindings.Update_LeftEK1Data_Visibility(r0.Visibility, DATA_CHANGED);
-                                bindings.Update_LeftEK1Data_LineLeft(r0.LineLeft, DATA_CHANGED);
-                                bindings.Update_LeftEK1Data_LineTop(r0.LineTop, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_Left(obj.Left, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_Top(obj.Top, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_Visibility(obj.Visibility, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_LineTop(obj.LineTop, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Left")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK1Data_Left(r0.Left, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_Left(obj.Left, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "Top")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK1Data_Top(r0.Top, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_Top(obj.Top, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "Visibility")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK1Data_Visibility(r0.Visibility, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_Visibility(obj.Visibility, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "LineLeft")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK1Data_LineLeft(r0.LineLeft, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "LineTop")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK1Data_LineTop(r0.LineTop, DATA_CHANGED);
+                                bindings.Update_LeftEK1Data_LineTop(obj.LineTop, DATA_CHANGED);
                             }
                             return;
                         }
@@ -594,59 +594,59 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK2Data_Left(r0.Left, DATA_CHANGED);
-                                bindings.Update_LeftEK2Data_Top(r0.Top, DATA_CHANGED);
-                                bindings.Update_LeftEK2Data_Visibility(r0.Visibility, DATA_CHANGED);
-                                bindings.Update_LeftEK2Data_LineLeft(r0.LineLeft, DATA_CHANGED);
-                                bindings.Update_LeftEK2Data_LineTop(r0.LineTop, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_Left(obj.Left, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_Top(obj.Top, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_Visibility(obj.Visibility, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_LineTop(obj.LineTop, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Left")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK2Data_Left(r0.Left, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_Left(obj.Left, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "Top")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK2Data_Top(r0.Top, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_Top(obj.Top, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "Visibility")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK2Data_Visibility(r0.Visibility, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_Visibility(obj.Visibility, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "LineLeft")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK2Data_LineLeft(r0.LineLeft, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "LineTop")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK2Data_LineTop(r0.LineTop, DATA_CHANGED);
+                                bindings.Update_LeftEK2Data_LineTop(obj.LineTop, DATA_CHANGED);
                             }
                             return;
                         }
@@ -680,59 +680,59 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK3Data_Left(r0.Left, DATA_CHANGED);
-                                bindings.Update_LeftEK3Data_Top(r0.Top, DATA_CHANGED);
-                                bindings.Update_LeftEK3Data_Visibility(r0.Visibility, DATA_CHANGED);
-                                bindings.Update_LeftEK3Data_LineLeft(r0.LineLeft, DATA_CHANGED);
-                                bindings.Update_LeftEK3Data_LineTop(r0.LineTop, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_Left(obj.Left, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_Top(obj.Top, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_Visibility(obj.Visibility, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_LineLeft(obj.LineLeft, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_LineTop(obj.LineTop, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Left")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK3Data_Left(r0.Left, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_Left(obj.Left, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "Top")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK3Data_Top(r0.Top, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_Top(obj.Top, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "Visibility")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK3Data_Visibility(r0.Visibility, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_Visibility(obj.Visibility, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "LineLeft")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK3Data_LineLeft(r0.LineLeft, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_LineLeft(obj.LineLeft, DATA_CHANGED);
                             }
                             return;
                         }
                         else if (propName == "LineTop")
                         {                      
-                            var r0 = sender as global::EvdeNix.CEKData;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CEKData;
+                            if (obj != null)
                             {
-                                bindings.Update_LeftEK3Data_LineTop(r0.LineTop, DATA_CHANGED);
+                                bindings.Update_LeftEK3Data_LineTop(obj.LineTop, DATA_CHANGED);
                             }
                             return;
                         }
@@ -811,19 +811,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightUndoButtonEnabled_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightUndoButtonEnabled_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -857,19 +857,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightUndoButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightUndoButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -903,19 +903,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightUndoButtonImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightUndoButtonImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -949,19 +949,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLinkButtonImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLinkButtonImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLinkButtonImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLinkButtonImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -995,19 +995,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightLinkName_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightLinkName_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGRightLinkName_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGRightLinkName_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -1041,19 +1041,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftUndoButtonEnabled_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.Boolean>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftUndoButtonEnabled_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftUndoButtonEnabled_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -1087,19 +1087,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftUndoButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::Microsoft.UI.Xaml.Visibility>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftUndoButtonVisibility_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftUndoButtonVisibility_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -1133,19 +1133,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftUndoButtonImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftUndoButtonImagePath_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftUndoButtonImagePath_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }
@@ -1179,19 +1179,19 @@ namespace EvdeNix;
                         String propName = e.PropertyName;
                         if (string.IsNullOrEmpty(propName))
                         {
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftLinkName_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftLinkName_Value(obj.Value, DATA_CHANGED);
                             }
                             return;   
                         }
                         else if (propName == "Value")
                         {                      
-                            var r0 = sender as global::EvdeNix.CBindableValue<global::System.String>;
-                            if (r0 != null)
+                            var obj = sender as global::EvdeNix.CBindableValue<global::System.String>;
+                            if (obj != null)
                             {
-                                bindings.Update_PSGLeftLinkName_Value(r0.Value, DATA_CHANGED);
+                                bindings.Update_PSGLeftLinkName_Value(obj.Value, DATA_CHANGED);
                             }
                             return;
                         }

@@ -33,7 +33,7 @@ namespace EvdeNix
                 {
                     // The string is converted to a Uri before UriSource is set, because UriSource
                     // takes a Uri and the bindable value holds text.
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj219, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj219, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -65,7 +65,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj220, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj220, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -88,7 +88,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj221, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj221, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -111,7 +111,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj222, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj222, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -135,7 +135,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj223, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj223, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -159,7 +159,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj224, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj224, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -182,7 +182,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj225, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj225, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -205,7 +205,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj226, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj226, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -228,7 +228,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj227, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj227, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -251,7 +251,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj228, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj228, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -274,7 +274,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj229, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj229, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -297,7 +297,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj230, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj230, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -320,7 +320,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj231, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj231, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -343,7 +343,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj232, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj232, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -366,7 +366,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj233, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj233, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -389,7 +389,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj234, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj234, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -414,7 +414,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj235, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj235, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -437,7 +437,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj236, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj236, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -460,7 +460,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj237, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj237, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -483,7 +483,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj238, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj238, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -506,7 +506,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj239, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj239, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -529,7 +529,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj240, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj240, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -552,7 +552,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj241, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj241, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -575,7 +575,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj242, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj242, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -598,7 +598,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj243, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj243, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -621,7 +621,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj244, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj244, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
             /// <summary>
@@ -644,7 +644,7 @@ namespace EvdeNix
             {
                 if ((phase & (NOT_PHASED | DATA_CHANGED)) != 0)
                 {
-                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource((global::Microsoft.UI.Xaml.Controls.BitmapIcon) obj245, (global::System.Uri)(object)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
+                    KeyboardDialog.XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_BitmapIcon_UriSource(obj245, (global::System.Uri)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Uri), obj) , null);
                 }
             }
 

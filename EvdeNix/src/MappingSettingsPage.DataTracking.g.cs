@@ -632,7 +632,7 @@ namespace EvdeNix
         {
             if (initialized && dataRoot != null && dataRoot.MappingSettingsAdvancedData != null)
             {
-                dataRoot.MappingSettingsAdvancedData.ShowAdvancedOptions = (bool)obj33.IsOn;
+                dataRoot.MappingSettingsAdvancedData.ShowAdvancedOptions = obj33.IsOn;
             }
         }
         /// <summary>
@@ -646,7 +646,7 @@ namespace EvdeNix
             {
                 // SelectedIndex is already an int, so no rounding applies. A value of -1, which
                 // means nothing is selected, is stored as it stands.
-                dataRoot.MappingSettingsPageData.DisplayMappingRadioButtonIndex = (int)obj50.SelectedIndex;
+                dataRoot.MappingSettingsPageData.DisplayMappingRadioButtonIndex = obj50.SelectedIndex;
             }
         }
         }

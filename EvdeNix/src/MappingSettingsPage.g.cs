@@ -662,7 +662,7 @@ namespace EvdeNix
                 {
                     value = global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(object), targetNullValue);
                 }
-                obj.Content = (object)value;
+                obj.Content = value;
             }
             public static void Set_Microsoft_UI_Xaml_Controls_Control_IsEnabled(global::Microsoft.UI.Xaml.Controls.Control obj, bool value)
             {

@@ -703,16 +703,16 @@ namespace EvdeNix
             }
             private void UpdateTwoWay_5_UriSource()
             {
-                if (initialized && (global::EvdeNix.PSGCreateDialog)dataRoot != null && ((global::EvdeNix.PSGCreateDialog)dataRoot).IconData != null && ((global::EvdeNix.PSGCreateDialog)dataRoot).IconData.SelectedIconUri != null)
+                if (initialized && dataRoot != null && dataRoot.IconData != null && dataRoot.IconData.SelectedIconUri != null)
                 {
-                    ((global::EvdeNix.PSGCreateDialog)dataRoot).IconData.SelectedIconUri.Value = obj5.UriSource != null ? obj5.UriSource.ToString() : null;
+                    dataRoot.IconData.SelectedIconUri.Value = obj5.UriSource != null ? obj5.UriSource.ToString() : null;
                 }
             }
             private void UpdateTwoWay_241_Text()
             {
-                if (initialized && (global::EvdeNix.PSGCreateDialog)dataRoot != null && ((global::EvdeNix.PSGCreateDialog)dataRoot).PSGCustomName != null)
+                if (initialized && dataRoot != null && dataRoot.PSGCustomName != null)
                 {
-                    ((global::EvdeNix.PSGCreateDialog)dataRoot).PSGCustomName.Value = obj241.Text;
+                    dataRoot.PSGCustomName.Value = obj241.Text;
                 }
             }
         }

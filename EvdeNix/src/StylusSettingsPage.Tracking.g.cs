@@ -20,28 +20,28 @@ namespace EvdeNix
                 {
                     // SliderMax is an int that widens to the double Maximum, so 100 becomes 100.0.
                     // The cast throws InvalidCastException if obj113 is not a Slider.
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_RangeBase_Maximum((global::Microsoft.UI.Xaml.Controls.Slider) this.obj113, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Primitives_RangeBase_Maximum(this.obj113, obj);
                 }
             }
             private void Update_EraserSensitivityData_StepFrequency(double obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Slider_StepFrequency((global::Microsoft.UI.Xaml.Controls.Slider) this.obj113, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_Slider_StepFrequency(this.obj113, obj);
                 }
             }
             private void Update_EraserSensitivityData_LeftLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj114, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj114, obj, null);
                 }
             }
             private void Update_EraserSensitivityData_RightLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj115, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj115, obj, null);
                 }
             }
             private void Update_PenButtonManager_TipData_ShortcutVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
@@ -50,70 +50,70 @@ namespace EvdeNix
                 {
                     // The visibility is set on the Grid holding the shortcut, so its label is
                     // shown or hidden with it.
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility((global::Microsoft.UI.Xaml.Controls.Grid) this.obj117, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj117, obj);
                 }
             }
             private void Update_PenButtonManager_TipData_ShortcutLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj118, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj118, obj, null);
                 }
             }
             private void Update_PenButtonManager_BottomData_ShortcutVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility((global::Microsoft.UI.Xaml.Controls.Grid) this.obj120, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj120, obj);
                 }
             }
             private void Update_PenButtonManager_BottomData_ShortcutLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj121, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj121, obj, null);
                 }
             }
             private void Update_PenButtonManager_LowerData_ShortcutVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility((global::Microsoft.UI.Xaml.Controls.Grid) this.obj123, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj123, obj);
                 }
             }
             private void Update_PenButtonManager_LowerData_ShortcutLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj124, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj124, obj, null);
                 }
             }
             private void Update_PenButtonManager_UpperData_ShortcutVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility((global::Microsoft.UI.Xaml.Controls.Grid) this.obj126, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj126, obj);
                 }
             }
             private void Update_PenButtonManager_UpperData_ShortcutLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj127, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj127, obj, null);
                 }
             }
             private void Update_PenButtonManager_EraserData_ShortcutVisibility(global::Microsoft.UI.Xaml.Visibility obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility((global::Microsoft.UI.Xaml.Controls.Grid) this.obj129, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_UIElement_Visibility(this.obj129, obj);
                 }
             }
             private void Update_PenButtonManager_EraserData_ShortcutLabel(string obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text((global::Microsoft.UI.Xaml.Controls.TextBlock) this.obj130, obj, (global::System.String) null);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Controls_TextBlock_Text(this.obj130, obj, null);
                 }
             }
             /// <summary>
@@ -124,7 +124,7 @@ namespace EvdeNix
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_X1((global::Microsoft.UI.Xaml.Shapes.Line) this.obj131, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_X1(this.obj131, obj);
                 }
             }
             private void Update_PenButtonManager_EraserData_LineY(double obj, int phase)
@@ -133,15 +133,15 @@ namespace EvdeNix
                 {
                     // One value sets both ends' Y, so the eraser line is always horizontal. Its
                     // length comes only from X1 and X2.
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_Y1((global::Microsoft.UI.Xaml.Shapes.Line) this.obj131, obj);
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_Y2((global::Microsoft.UI.Xaml.Shapes.Line) this.obj131, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_Y1(this.obj131, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_Y2(this.obj131, obj);
                 }
             }
             private void Update_PenButtonManager_EraserData_LineX2(double obj, int phase)
             {
                 if((phase & ((1 << 0) | (1 << 30) | (1 << 31))) != 0)
                 {
-                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_X2((global::Microsoft.UI.Xaml.Shapes.Line) this.obj131, obj);
+                    XamlBindingSetters.Set_Microsoft_UI_Xaml_Shapes_Line_X2(this.obj131, obj);
                 }
             }
 
