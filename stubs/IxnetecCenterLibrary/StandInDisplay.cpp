@@ -450,8 +450,7 @@ namespace standin
 
         void PushMapping(CStandIn& lib_I)
         {
-            const CTablet& tablet = lib_I.mTablet;
-            lib_I.Push(EUpdate, gMappingPage, Ref("@mappingtabletimage", lib_I.NewID()), ItemData(std::to_string(tablet.resourceID)));
+            lib_I.Push(EUpdate, gMappingPage, Ref("@mappingtabletimage", lib_I.NewID()), ItemData(std::to_string(lib_I.mTablet.resourceID)));
             lib_I.Push(EUpdate, gMappingPage, Ref("@mappingorientation", lib_I.NewID()), ItemData(std::to_string(lib_I.mTablet.orientation)));
             lib_I.Push(EUpdate, gMappingPage, Ref("@mappingtabletthumbnailimage", lib_I.NewID()), ItemData(std::to_string(kThumbnailID)));
             std::string axis = ",\"res\":" + std::to_string(kTabletResolution) + ",\"units\":0}";

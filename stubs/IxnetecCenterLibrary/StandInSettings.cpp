@@ -449,7 +449,7 @@ namespace standin
         unsigned long long gCurrentShortcut = 0, gPopupShortcut = 0;
         std::string gRenameName;
         // The rename and delete dialogs' items, as the dialogs cache them.
-        std::string gRenameDialog, gRenameName_, gRenameWarning, gRenameOK, gRenameCancel;
+        std::string gRenameDialog, gRenameNameItem, gRenameWarning, gRenameOK, gRenameCancel;
         std::string gDeleteDialog, gDeleteName, gDeleteOK, gDeleteCancel;
 
         CShortcut* FindShortcut(unsigned long long lID_I)
@@ -586,7 +586,7 @@ namespace standin
 
             // The rename and delete dialogs' items (shown with each dialog).
             gRenameDialog = Ref("@osssidebaractionpopuprenamedialog", lib_I.NewID());
-            gRenameName_ = Ref("@osssidebaractionpopuprenamedialogshortcutname", lib_I.NewID());
+            gRenameNameItem = Ref("@osssidebaractionpopuprenamedialogshortcutname", lib_I.NewID());
             gRenameWarning = Ref("@osssidebaractionpopuprenamedialogrenamewarning", lib_I.NewID());
             gRenameOK = Ref("@osssidebaractionpopuprenamedialogokbutton", lib_I.NewID());
             gRenameCancel = Ref("@osssidebaractionpopuprenamedialogcancelbutton", lib_I.NewID());
@@ -685,8 +685,8 @@ namespace standin
                     if (req_I.target == "@ossactionpopuprenamebutton")
                     {
                         gRenameName = shortcut->name;
-                        lib_I.Push(EShow, gRenameDialog, gRenameName_);
-                        lib_I.Push(EUpdate, gRenameDialog, gRenameName_, ItemData(Quote(shortcut->name)));
+                        lib_I.Push(EShow, gRenameDialog, gRenameNameItem);
+                        lib_I.Push(EUpdate, gRenameDialog, gRenameNameItem, ItemData(Quote(shortcut->name)));
                         lib_I.Push(EHide, gRenameDialog, gRenameWarning);
                         lib_I.Push(EShow, gRenameDialog, gRenameOK);
                         lib_I.Push(EShow, gRenameDialog, gRenameCancel);
@@ -788,7 +788,7 @@ namespace standin
                     // the echo of the typed text), as its OK compares against it.
                     const CShortcut& shortcut = *FindShortcut(gPopupShortcut);
                     gRenameName = StringValue(req_I.itemData);
-                    lib_I.Push(EUpdate, gRenameDialog, gRenameName_, ItemData(Quote(shortcut.name)));
+                    lib_I.Push(EUpdate, gRenameDialog, gRenameNameItem, ItemData(Quote(shortcut.name)));
                     bool taken = NameTaken(gRenameName, gPopupShortcut);
                     lib_I.Push(taken ? EShow : EHide, gRenameDialog, gRenameWarning);
                     lib_I.Push(taken || gRenameName.empty() ? EHide : EShow, gRenameDialog, gRenameOK);

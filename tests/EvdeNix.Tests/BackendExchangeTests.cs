@@ -29,7 +29,7 @@ namespace EvdeNix.Tests
         }
 
         private static int EventId(JsonElement evt) => evt.GetProperty("eID").GetInt32();
-        private static string Alias(JsonElement evt, string id) => evt.TryGetProperty(id, out var ref_) ? ref_.GetProperty("elID").GetString() : "";
+        private static string Alias(JsonElement evt, string id) => evt.TryGetProperty(id, out var reference) ? reference.GetProperty("elID").GetString() : "";
 
         /// <summary>Events up to and including the first that matches; fails after 5 s.</summary>
         private List<(JsonElement Event, int ThreadId)> TakeUntil(Func<JsonElement, bool> last)
