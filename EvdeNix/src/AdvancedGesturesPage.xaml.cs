@@ -465,16 +465,16 @@ namespace EvdeNix
 
         void Handle3FDragBehavior(bool checked_I)
         {
-            JsonObject obj2 = new JsonObject();
+            JsonObject obj = new JsonObject();
             // Unchecking sends 2, the off value read back in ProcessDragBehaviorEvent; checking
             // always sends 0, so re-enabling resets the selection to plain Drag.
-            obj2.SetNamedValue("item_data", JsonValue.CreateNumberValue(checked_I ? 0 : 2));
+            obj.SetNamedValue("item_data", JsonValue.CreateNumberValue(checked_I ? 0 : 2));
             CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet,
                                                                 (ulong)0,
                                                                 "@advancedgestures",
                                                                 (ulong)0,
                                                                 "@advenable3fdragbehavior",
-                                                                obj2));
+                                                                obj));
         }
 
         private void Function_Click(object sender, RoutedEventArgs e)

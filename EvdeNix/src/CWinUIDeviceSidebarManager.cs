@@ -301,9 +301,9 @@ namespace EvdeNix
                     longID = (ulong)dataHelper.ItemDataObject.GetNamedNumber("lID");
                     tempID = dataHelper.ItemDataObject.GetNamedString("elID");
 
-                    foreach (var list in mCachedItemsList.ToArray())
+                    foreach (var cachedEntry in mCachedItemsList.ToArray())
                     {
-                        CNavViewItem cachedItem = list.Value;
+                        CNavViewItem cachedItem = cachedEntry.Value;
                         // An item matches only when both the element alias ("elID") and the
                         // numeric id ("lID") agree. The numeric id arrives as a JSON double and is
                         // cast to ulong.
@@ -343,11 +343,11 @@ namespace EvdeNix
         /// </summary>
         string DeviceTypeToQHBString(EDeviceSettingType devType_I)
         {
-            foreach(var map in mTypeToQHBMap.ToList())
+            foreach(var mapEntry in mTypeToQHBMap.ToList())
             {
-                if (map.Key == devType_I)
+                if (mapEntry.Key == devType_I)
                 {
-                    return map.Value;
+                    return mapEntry.Value;
                 }
             }
 
@@ -370,9 +370,9 @@ namespace EvdeNix
             {
                 return typeof(DeviceLandingPage);
             }
-            foreach (var list in mCachedItemsList)
+            foreach (var cachedEntry in mCachedItemsList)
             {
-                CNavViewItem item = list.Value;
+                CNavViewItem item = cachedEntry.Value;
                 if (item.NavViewTag == pageTag_I)
                 {
                     Logger.Debug(true, $"CWinUIDeviceSidebarManager.GetPageClassType - matched on pageTag: {pageTag_I}");

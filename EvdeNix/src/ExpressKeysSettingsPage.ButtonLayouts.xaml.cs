@@ -40,7 +40,7 @@ namespace EvdeNix {
             // Starts empty. Both maps are keyed by a ushort and are created here, so readers never
             // see them as null.
             mButtonMap = new Dictionary<ushort, List<CFunctionButtonPair>>();
-            mMinMaxHeightMap = new Dictionary<ushort, int>();
+            mMaxImageWidthMap = new Dictionary<ushort, int>();
             // Holds no list until one of the model tables below is chosen, so code reading it must
             // handle null.
             mButtonList = null;

@@ -23,9 +23,9 @@ namespace EvdeNix
         /// </summary>
         private static readonly bool TraceActive = false;
         private static readonly Dictionary<ushort, List<CFunctionButtonPair>> mButtonMap = new Dictionary<ushort, List<CFunctionButtonPair>>();
-        private static readonly Dictionary<ushort, int> mMinMaxHeightMap = new Dictionary<ushort, int>();
+        private static readonly Dictionary<ushort, int> mMaxImageWidthMap = new Dictionary<ushort, int>();
         /// <summary>
-        /// This ID chooses the height limit. It stays 0 until something sets it, and 0 is not in
+        /// This ID chooses the width limit. It stays 0 until something sets it, and 0 is not in
         /// the map.
         /// </summary>
         internal ushort currentProductID = 0;
@@ -145,47 +145,47 @@ namespace EvdeNix
 
             // Each key here is an upper limit for the picture width, used by EKCanvas_SizeChanged.
             // IDs missing from this map use 300 there.
-            mMinMaxHeightMap[857] = 400;
-            mMinMaxHeightMap[893] = 375;
-            mMinMaxHeightMap[898] = 375;
-            mMinMaxHeightMap[946] = 400;
-            mMinMaxHeightMap[960] = 300;
-            mMinMaxHeightMap[964] = 300;
-            mMinMaxHeightMap[976] = 300;
-            mMinMaxHeightMap[1008] = 400;
-            mMinMaxHeightMap[1013] = 300;
-            mMinMaxHeightMap[1014] = 300;
-            mMinMaxHeightMap[1069] = 300;
-            mMinMaxHeightMap[1015] = 300;
-            mMinMaxHeightMap[1016] = 300;
-            mMinMaxHeightMap[1070] = 300;
-            mMinMaxHeightMap[1017] = 300;
-            mMinMaxHeightMap[1018] = 300;
-            mMinMaxHeightMap[1071] = 300;
-            mMinMaxHeightMap[1025] = 300;
-            mMinMaxHeightMap[914] = 400;
-            mMinMaxHeightMap[915] = 400;
-            mMinMaxHeightMap[988] = 400;
-            mMinMaxHeightMap[989] = 400;
-            mMinMaxHeightMap[855] = 400;
-            mMinMaxHeightMap[864] = 400;
-            mMinMaxHeightMap[856] = 400;
-            mMinMaxHeightMap[865] = 400;
-            mMinMaxHeightMap[884] = 400;
-            mMinMaxHeightMap[885] = 400;
-            mMinMaxHeightMap[886] = 400;
-            mMinMaxHeightMap[887] = 400;
-            mMinMaxHeightMap[965] = 400;
-            mMinMaxHeightMap[966] = 400;
-            mMinMaxHeightMap[888] = 400;
-            mMinMaxHeightMap[889] = 400;
-            mMinMaxHeightMap[967] = 400;
-            mMinMaxHeightMap[968] = 400;
-            mMinMaxHeightMap[845] = 400;
-            mMinMaxHeightMap[920] = 400;
-            mMinMaxHeightMap[846] = 310;
-            mMinMaxHeightMap[938] = 310;
-            mMinMaxHeightMap[921] = 310;
+            mMaxImageWidthMap[857] = 400;
+            mMaxImageWidthMap[893] = 375;
+            mMaxImageWidthMap[898] = 375;
+            mMaxImageWidthMap[946] = 400;
+            mMaxImageWidthMap[960] = 300;
+            mMaxImageWidthMap[964] = 300;
+            mMaxImageWidthMap[976] = 300;
+            mMaxImageWidthMap[1008] = 400;
+            mMaxImageWidthMap[1013] = 300;
+            mMaxImageWidthMap[1014] = 300;
+            mMaxImageWidthMap[1069] = 300;
+            mMaxImageWidthMap[1015] = 300;
+            mMaxImageWidthMap[1016] = 300;
+            mMaxImageWidthMap[1070] = 300;
+            mMaxImageWidthMap[1017] = 300;
+            mMaxImageWidthMap[1018] = 300;
+            mMaxImageWidthMap[1071] = 300;
+            mMaxImageWidthMap[1025] = 300;
+            mMaxImageWidthMap[914] = 400;
+            mMaxImageWidthMap[915] = 400;
+            mMaxImageWidthMap[988] = 400;
+            mMaxImageWidthMap[989] = 400;
+            mMaxImageWidthMap[855] = 400;
+            mMaxImageWidthMap[864] = 400;
+            mMaxImageWidthMap[856] = 400;
+            mMaxImageWidthMap[865] = 400;
+            mMaxImageWidthMap[884] = 400;
+            mMaxImageWidthMap[885] = 400;
+            mMaxImageWidthMap[886] = 400;
+            mMaxImageWidthMap[887] = 400;
+            mMaxImageWidthMap[965] = 400;
+            mMaxImageWidthMap[966] = 400;
+            mMaxImageWidthMap[888] = 400;
+            mMaxImageWidthMap[889] = 400;
+            mMaxImageWidthMap[967] = 400;
+            mMaxImageWidthMap[968] = 400;
+            mMaxImageWidthMap[845] = 400;
+            mMaxImageWidthMap[920] = 400;
+            mMaxImageWidthMap[846] = 310;
+            mMaxImageWidthMap[938] = 310;
+            mMaxImageWidthMap[921] = 310;
 
             // Each key's data is only created when it is still null, so data already assigned is
             // kept. Left keys belong to the left group alias and right keys to the right group
@@ -414,19 +414,19 @@ namespace EvdeNix
 
         private void EKCanvas_SizeChanged(object sender, SizeChangedEventArgs e)
         {
-            // Products that are not in the height map, including the initial product ID of 0, fall
+            // Products that are not in the width map, including the initial product ID of 0, fall
             // back to this limit.
-            int maxHeight = 300; // Default
+            int maxWidth = 300; // Default
             // Values from this map are only used as the upper limit on the picture width.
-            if (mMinMaxHeightMap.ContainsKey(currentProductID)) // Apply override if it exists in our map
-                maxHeight = mMinMaxHeightMap[currentProductID];
+            if (mMaxImageWidthMap.ContainsKey(currentProductID)) // Apply override if it exists in our map
+                maxWidth = mMaxImageWidthMap[currentProductID];
 
             // The picture width is a quarter of the canvas width, held between 200 and the
             // product's limit. For example, a canvas 1000 wide gives 250, which is kept under a
             // 300 limit. A canvas 2000 wide gives 500, which is cut to 300. A canvas 600 wide
             // gives 150, which is raised to 200. The lower bound of 200 is applied last, so it
             // wins over any limit below 200.
-            ExpressKeyImage.Width = Math.Max(Math.Min(EKCanvas.ActualWidth / 4, maxHeight), 200);
+            ExpressKeyImage.Width = Math.Max(Math.Min(EKCanvas.ActualWidth / 4, maxWidth), 200);
             // This re-runs the positioning step with null arguments. That handler never reads its
             // sender or event args, so the nulls have no effect.
             ExpressKeyImage_ImageOpened(null, null);

@@ -243,11 +243,11 @@ namespace EvdeNix
         /// </summary>
         private void GlobalSettingsView_ItemInvoked(Microsoft.UI.Xaml.Controls.NavigationView sender, Microsoft.UI.Xaml.Controls.NavigationViewItemInvokedEventArgs args)
         {
-            string lId = CUIAlias.ElementIDToAlias(args.InvokedItemContainer.Tag.ToString());
+            string alias = CUIAlias.ElementIDToAlias(args.InvokedItemContainer.Tag.ToString());
             // Tags with no alias mapping are ignored and nothing is sent.
-            if (!string.IsNullOrEmpty(lId))
+            if (!string.IsNullOrEmpty(alias))
             {
-                CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@globalsettingslandingpage", 0, lId, new JsonObject()));
+                CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@globalsettingslandingpage", 0, alias, new JsonObject()));
             }
         }
 

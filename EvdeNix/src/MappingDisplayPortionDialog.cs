@@ -318,36 +318,36 @@ namespace EvdeNix
                 // The last point advances on every move, so each offset is relative to the
                 // previous event and not to the press point.
                 DraggingCanvasLastPoint = currentPoint;
-                double oldLeft = ScreenImageBBox.TopLeftPos().X + offsetX;
-                double oldTop = ScreenImageBBox.TopLeftPos().Y + offsetY;
-                double oldRight = ScreenImageBBox.TopRightPos().X + offsetX;
-                double oldBottom = ScreenImageBBox.BottomLeftPos().Y + offsetY;
+                double newLeft = ScreenImageBBox.TopLeftPos().X + offsetX;
+                double newTop = ScreenImageBBox.TopLeftPos().Y + offsetY;
+                double newRight = ScreenImageBBox.TopRightPos().X + offsetX;
+                double newBottom = ScreenImageBBox.BottomLeftPos().Y + offsetY;
 
                 //left limit
-                if (oldLeft < ScreenImageBBox.ImageRect.Left + ScreenImageBBox.LeftMargin)
+                if (newLeft < ScreenImageBBox.ImageRect.Left + ScreenImageBBox.LeftMargin)
                 {
-                    oldLeft = ScreenImageBBox.ImageRect.Left + ScreenImageBBox.LeftMargin;
-                    oldRight = ScreenImageBBox.TopRightPos().X;
+                    newLeft = ScreenImageBBox.ImageRect.Left + ScreenImageBBox.LeftMargin;
+                    newRight = ScreenImageBBox.TopRightPos().X;
                 }
                 //right limit
-                else if (oldRight > ScreenImageBBox.ImageRect.Right - ScreenImageBBox.RightMargin)
+                else if (newRight > ScreenImageBBox.ImageRect.Right - ScreenImageBBox.RightMargin)
                 {
-                    oldRight = ScreenImageBBox.ImageRect.Right - ScreenImageBBox.RightMargin;
-                    oldLeft = ScreenImageBBox.TopLeftPos().X;
+                    newRight = ScreenImageBBox.ImageRect.Right - ScreenImageBBox.RightMargin;
+                    newLeft = ScreenImageBBox.TopLeftPos().X;
                 }
                 //top limit
-                if (oldTop < ScreenImageBBox.ImageRect.Top + ScreenImageBBox.TopMargin)
+                if (newTop < ScreenImageBBox.ImageRect.Top + ScreenImageBBox.TopMargin)
                 {
-                    oldTop = ScreenImageBBox.ImageRect.Top + ScreenImageBBox.TopMargin;
-                    oldBottom = ScreenImageBBox.BottomLeftPos().Y;
+                    newTop = ScreenImageBBox.ImageRect.Top + ScreenImageBBox.TopMargin;
+                    newBottom = ScreenImageBBox.BottomLeftPos().Y;
                 }
                 //bottom limit
-                else if (oldBottom > ScreenImageBBox.ImageRect.Bottom - ScreenImageBBox.BottomMargin)
+                else if (newBottom > ScreenImageBBox.ImageRect.Bottom - ScreenImageBBox.BottomMargin)
                 {
-                    oldBottom = ScreenImageBBox.ImageRect.Bottom - ScreenImageBBox.BottomMargin;
-                    oldTop = ScreenImageBBox.TopLeftPos().Y;
+                    newBottom = ScreenImageBBox.ImageRect.Bottom - ScreenImageBBox.BottomMargin;
+                    newTop = ScreenImageBBox.TopLeftPos().Y;
                 }
-                ScreenImageBBox.UpdateBox(oldTop, oldLeft, oldBottom, oldRight);
+                ScreenImageBBox.UpdateBox(newTop, newLeft, newBottom, newRight);
             }
             else if (ScreenImageBBox.Dragging || ScreenImageBBox.SideDragging)
             {

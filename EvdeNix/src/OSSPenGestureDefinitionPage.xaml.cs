@@ -4,7 +4,7 @@ using System.Threading;
 using EvdeNix.Helpers;
 using static EvdeNix.EventData.CWCtrJEvent;
 using CWCtrJEvent = EvdeNix.EventData.CWCtrJEvent;
-using ModelEventDelegate = EvdeNix.Interface.CWinUIElementController;
+using CWinUIElementController = EvdeNix.Interface.CWinUIElementController;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media.Imaging;
@@ -51,7 +51,7 @@ namespace EvdeNix
 
             // Registered after InitializeComponent so that model events reaching ProcessEvent find
             // the bound controls already created.
-            ModelEventDelegate.AddPage("OSSPenGestureDefinitionPage", this);
+            CWinUIElementController.AddPage("OSSPenGestureDefinitionPage", this);
 
             mInitializing = false;
         }
@@ -222,7 +222,7 @@ namespace EvdeNix
             Logger.Debug(TraceActive, $"OSSPenGestureDefinitionPage.ossSpeedSlider_ValueChanged sending sliderVal: {sliderVal}");
             var data = new JsonObject();
             data.SetNamedValue("item_data", JsonValue.CreateNumberValue(sliderVal));
-            ModelEventDelegate.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@osspengesturereadonlydefinition", 0, "@osspengesturereadonlyspeed", data));
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@osspengesturereadonlydefinition", 0, "@osspengesturereadonlyspeed", data));
         }
     }
 }

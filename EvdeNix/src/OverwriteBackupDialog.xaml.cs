@@ -78,10 +78,10 @@ namespace EvdeNix
                         {
                             // Only the file name goes into the title, for example "C:\b\x.json"
                             // gives "x.json".
-                            string exeName = Path.GetFileName(event_I.ItemDataString);
+                            string backupFileName = Path.GetFileName(event_I.ItemDataString);
                             // Every "%s" in the translated text is replaced. Text without one
                             // shows no file name.
-                            OverwriteBackupTitle.Text = CWinUIResourceManager.GetStringTranslation("OverwriteBackupTitle").Replace("%s", exeName);
+                            OverwriteBackupTitle.Text = CWinUIResourceManager.GetStringTranslation("OverwriteBackupTitle").Replace("%s", backupFileName);
 
                         }
                         break;

@@ -81,15 +81,15 @@ sealed partial class PSGActionPopupDeleteDialog : ContentDialog
                     // The alias must match character for character, including its doubled "pp", or
                     // the prompt is never updated.
                     if (dataHelper.TargetAlias.Equals("@psgactionpopuppdeletedialogshortcutname")) {
-                        string appName = dataHelper.ItemDataString;
+                        string psgName = dataHelper.ItemDataString;
                         // A null or empty name leaves the previous prompt text in place rather
                         // than showing a prompt with no name.
-                        if (!string.IsNullOrEmpty(appName)) {
-                            string dst = WinUIResource.GetStringTranslation("PSG_Delete_Dialog_Prompt");
+                        if (!string.IsNullOrEmpty(psgName)) {
+                            string prompt = WinUIResource.GetStringTranslation("PSG_Delete_Dialog_Prompt");
                             // Every "%s" in the translated string is replaced, so a translation
                             // holding it twice shows the name twice.
-                            dst = dst.Replace("%s", appName);
-                            PromptText.Value = dst;
+                            prompt = prompt.Replace("%s", psgName);
+                            PromptText.Value = prompt;
                         }
                     }
                     break;

@@ -154,15 +154,15 @@ namespace EvdeNix
                 };
                 innerDataPanel.Children.Add(nameTextBlock);
 
-                HyperlinkButton editDeviceButton = new HyperlinkButton
+                HyperlinkButton editPenButton = new HyperlinkButton
                 {
                     Name = string.Format("EditButton_{0}", penId_I),
                     Tag = penId_I,
                     Content = CWinUIResourceManager.GetStringTranslation("EditButtonText"),
                     Style = Application.Current.Resources["ProfileDeviceListEditButtonStyle"] as Style,
                 };
-                editDeviceButton.Click += EditP_Click;
-                innerDataPanel.Children.Add(editDeviceButton);
+                editPenButton.Click += EditP_Click;
+                innerDataPanel.Children.Add(editPenButton);
 
                 newPenPanel.Children.Add(innerDataPanel);
 

@@ -41,9 +41,9 @@ namespace EvdeNix
             /// Both keys are read without a presence check, unlike ButtonLabel, which tests each
             /// key first.
             /// </summary>
-            double GetMappedValue(string key1_I, string key2_I)
+            double GetMappedValue(string pointKey_I, string coordinateKey_I)
             {
-                return this.ItemDataObject.GetNamedObject(key1_I).GetNamedNumber(key2_I);
+                return this.ItemDataObject.GetNamedObject(pointKey_I).GetNamedNumber(coordinateKey_I);
             }
 
             /// <summary>

@@ -109,9 +109,9 @@ namespace EvdeNix
                         case "@touchsettingsisintegrated":
                             // A nonzero value shows the settings and hides the opaque overlay; 0
                             // does the reverse.
-                            bool b = GetBoolean(event_I.ItemDataNumber);
-                            OpaqueVisibility.Value = b ? Visibility.Collapsed : Visibility.Visible;
-                            DisplayVisibility.Value = b ? Visibility.Visible : Visibility.Collapsed;
+                            bool isIntegrated = GetBoolean(event_I.ItemDataNumber);
+                            OpaqueVisibility.Value = isIntegrated ? Visibility.Collapsed : Visibility.Visible;
+                            DisplayVisibility.Value = isIntegrated ? Visibility.Visible : Visibility.Collapsed;
                             break;
                         case "@hastouchswitch":
                             HasTouchSwitch = GetBoolean(event_I.ItemDataNumber);

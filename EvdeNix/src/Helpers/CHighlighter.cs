@@ -21,7 +21,7 @@ namespace EvdeNix.Helpers {
         }
         internal void Init(string buttonName_I) {
             Circle = new() { Name = buttonName_I + "Highlight" };
-            InitButtonAttributes(Circle);
+            InitCircleAttributes(Circle);
         }
         /// <summary>
         /// Centres the 24-pixel ring across the point: 12 to the left and 12 above, so it surrounds
@@ -33,7 +33,7 @@ namespace EvdeNix.Helpers {
             Microsoft.UI.Xaml.Controls.Canvas.SetLeft(Circle, position_I.X + left);
             Microsoft.UI.Xaml.Controls.Canvas.SetTop(Circle, position_I.Y + top);
         }
-        private static void InitButtonAttributes(Ellipse circle) {
+        private static void InitCircleAttributes(Ellipse circle) {
             circle.Width            = 24;
             circle.Height           = 24;
             circle.Margin           = new Microsoft.UI.Xaml.Thickness(1);
