@@ -139,7 +139,7 @@ namespace EvdeNix
             get { return mTextStyle; }
             // Reads the shared SidebarButtonTextBlockStyle from the application resources when the
             // object is created, so Application.Current must already have loaded it.
-            set { mTextStyle = (Style)value; }
+            set { mTextStyle = value; }
         }
 
         internal JsonObject ItemDataObject { get; set; }

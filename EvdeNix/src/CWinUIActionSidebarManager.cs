@@ -536,8 +536,7 @@ namespace EvdeNix
 
 							// The model receives the primary helper's IDs together with the chosen
 							// item's data, not the item's own synthetic IDs.
-							CWCtrJEvent callEvent = new CWCtrJEvent(event_I, mPrimaryDataHelper.ParentID, mPrimaryDataHelper.ParentIDAlias, mPrimaryDataHelper.TargetID, mPrimaryDataHelper.TargetIDAlias, itemDataObj);
-							CWinUIElementController.NotifyModel(callEvent);
+							CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, mPrimaryDataHelper.ParentID, mPrimaryDataHelper.ParentIDAlias, mPrimaryDataHelper.TargetID, mPrimaryDataHelper.TargetIDAlias, itemDataObj));
 							return true;
 						}
 					}

@@ -174,8 +174,7 @@ namespace EvdeNix
         static public void SendSimpleEventToModel(string target_I, EWEventID event_I, string parent_I, JsonObject obj_I)
         {
             // Parent and target IDs are 0 here; only the aliases identify the sender.
-            CWCtrJEvent newEvent = new(event_I, 0, parent_I, 0, target_I, obj_I);
-            NotifyModel(newEvent);
+            NotifyModel(new(event_I, 0, parent_I, 0, target_I, obj_I));
         }
 
         /// <summary>
@@ -186,8 +185,7 @@ namespace EvdeNix
         {
             if (event_I == EWEventID.EEnter || event_I == EWEventID.EExit)
             {
-                CWCtrJEvent newEvent = new(event_I, parentID_I, parentAlias_I, targetID_I, targetAlias_I,  new JsonObject());
-                NotifyModel(newEvent);
+                NotifyModel(new(event_I, parentID_I, parentAlias_I, targetID_I, targetAlias_I,  new JsonObject()));
             }
             else
             {

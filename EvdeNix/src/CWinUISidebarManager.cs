@@ -660,10 +660,9 @@ namespace EvdeNix.Helpers
                         //detect tag in ChildItems
                         if (cachedEntry.Value.NavViewTag == itemTag_I || cachedEntry.Value.ItemAlias == itemTag_I)
                         {
-                            CWCtrJEvent jevent = new CWCtrJEvent(event_I,
+                            CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I,
                                 cachedEntry.Value.ItemParentId, cachedEntry.Value.ItemParentAlias,
-                                cachedEntry.Value.ItemId, cachedEntry.Value.ItemAlias, (data_I != null) ? data_I : new JsonObject()) { ItemIndex = itemIndex_I };
-                            CWinUIElementController.NotifyModel(jevent);
+                                cachedEntry.Value.ItemId, cachedEntry.Value.ItemAlias, (data_I != null) ? data_I : new JsonObject()) { ItemIndex = itemIndex_I });
 
                             return true;
                         }
@@ -695,10 +694,9 @@ namespace EvdeNix.Helpers
                     foreach (var cachedEntry in mCachedItemsList) {
                         //detect tag in ChildItems
                         if ((TagPrefix + cachedEntry.Value.ItemParentId.ToString() == parentTag_I) && cachedEntry.Value.ItemAlias == itemAlias_I) {
-                            CWCtrJEvent jevent = new CWCtrJEvent(event_I,
+                            CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I,
                                 cachedEntry.Value.ItemParentId, cachedEntry.Value.ItemParentAlias,
-                                cachedEntry.Value.ItemId, cachedEntry.Value.ItemAlias, new JsonObject());
-                            CWinUIElementController.NotifyModel(jevent);
+                                cachedEntry.Value.ItemId, cachedEntry.Value.ItemAlias, new JsonObject()));
 
                             return true;
                         }

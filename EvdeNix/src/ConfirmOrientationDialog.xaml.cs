@@ -115,8 +115,7 @@ namespace EvdeNix
         EvdeNix.Helpers.Logger.Error(TraceActive, "ConnectViaBluetoothDialog.OnButton_Click - ERROR - empty string");
         return;
       }
-      EvdeNix.EventData.CWCtrJEvent clickEvent = new EvdeNix.EventData.CWCtrJEvent(EWEventID.EClick, 0, "@dialogorientation", 0, CUIAlias.ElementIDToAlias(buttonName), new JsonObject());
-      EvdeNix.Interface.CWinUIElementController.NotifyModel(clickEvent);
+      EvdeNix.Interface.CWinUIElementController.NotifyModel(new EvdeNix.EventData.CWCtrJEvent(EWEventID.EClick, 0, "@dialogorientation", 0, CUIAlias.ElementIDToAlias(buttonName), new JsonObject()));
     }
   }
 }

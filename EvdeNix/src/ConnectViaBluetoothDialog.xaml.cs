@@ -90,8 +90,7 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
         // The cast keeps only the low 16 bits, and X4 pads to four uppercase hex digits, so 418
         // gives the key suffix "01A2".
         ushort value = (ushort)event_I.ItemDataNumber;
-        var imageUri = CWinUIResourceManager.GetImageAssetPath($"DevSettings_ConnectViaBluetoothImage_{value:X4}");
-        ImageSource.Value = imageUri;
+        ImageSource.Value = CWinUIResourceManager.GetImageAssetPath($"DevSettings_ConnectViaBluetoothImage_{value:X4}");
         return true;
     }
 
@@ -127,9 +126,7 @@ internal sealed partial class ConnectViaBluetoothDialog : ContentDialog
             return;
         }
 
-        JsonObject value = new();
         // The model identifies the OK press by these fixed aliases and gets an empty payload.
-        CWCtrJEvent cWCtrJEvent = new(EWEventID.EClick, 0uL, "@dialogbluetooth", 0uL, "@buttonokbluetooth", value);
-        CWinUIElementController.NotifyModel(cWCtrJEvent);
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0uL, "@dialogbluetooth", 0uL, "@buttonokbluetooth", new JsonObject()));
     }
 }

@@ -115,9 +115,7 @@ namespace EvdeNix
 
         bool HandleItemEvent(CWCtrJEvent event_I)
         {
-            bool retVal = false;
-
-            return retVal;
+            return false;
         }
     }
 }

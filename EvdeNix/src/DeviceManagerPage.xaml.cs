@@ -816,7 +816,7 @@ namespace EvdeNix
             // Page-level clicks carry an ID of 0 because they do not refer to any device or pen.
             CWinUIElementController.NotifyModel(
                 new CWCtrJEvent(EWEventID.EClick,
-                                  (ulong)0,
+                                  0,
                                   "@devicemanagerpage",
                                   0,
                                   "@opendefaultwebbrowserbutton",
@@ -827,7 +827,7 @@ namespace EvdeNix
         {
             CWinUIElementController.NotifyModel(
                 new CWCtrJEvent(EWEventID.EClick,
-                                  (ulong)0,
+                                  0,
                                   "@devicemanagerpage",
                                   0,
                                   "@devicemanagernonsupportedtablet",

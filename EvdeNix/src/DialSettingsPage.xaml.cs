@@ -862,16 +862,14 @@ namespace EvdeNix
             // The click goes to the model with the mode name as target and an empty JSON payload.
             // The model replies with an "@dialsettingsgroupactivemode" update, which sets the
             // selection.
-            CWCtrJEvent cjEvent = new(
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(
                     EWEventID.EClick,
                     0,
                     parentAlias,
                     0,
                     nameString,
                     new JsonObject()
-                );
-
-            CWinUIElementController.NotifyModel(cjEvent);
+                ));
         }
 
         private void modeSpeedSlider_ValueChanged(object sender, RangeBaseValueChangedEventArgs e)

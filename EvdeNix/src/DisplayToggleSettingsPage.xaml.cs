@@ -773,17 +773,17 @@ namespace EvdeNix {
             // = (int)23.4 = 23 and top = (int)13.2 = 13.
             int left = (int)((MonitorInset.Left - MonitorRange.Left) * effectiveScaleX);
             int top = (int)((MonitorInset.Top - MonitorRange.Top) * effectiveScaleY);
-            // Despite the names, right and bottom are the drawn rectangle's width and height. Each
-            // is the base size less the near offset and less the scaled gap between the range max
-            // and the inset's far edge. In the example, right = (int)(234 - 23 - 23.4) = 187 and
-            // bottom = (int)(132 - 13 - 13.2) = 105.
-            int right = (int)(baseRect.Width - left - ((MonitorRange.Width - MonitorInset.Width) * effectiveScaleX));
-            int bottom = (int)(baseRect.Height - top - ((MonitorRange.Height - MonitorInset.Height) * effectiveScaleY));
+            // The drawn rectangle's width and height are each the base size less the near offset
+            // and less the scaled gap between the range max and the inset's far edge. In the
+            // example, width = (int)(234 - 23 - 23.4) = 187 and height = (int)(132 - 13 - 13.2)
+            // = 105.
+            int width = (int)(baseRect.Width - left - ((MonitorRange.Width - MonitorInset.Width) * effectiveScaleX));
+            int height = (int)(baseRect.Height - top - ((MonitorRange.Height - MonitorInset.Height) * effectiveScaleY));
 
             // The offsets are shifted by the base rect's origin into canvas coordinates. The
             // example ends as (31, 72, 187, 105), which the Rectangle binds as Canvas.Left,
             // Canvas.Top, Width and Height.
-            MappingRect.Value = new Rect(left + baseRect.Left, top + baseRect.Top, right, bottom);
+            MappingRect.Value = new Rect(left + baseRect.Left, top + baseRect.Top, width, height);
         }
 
         ///////////////////////////////////////////////////////////////
@@ -836,10 +836,10 @@ namespace EvdeNix {
             // double matches exact whole values only, so a fractional or unknown code falls back
             // to 0 degrees.
             switch (orientation_I) {
-                case 0: return 90;
-                case 1: return 0;
-                case 2: return 270;
-                case 3: return 180; // flip
+                case (int)ETabletOrientation.eTabletOrientationPortrait: return 90;
+                case (int)ETabletOrientation.eTabletOrientationLandscape: return 0;
+                case (int)ETabletOrientation.eTabletOrientationPortraitFlipped: return 270;
+                case (int)ETabletOrientation.eTabletOrientationLandscapeFlipped: return 180; // flip
                 default: return 0;
             }
         }

@@ -35,8 +35,7 @@ namespace EvdeNix
             if (!IsMyEvent(event_I))
                 return false;
 
-            EWEventID eventID = event_I.EventID;
-            switch (eventID)
+            switch (event_I.EventID)
             {
                 case EWEventID.EUpdate:
                     {
@@ -102,7 +101,7 @@ namespace EvdeNix
         {
             // Tag holds the element ID; it is mapped to an alias and the click is only reported
             // when the mapping yields a non-empty alias.
-            string tag = ((FrameworkElement)args.InvokedItemContainer).Tag.ToString();
+            string tag = args.InvokedItemContainer.Tag.ToString();
             var alias = CUIAlias.ElementIDToAlias(tag);
             if (!string.IsNullOrEmpty(alias))
             {

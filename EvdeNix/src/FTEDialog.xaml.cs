@@ -481,12 +481,12 @@ internal sealed partial class FTEDialog : ContentDialog
         // An empty label hides only the text, so the image part of the button stays visible.
         if (string.IsNullOrEmpty(string_I))
         {
-            ((((StackPanel)button_I.Content).Children[1] as TextBlock)as UIElement).Visibility = Visibility.Collapsed;
+            (((StackPanel)button_I.Content).Children[1] as TextBlock).Visibility = Visibility.Collapsed;
             return;
         }
 
         ((((StackPanel)button_I.Content).Children[1] as TextBlock)).Text = string_I;
-        ((((StackPanel)button_I.Content).Children[1] as TextBlock)as UIElement).Visibility = Visibility.Visible;
+        (((StackPanel)button_I.Content).Children[1] as TextBlock).Visibility = Visibility.Visible;
     } // SetButtonText
 
     private void SetStaticTextBlock(TextBlock textBlock_I, string parentAlias_I)

@@ -766,8 +766,7 @@ namespace EvdeNix
             // The 3-dot workflow data goes to the model before the delete click, so the model
             // already knows which app and workflow the delete applies to.
             WorkflowSend3dotWorkflowData(CurWorkflowListItemTag);
-            JsonObject jitemData = new JsonObject();
-            SendWorkflowItemEventToCC("@wsworkflowlistdeletebutton", EWEventID.EClick, jitemData);
+            SendWorkflowItemEventToCC("@wsworkflowlistdeletebutton", EWEventID.EClick, new JsonObject());
         }
 
         private void WorkflowDeleteButton_PointerEntered(object sender, PointerRoutedEventArgs e) {

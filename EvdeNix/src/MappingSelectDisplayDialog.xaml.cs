@@ -184,8 +184,7 @@ namespace EvdeNix
             if(TraceActive)
             {
                 Logger.Debug(TraceActive, "DisplayList:");
-                List<CDisplayItemData> l = DisplayItems.ToList();
-                foreach (var di in l)
+                foreach (var di in DisplayItems.ToList())
                 {
                     Logger.Debug(TraceActive, $"  {di.DisplayNumber}, {di.MonInfo.monitor.Left}");
                 }
@@ -226,8 +225,8 @@ namespace EvdeNix
         private int FindDisplayListIndex(MonitorInfo moninfo_I, ref int lastmonLeft_IO)
         {
             int listIdx = 0;
-            List<CDisplayItemData> l = DisplayItems.ToList();    // this is kinda stupid - but its what MS does in their example code! 
-            foreach (var dataItem in l)
+            List<CDisplayItemData> displayList = DisplayItems.ToList();    // this is kinda stupid - but its what MS does in their example code! 
+            foreach (var dataItem in displayList)
             {
                 int itemmonLeft = dataItem.MonInfo.monitor.Left;
 

@@ -443,14 +443,13 @@ internal sealed partial class MappingSettingsPage : Page
     {
       JsonObject data = new JsonObject();
 
-      RadioButtons rbs = (RadioButtons)sender;
-      int rbutton = rbs.SelectedIndex;
+      int selectedIndex = ((RadioButtons)sender).SelectedIndex;
       // A negative index means nothing is selected, for example while the selection is being
       // cleared. No model event is sent then.
-      if (rbutton < 0)
+      if (selectedIndex < 0)
         return;
 
-      int selType = RadioButtonIndexToMappingDisplayIndex(rbutton);
+      int selType = RadioButtonIndexToMappingDisplayIndex(selectedIndex);
 
       // Both the previous and the current display area type are recorded for every selection. The
       // model is told only for the one-display and full-display choices, because the other choices
@@ -480,7 +479,7 @@ internal sealed partial class MappingSettingsPage : Page
     private void TabletMappingUseFullAreaRadioButton_Click(object sender, RoutedEventArgs e)
     {
       JsonObject data = new JsonObject();
-      data.SetNamedValue("item_data", JsonValue.CreateNumberValue(0));
+      data.SetNamedValue("item_data", JsonValue.CreateNumberValue((int)EInputAreaType.InputAreaTypeFullTablet));
       CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@mappingmodepengroup", 0, "@mappingtabletarea", data));
     }
 
@@ -488,7 +487,7 @@ internal sealed partial class MappingSettingsPage : Page
     private void TabletMappingUseCustomAreaRadioButton_Click(object sender, RoutedEventArgs e)
     {
       JsonObject data = new JsonObject();
-      data.SetNamedValue("item_data", JsonValue.CreateNumberValue(1));
+      data.SetNamedValue("item_data", JsonValue.CreateNumberValue((int)EInputAreaType.InputAreaTypePortionTablet));
       // Choosing a custom area first sets the tablet area to custom (1) and then opens the portion
       // dialog, in that order.
       CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@mappingmodepengroup", 0, "@mappingtabletarea", data));
@@ -527,15 +526,14 @@ internal sealed partial class MappingSettingsPage : Page
     private void TabletMappingRadioButtons_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
       JsonObject data = new JsonObject();
-      RadioButtons rb = (RadioButtons)sender;
-      int rbutton = rb.SelectedIndex;
+      int selectedIndex = ((RadioButtons)sender).SelectedIndex;
       
       // Only indexes 0 and 1 map onto EInputAreaType. A cleared selection (-1) is ignored.
-      if (rbutton >= 0 && rbutton <= 1)
+      if (selectedIndex >= 0 && selectedIndex <= 1)
       {
         PrevInputAreaType = CurrentInputAreaType;
-        CurrentInputAreaType = (EInputAreaType)rbutton;
-        data.SetNamedValue("item_data", JsonValue.CreateNumberValue(rbutton));
+        CurrentInputAreaType = (EInputAreaType)selectedIndex;
+        data.SetNamedValue("item_data", JsonValue.CreateNumberValue(selectedIndex));
         CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, "@mappingmodepengroup", 0, "@mappingtabletarea", data));
       }
     }
@@ -546,10 +544,9 @@ internal sealed partial class MappingSettingsPage : Page
       // stops the model's own values from being echoed back to it.
       if (!mIsUpdate && !mInitializing)
       {
-        var s = (Slider)sender;
         // The slider value is truncated to an integer before it is sent, so fractional positions
         // round toward zero.
-        int value = (Int32)s.Value;
+        int value = (Int32)((Slider)sender).Value;
 
         JsonObject data = new JsonObject();
         data.SetNamedValue("item_data", JsonValue.CreateNumberValue(value));
@@ -561,8 +558,7 @@ internal sealed partial class MappingSettingsPage : Page
     {
       if (!mIsUpdate && !mInitializing)
       {
-        var s = (Slider)sender;
-        int value = (Int32)s.Value;
+        int value = (Int32)((Slider)sender).Value;
         
         JsonObject data = new JsonObject();
         data.SetNamedValue("item_data", JsonValue.CreateNumberValue(value));
@@ -574,8 +570,7 @@ internal sealed partial class MappingSettingsPage : Page
     {
       if (!mIsUpdate && !mInitializing)
       {
-        var s = (Slider)sender;
-        int value = (Int32)s.Value;
+        int value = (Int32)((Slider)sender).Value;
 
         JsonObject data = new JsonObject();
         data.SetNamedValue("item_data", JsonValue.CreateNumberValue(value));

@@ -91,8 +91,8 @@ internal sealed partial class ModeToggleDialog : ContentDialog
             case EWEventID.EUpdate:
                 {
                     // Model-driven updates must not be echoed back: while this is false,
-                    // Slider_ValueChanged sends no ESet. It must return to true at 106, or user
-                    // slider moves stop reaching the model.
+                    // Slider_ValueChanged sends no ESet. It must return to true after the update, or
+                    // user slider moves stop reaching the model.
                     this.isUser = false;
                     if (event_I.TargetAlias.Equals("@modetoggleacceleration"))
                     {
@@ -144,8 +144,7 @@ internal sealed partial class ModeToggleDialog : ContentDialog
 
     void SendEventToModel(string target_I, EWEventID event_I, string parent_I, JsonObject obj_I)
     {
-        CWCtrJEvent eventToSend_L = new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I);
-        CWinUIElementController.NotifyModel(eventToSend_L);
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I));
     }
 
     void PreviewKeyDialogDown(object sender, KeyRoutedEventArgs e)

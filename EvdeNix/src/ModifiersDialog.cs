@@ -189,8 +189,7 @@ internal sealed partial class ModifiersDialog
     private static void SendEventToModel(string target_I, EWEventID event_I, string parent_I, Windows.Data.Json.JsonObject obj_I)
     {
         // Both numeric arguments are passed as 0 here, for every event this dialog sends.
-        EventData.CWCtrJEvent resetEvent = new EventData.CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I);
-        Interface.CWinUIElementController.NotifyModel(resetEvent);
+        Interface.CWinUIElementController.NotifyModel(new EventData.CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I));
     }
 
     private void PreviewKeyDialogDown(object sender, Microsoft.UI.Xaml.Input.KeyRoutedEventArgs e)

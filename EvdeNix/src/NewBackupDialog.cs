@@ -104,8 +104,7 @@ internal sealed partial class NewBackupDialog
 
     private void SendEventToModel(string target_I, EWEventID event_I, string parent_I, Windows.Data.Json.JsonObject obj_I)
     {
-        CWCtrJEvent resetEvent = new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I);
-        CWinUIElementController.NotifyModel(resetEvent);
+        CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I));
     }
 
     private void CancelClick(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
@@ -128,12 +127,12 @@ internal sealed partial class NewBackupDialog
         // The "*" filter allows any file type to be picked.
         filePicker.FileTypeFilter.Add("*");
 
-        var files = await filePicker.PickSingleFileAsync();
-        if (files != null)
+        var file = await filePicker.PickSingleFileAsync();
+        if (file != null)
         {
             // Only the picked file's name is kept, not its path; a cancelled pick leaves fileName
             // as it was.
-            fileName = files.Name;
+            fileName = file.Name;
             NewBackupBar.Text = fileName;
         }
     }

@@ -97,8 +97,8 @@ namespace EvdeNix
 
         private void AddCachedItem(CJEventDataHelper dataHelper_I)
         {
-            string itemID = TagPrefix + Convert.ToString(dataHelper_I.TargetID);
-            CNavViewItem navViewItem = new(itemID, 
+            string itemTag = TagPrefix + Convert.ToString(dataHelper_I.TargetID);
+            CNavViewItem navViewItem = new(itemTag, 
                                             dataHelper_I.ItemIndex, 
                                             dataHelper_I.TargetID, 
                                             dataHelper_I.TargetAlias, 
@@ -161,8 +161,7 @@ namespace EvdeNix
             {
                 if (itemAlias_I.Equals(currItem.Value.ItemAlias))
                 {
-                    CWCtrJEvent wEvent = new(event_I, currItem.Value.ItemParentId, currItem.Value.ItemParentAlias, currItem.Value.ItemId, currItem.Value.ItemAlias, new JsonObject());
-                    CWinUIElementController.NotifyModel(wEvent);
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, currItem.Value.ItemParentId, currItem.Value.ItemParentAlias, currItem.Value.ItemId, currItem.Value.ItemAlias, new JsonObject()));
                     return;
                 }
             }

@@ -35,7 +35,7 @@ namespace EvdeNix
         {
             // The hint is sent straight to the quick-help bar manager as an update carrying the
             // popover element's alias, rather than going through SendQHBNotify.
-            var data2 = new JsonObject
+            var data = new JsonObject
             {
                 ["item_data"] = new JsonObject
                 {
@@ -43,21 +43,18 @@ namespace EvdeNix
                     ["lID"] = JsonValue.CreateNumberValue(0)
                 }
             };
-            var evt2 = new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", data2);
-            MainWindow.QuickHelpbarMgr.ProcessEvent(evt2);
+            MainWindow.QuickHelpbarMgr.ProcessEvent(new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", data));
         }
 
         private void Popover_PointerExited(object sender, PointerRoutedEventArgs e)
         {
             // An empty payload updates the help bar with no item, which clears the popover hint.
-            var data2 = new JsonObject();
-            var evt2 = new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", data2);
-            MainWindow.QuickHelpbarMgr.ProcessEvent(evt2);
+            MainWindow.QuickHelpbarMgr.ProcessEvent(new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", new JsonObject()));
         }
 
         private void KeyTipRepeat_PointerEntered(object sender, PointerRoutedEventArgs e)
         {
-            var data2 = new JsonObject
+            var data = new JsonObject
             {
                 ["item_data"] = new JsonObject
                 {
@@ -65,16 +62,13 @@ namespace EvdeNix
                     ["lID"] = JsonValue.CreateNumberValue(0)
                 }
             };
-            var evt2 = new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", data2);
-            MainWindow.QuickHelpbarMgr.ProcessEvent(evt2);
+            MainWindow.QuickHelpbarMgr.ProcessEvent(new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", data));
         }
 
         private void KeyTipRepeat_PointerExited(object sender, PointerRoutedEventArgs e)
         {
             // An empty payload clears the key-tip hint.
-            var data2 = new JsonObject();
-            var evt2 = new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", data2);
-            MainWindow.QuickHelpbarMgr.ProcessEvent(evt2);
+            MainWindow.QuickHelpbarMgr.ProcessEvent(new CWCtrJEvent(EWEventID.EUpdate, 0, "@qhbar", 0, "@qhbartext", new JsonObject()));
         }
 
         private void Page_PointerEntered(object sender, PointerRoutedEventArgs e)
@@ -86,8 +80,7 @@ namespace EvdeNix
 
         private void ApplyToAllButton_Click(object sender, RoutedEventArgs e)
         {
-            var evt = new CWCtrJEvent(EWEventID.EClick, 0, "@ossgridpaneldefinitionpage", 0, "@gridpaneldefinitionapplytoallkeys", new JsonObject());
-            CWinUIElementController.NotifyModel(evt);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@ossgridpaneldefinitionpage", 0, "@gridpaneldefinitionapplytoallkeys", new JsonObject()));
         }
 
         private void LabelComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -103,8 +96,7 @@ namespace EvdeNix
                     2 => "@ossgridpaneldefinitionmenuitemicononly",
                     _ => "@ossgridpaneldefinitionmenuitemtextonly"
                 };
-                var evt2 = new CWCtrJEvent(EWEventID.EClick, 0, "@ossgridpaneldefinitionpage", 0, checkString, new JsonObject());
-                CWinUIElementController.NotifyModel(evt2);
+                CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@ossgridpaneldefinitionpage", 0, checkString, new JsonObject()));
             }
         }
 
@@ -126,8 +118,7 @@ namespace EvdeNix
                 "9" => "@ossgridpaneldefinitionbuttoncolor9",
                 _ => "@ossgridpaneldefinitionbuttoncolor1"
             };
-            var evt2 = new CWCtrJEvent(EWEventID.EClick, 0, "@ossgridpaneldefinitionpage", 0, checkString, new JsonObject());
-            CWinUIElementController.NotifyModel(evt2);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@ossgridpaneldefinitionpage", 0, checkString, new JsonObject()));
         }
 
         private void PopoverColor_Click(object sender, RoutedEventArgs e)
@@ -140,9 +131,7 @@ namespace EvdeNix
 
             // The target is the button that was last hovered, held in mHoverButtonName, not the
             // sender, so that field has to be set before the popover can be clicked.
-            var evt = new CWCtrJEvent(EWEventID.ESet, 0, CUIAlias.ElementIDToAlias(mHoverButtonName), 0, @"@osscontrolcolor", data);
-
-            CWinUIElementController.NotifyModel(evt);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet, 0, CUIAlias.ElementIDToAlias(mHoverButtonName), 0, @"@osscontrolcolor", data));
         }
 
         private void LaunchButton_PointerEntered(object sender, PointerRoutedEventArgs e)

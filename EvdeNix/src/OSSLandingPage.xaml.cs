@@ -142,10 +142,10 @@ namespace EvdeNix
                 {
                     case EWEventID.EUpdate when dataHelper.TargetAlias.Equals("@osslandingeduwebview"):
                     {
-                        var mod = (int)event_I.ItemDataNumber;
+                        var mode = (int)event_I.ItemDataNumber;
                         // ItemDataNumber picks the URL key: 2 gives "OSS_EduVideo_devurl", 1 gives
                         // "OSS_EduVideo_qaurl", and any other value gives "OSS_EduVideo_url".
-                        mEduVideoData.EduVideoURL = CWinUIResourceManager.GetStringTranslation("OSS_EduVideo" + (mod.Equals(2) ? "_devurl" : mod.Equals(1) ? "_qaurl" : "_url"));
+                        mEduVideoData.EduVideoURL = CWinUIResourceManager.GetStringTranslation("OSS_EduVideo" + (mode.Equals(2) ? "_devurl" : mode.Equals(1) ? "_qaurl" : "_url"));
                         break;
                     }
 
@@ -288,8 +288,7 @@ namespace EvdeNix
                 case "EduVideoShowHideButton":
                     // The video is not toggled here; its visibility changes only when EExpand or
                     // ECollapse arrives in ProcessEvent.
-                    var showButton = new CWCtrJEvent(EWEventID.EClick, 0, "@osslandingpageswv", 0, "@osslandingpageedubutton", new JsonObject());
-                    CWinUIElementController.NotifyModel(showButton);
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@osslandingpageswv", 0, "@osslandingpageedubutton", new JsonObject()));
                     break;
             }
         }
@@ -373,8 +372,7 @@ namespace EvdeNix
 
         private void defaultButton_Click(object sender, RoutedEventArgs e)
         {
-            var checkBoxChanged = new CWCtrJEvent(EWEventID.EClick, 0, "@osslandingpageswv", 0, "@osslandingpagedefaultbutton", new JsonObject());
-            CWinUIElementController.NotifyModel(checkBoxChanged);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@osslandingpageswv", 0, "@osslandingpagedefaultbutton", new JsonObject()));
         }
 
         private void WebView_PointerExited(object sender, PointerRoutedEventArgs e)
@@ -393,8 +391,7 @@ namespace EvdeNix
             // Each web message is expected to be a string holding a JSON object, which is
             // forwarded as the click's payload.
             var json = JsonObject.Parse(args.TryGetWebMessageAsString());
-            var click = new CWCtrJEvent(EWEventID.EClick, 0, "@osslandingpageswv", 0, "@osslandingeduwebview", json);
-            CWinUIElementController.NotifyModel(click);
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@osslandingpageswv", 0, "@osslandingeduwebview", json));
         }
     }
 }

@@ -59,9 +59,7 @@ namespace EvdeNix
         {
             // Reset tells bound views to reread the whole list, since ObservableCollection has no
             // action for a change inside a single item.
-            NotifyCollectionChangedEventArgs factoryResetArgs = 
-                new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset);
-            OnCollectionChanged(factoryResetArgs);
+            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
 
             if (ItemPropertyChanged != null)
             {

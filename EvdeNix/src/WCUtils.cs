@@ -74,9 +74,7 @@ namespace EvdeNix.Helpers
             if (hwnd != IntPtr.Zero)
             {
                 int dpi = GetDpiForWindow(hwnd);
-                float scalingFactor = (float)dpi / 96;
-
-                return scalingFactor;
+                return (float)dpi / 96;
             }
 
             return 1.0f;

@@ -99,13 +99,11 @@ namespace EvdeNix
                         var eventData = new CJEventDataHelper(event_I);
                         if (event_I.TargetAlias == "@wscreateworkflowdialogname")
                         {
-                            string newValue = eventData.ItemDataString;
-                            NewWorkflowName.Value = newValue;
+                            NewWorkflowName.Value = eventData.ItemDataString;
                         }
                         else if (event_I.TargetAlias == "@wscreateworkflowdialogiconid")
                         {
-                            string newValue = eventData.ItemDataString;
-                            IconData.SelectedIconUri.Value = newValue;
+                            IconData.SelectedIconUri.Value = eventData.ItemDataString;
                         }
                         else if (event_I.TargetAlias == "@wscreateworkflowdialogokbutton")
                         {
@@ -170,11 +168,11 @@ namespace EvdeNix
             uint workflowID = (uint)(selectedWorkflow >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedWorkflow) : 0);
             itemData.Add("ws_clonedworkflowid", JsonValue.CreateNumberValue(workflowID));
 
-            JsonObject iconData = new();
-            iconData.SetNamedValue("item_data", itemData);
+            JsonObject eventData = new();
+            eventData.SetNamedValue("item_data", itemData);
             // The driver receives the item fields wrapped under "item_data", as a click on the OK
             // button whose parent is the dialog.
-            CWinUIElementController.NotifyModel(new(EWEventID.EClick, 0, "@wscreateworkflowdialog", 0, "@wscreateworkflowdialogokbutton", iconData));
+            CWinUIElementController.NotifyModel(new(EWEventID.EClick, 0, "@wscreateworkflowdialog", 0, "@wscreateworkflowdialogokbutton", eventData));
         }
 
         private void ContentDialog_SecondaryButtonClick(ContentDialog sender, ContentDialogButtonClickEventArgs e)

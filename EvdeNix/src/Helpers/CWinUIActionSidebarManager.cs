@@ -710,8 +710,7 @@ namespace EvdeNix.Helpers
                                     Logger.Error(TraceActive, "CWinUIActionSidebarManager.NotifyModelControlEvent: ERROR - missing mPrimaryDataHelper data; bailing out...");
                                     return false;
                                 }
-                                var newEvent = new CWCtrJEvent(event_I, mPrimaryDataHelper.ParentID, mPrimaryDataHelper.ParentAlias, mPrimaryDataHelper.TargetID, mPrimaryDataHelper.TargetAlias, dataObjectCopy);
-                                MainWindow.AsbSidebarMgr.ProcessQHBEvent(newEvent);
+                                MainWindow.AsbSidebarMgr.ProcessQHBEvent(new CWCtrJEvent(event_I, mPrimaryDataHelper.ParentID, mPrimaryDataHelper.ParentAlias, mPrimaryDataHelper.TargetID, mPrimaryDataHelper.TargetAlias, dataObjectCopy));
                                 return true;
                             }
                         }
@@ -806,9 +805,8 @@ namespace EvdeNix.Helpers
                     // itself comes from the event's own data.
                     for (count = 0; count < targetMenus.Length; count++)
                     {
-                        KeyValuePair<ulong, CNavViewItem> current = targetMenus[count];
-                        CNavViewItem t = current.Value;
-                        if (t.ItemAlias.Equals("@child") || t.ItemAlias.Equals("@grandchild"))
+                        CNavViewItem menuItem = targetMenus[count].Value;
+                        if (menuItem.ItemAlias.Equals("@child") || menuItem.ItemAlias.Equals("@grandchild"))
                         {
                             // The event data must hold "ImageResID". GetNamedString throws if it
                             // is missing, and nothing in this method catches that.

@@ -85,8 +85,7 @@ namespace EvdeNix.Helpers
                     if (event_I.EventID == EWEventID.EUpdate)
                     {
                         // The number from the event is cast straight to uint.
-                        uint id = (uint)event_I.ItemDataNumber;
-                        App.MainWin.SelectWorkflowForCurrentApp(id);
+                        App.MainWin.SelectWorkflowForCurrentApp((uint)event_I.ItemDataNumber);
                     }
                     break;
                 case "@addappdialog":
@@ -197,10 +196,9 @@ namespace EvdeNix.Helpers
                     }
                 case EWEventID.EAdd:
                     {
-                        int idx = event_I.ItemIndex;
                         // Index 0 means a fresh load, so the cache is emptied before the new item
                         // is added.
-                        if (idx == 0)
+                        if (event_I.ItemIndex == 0)
                         {
                             // We get the 0 index back when we do drop and load operations.
                             // We should blow away the entire cache to start fresh.
@@ -416,9 +414,7 @@ namespace EvdeNix.Helpers
                                 // shared asset icon in place of their own.
                                 if (!workDefined)
                                 {
-                                    string path = CWinUIResourceManager.GetImageAssetPath("workflowExistingElsewhere");
-                                    BitmapImage image = new BitmapImage(new Uri(path));
-                                    data.IconImage.Value = image;
+                                    data.IconImage.Value = new BitmapImage(new Uri(CWinUIResourceManager.GetImageAssetPath("workflowExistingElsewhere")));
                                 }
 
                                 App.MainWin.AppSettingsList.ContentList[appBarIndex].AddWorkflowMenuItem(data);
@@ -561,28 +557,28 @@ namespace EvdeNix.Helpers
                 case "@expresskeyssettingspage":
                     // Every request uses ID 0 for both parent and target and an empty data object.
                     // The model finds the button by its aliases.
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@expresskeyssettingspage", 0, "@expressresetbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@expresskeyssettingspage", 0, "@expressresetbutton", new JsonObject()));
                     break;
                 case "@expresskeysekr":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@expresskeysekr", 0, "@expressresetbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@expresskeysekr", 0, "@expressresetbutton", new JsonObject()));
                     break;
                 case "@stylussettingspage":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@stylussettingspage", 0, "@pensettingsdefaultbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@stylussettingspage", 0, "@pensettingsdefaultbutton", new JsonObject()));
                     break;
                 case "@dialsettingspage":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@dialsettingspage", 0, "@dialsettingsdefaultbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@dialsettingspage", 0, "@dialsettingsdefaultbutton", new JsonObject()));
                     break;
                 case "@touchsettings":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@touchsettings", 0, "@touchsettingsdefaultbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@touchsettings", 0, "@touchsettingsdefaultbutton", new JsonObject()));
                     break;
                 case "@basicgestures":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@basicgestures", 0, "@basicdefaultbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@basicgestures", 0, "@basicdefaultbutton", new JsonObject()));
                     break;
                 case "@advancedgestures":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@advancedgestures", 0, "@advanceddefaultbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@advancedgestures", 0, "@advanceddefaultbutton", new JsonObject()));
                     break;
                 case "@mappingpage":
-                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, (ulong)0, "@mappingpage", 0, "@mappingdefaultbutton", new JsonObject()));
+                    CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@mappingpage", 0, "@mappingdefaultbutton", new JsonObject()));
                     break;
                 default:
                     break;

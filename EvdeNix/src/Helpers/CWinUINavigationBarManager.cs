@@ -178,8 +178,7 @@ namespace EvdeNix.Helpers
 							// IsMyEvent and click routing back to the model.
 							if (!String.IsNullOrEmpty(tag))
 							{
-								CNavViewItem navItem = new CNavViewItem(tag, dataHelper.TargetID, dataHelper.TargetAlias, dataHelper.ParentID, dataHelper.ParentAlias);
-								mCachedItemsList.Add(dataHelper.TargetID, navItem);
+								mCachedItemsList.Add(dataHelper.TargetID, new CNavViewItem(tag, dataHelper.TargetID, dataHelper.TargetAlias, dataHelper.ParentID, dataHelper.ParentAlias));
 								DumpCachedItemList();
 							} else
 							{

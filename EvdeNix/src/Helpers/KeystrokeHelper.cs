@@ -88,8 +88,7 @@ namespace EvdeNix.Helpers
 
             internal static KeyMapElement Create(VirtualKey vk_I, string textResID_I, string entity_I)
             {
-                KeyMapElement _element = new() { _vkey = vk_I, _textResID = textResID_I, _entity = entity_I };
-                return _element;
+                return new() { _vkey = vk_I, _textResID = textResID_I, _entity = entity_I };
             }
 
             /// <summary>
@@ -98,8 +97,7 @@ namespace EvdeNix.Helpers
             /// </summary>
             internal static KeyMapElement Create(VirtualKey vk_I, char charCode_I)
             {
-                KeyMapElement _element = new() { _vkey = vk_I, _charCode = charCode_I, _entity = charCode_I.ToString() };
-                return _element;
+                return new() { _vkey = vk_I, _charCode = charCode_I, _entity = charCode_I.ToString() };
             }
 
             // Arrow key translations may carry extra text after the split marker; only the first part is shown
@@ -126,8 +124,8 @@ namespace EvdeNix.Helpers
         //
         internal static readonly char entityStartMarker = '&';
         internal static readonly char entityEndMarker = ';';
-        internal static readonly int KeystrokeFontSize = (int)16;
-        internal static readonly int GlyphFontSize = (int)24;
+        internal static readonly int KeystrokeFontSize = 16;
+        internal static readonly int GlyphFontSize = 24;
 
         //
         // Statics that represent trimmed down WPF code
@@ -356,23 +354,23 @@ namespace EvdeNix.Helpers
         {
             // First try to use ToUnicode for desired vkeys (we do this first so that we get different keys for the numpad keys depending on whether shift is down or not)
             //
-            StringBuilder ret = new(256);
+            StringBuilder buffer = new(256);
             // Every byte is zero, so no key counts as held while ToUnicode translates.
             byte[] keyboardState = new byte[256];
             // Numpad digits skip ToUnicode and always use the table entries ("&kp0;" to "&kp9;").
             // The buffer size passed matches the StringBuilder capacity of 256.
-            if ((IsNumpadDigit(vKey_I) == false) && (KeystrokeHelper.ToUnicode((uint)vKey_I, 0, keyboardState, ret, 256, 0) > 0) && (string.IsNullOrEmpty(ret.ToString()) == false))
+            if ((IsNumpadDigit(vKey_I) == false) && (KeystrokeHelper.ToUnicode((uint)vKey_I, 0, keyboardState, buffer, 256, 0) > 0) && (string.IsNullOrEmpty(buffer.ToString()) == false))
             {
                 // make sure that we've found something other than a control character -- these mess us up
-                uint test = ret.ToString().ToUpper()[0];
+                uint firstChar = buffer.ToString().ToUpper()[0];
                 // A result whose uppercased first character equals the key code is dropped and the
                 // table is used instead. For example, VirtualKey.A (0x41) gives "a", which
                 // uppercases to 'A' (0x41). Back gives '\b' (0x08), which equals VK 0x08. Only
                 // keys whose character differs from their code keep the ToUnicode label, such as
                 // Semicolon (0xBA) giving ';'.
-                if (test.Equals((uint)vKey_I) == false)
+                if (firstChar.Equals((uint)vKey_I) == false)
                 {
-                    string keyLabel = ret.ToString();
+                    string keyLabel = buffer.ToString();
                     // The label becomes both the resource ID and the entity of a new element, so
                     // its Text goes through the resource lookup and it is not in kKeyList.
                     return KeyMapElement.Create(vKey_I, keyLabel, keyLabel);
@@ -478,7 +476,7 @@ namespace EvdeNix.Helpers
         {
             int vk = (int)vKey_I;
             // 0x60 to 0x69 are NumberPad0 to NumberPad9, matching the table entries.
-            return (vk >= 0x60) && (vk <= 0x69);
+            return (vk >= (int)VirtualKey.NumberPad0) && (vk <= (int)VirtualKey.NumberPad9);
         }
 
         /// <summary>
