@@ -27,7 +27,7 @@ namespace EvdeNix
       Circle = new Ellipse();
       Circle.Name = buttonName_I + "Highlight";
 
-      InitButtonAttributes();
+      InitCircleAttributes();
     }
 
 
@@ -40,7 +40,7 @@ namespace EvdeNix
       Canvas.SetTop(Circle, position_I.Y + vertOffset);
     }
 
-    private void InitButtonAttributes()
+    private void InitCircleAttributes()
     {
       Circle.Width = 24;
       Circle.Height = 24;

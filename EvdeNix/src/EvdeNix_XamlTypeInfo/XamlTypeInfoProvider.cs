@@ -52,8 +52,8 @@ namespace EvdeNix.EvdeNix_XamlTypeInfo
             _typeNameTable[12] = "Microsoft.UI.Xaml.Controls.PipsPagerTemplateSettings";
             _typeNameTable[13] = "Microsoft.UI.Xaml.DependencyObject";
             _typeNameTable[14] = "Microsoft.UI.Xaml.Controls.PipsPagerWrapMode";
-            // Row 15 is empty in both tables: no type is registered there, and the other indices
-            // keep their places.
+            // Row 15 (EvdeNix.ResourcesServices) is dropped: no such class exists and none is written;
+            // the row stays empty in both tables so the other indices keep their places.
             _typeNameTable[15] = null;
             _typeNameTable[16] = "Microsoft.UI.Xaml.Controls.NavigationView";
             _typeNameTable[17] = "Microsoft.UI.Xaml.Controls.ContentControl";
