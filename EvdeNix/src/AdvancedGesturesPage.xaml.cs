@@ -420,9 +420,9 @@ namespace EvdeNix
             // Sent with a fixed parent and target because the combo box value is the same
             // @advenable3fdragbehavior setting the checkbox writes.
             CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet,
-                                                                (ulong)0,
+                                                                0,
                                                                 "@advancedgestures",
-                                                                (ulong)0,
+                                                                0,
                                                                 "@advenable3fdragbehavior",
                                                                 obj));
         }
@@ -432,7 +432,7 @@ namespace EvdeNix
             CWinUIElementController.SendQHBNotify(EWEventID.EEnter,
                                                   "@advancedgestures",
                                                   "@advenable3fdragbehavior",
-                                                  (ulong)0, (ulong)0);
+                                                  0, 0);
         }
 
         private void ComboBox_PointerExited(object sender, PointerRoutedEventArgs e)
@@ -440,7 +440,7 @@ namespace EvdeNix
             CWinUIElementController.SendQHBNotify(EWEventID.EExit,
                                                   "@advancedgestures",
                                                   "@advenable3fdragbehavior",
-                                                  (ulong)0, (ulong)0);
+                                                  0, 0);
         }
 
         private void Enable_Click(object sender, RoutedEventArgs e)
@@ -470,9 +470,9 @@ namespace EvdeNix
             // always sends 0, so re-enabling resets the selection to plain Drag.
             obj.SetNamedValue("item_data", JsonValue.CreateNumberValue(checked_I ? 0 : 2));
             CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.ESet,
-                                                                (ulong)0,
+                                                                0,
                                                                 "@advancedgestures",
-                                                                (ulong)0,
+                                                                0,
                                                                 "@advenable3fdragbehavior",
                                                                 obj));
         }
@@ -498,7 +498,7 @@ namespace EvdeNix
 
         static void SendEventToModel(string target_I, EWEventID event_I, string parent_I, JsonObject obj_I)
         {
-            CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, (ulong)0, parent_I, (ulong)0, target_I, obj_I));
+            CWinUIElementController.NotifyModel(new CWCtrJEvent(event_I, 0, parent_I, 0, target_I, obj_I));
         }
 
         private void Gesture_PointerEntered(object sender, PointerRoutedEventArgs e)

@@ -161,7 +161,7 @@ namespace EvdeNix
                     {
                         // The cached bitmap is named after AppName, so entries with the same name
                         // share one file, and the last save wins.
-                        Bitmap icon = new Bitmap((System.Drawing.Image)System.Drawing.Icon.ExtractAssociatedIcon(filePath_I).ToBitmap());
+                        Bitmap icon = new Bitmap(System.Drawing.Icon.ExtractAssociatedIcon(filePath_I).ToBitmap());
                         IconSource = tmpFolder + AppName + ".bmp";
                         IconSpacing = 10;
                         IconMargin = new Microsoft.UI.Xaml.Thickness(0, 0, 0, 0);

@@ -839,7 +839,7 @@ namespace EvdeNix
                         global::Microsoft.UI.Xaml.Controls.Border element3 = obj3.Target as global::Microsoft.UI.Xaml.Controls.Border;
                         if (element3 is not null)
                         {
-                            ((global::Microsoft.UI.Xaml.FrameworkElement)element3).DataContextChanged -= DataContextChangedHandler;
+                            element3.DataContextChanged -= DataContextChangedHandler;
                         }
                     }
                     initialized = true;

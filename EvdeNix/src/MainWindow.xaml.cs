@@ -518,7 +518,7 @@ namespace EvdeNix
                         CAppSettingsBarEntry appEntry = AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value];
                         foreach (CWorkflowItemData wflItem in appEntry.WorkflowItemList.ToList())
                         {
-                            if ((curTag == (long)wflItem.Tag.Value) && wflItem.Defined.Value)
+                            if ((curTag == wflItem.Tag.Value) && wflItem.Defined.Value)
                             {
                                 SetWorkflowForApp(appEntry.AppID, wflItem.WorkflowID.Value);
                                 break;
@@ -548,7 +548,7 @@ namespace EvdeNix
                 int selectedIndex = AppSettingsList.SelectedEventIndex.Value;
                 Logger.Error(selectedIndex < 0, "MainWindow.SetWorkflowForApp - bad clonedWorkflowID selectedIndex");
                 uint clonedWorkflowID =
-                    (uint)(selectedIndex >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedIndex) : 0);
+                    selectedIndex >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedIndex) : 0;
                 jitemData.SetNamedValue("ws_clonedworkflowid", JsonValue.CreateNumberValue(clonedWorkflowID));
 
                 JsonObject jobj = new JsonObject { { "item_data", jitemData } };
@@ -656,7 +656,7 @@ namespace EvdeNix
                         AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value].WorkflowItemList.ToList()) {
                     // The "General" item never supplies its IDs here, so for it the model receives
                     // uint.MaxValue for both app and workflow.
-                    if ((workflowItemTag == (long)wflItem.Tag.Value) && wflItem.Defined.Value &&
+                    if ((workflowItemTag == wflItem.Tag.Value) && wflItem.Defined.Value &&
                         (wflItem.ItemName.Value != "General")) {
                         useAppID = AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value].AppID;
                         useWorkflowID = wflItem.WorkflowID.Value;
@@ -680,7 +680,7 @@ namespace EvdeNix
             foreach (
                 CWorkflowItemData wflItem in AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value]
                     .WorkflowItemList.ToList()) {
-                if (wflItem.Defined.Value && ((long)wflItem.Tag.Value == selectedWorkflowItemTag_I)) {
+                if (wflItem.Defined.Value && (wflItem.Tag.Value == selectedWorkflowItemTag_I)) {
                     // Hovering over a defined item also makes it the selected workflow, as a side
                     // effect of showing its 3-dot button.
                     AppSettingsList.SelectedWorkflowID.Value = wflItem.WorkflowID.Value;
@@ -703,7 +703,7 @@ namespace EvdeNix
             foreach (
                 CWorkflowItemData wflItem in AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value]
                     .WorkflowItemList.ToList()) {
-                if ((long)wflItem.Tag.Value == selectedWorkflowItemTag_I) {
+                if (wflItem.Tag.Value == selectedWorkflowItemTag_I) {
                     // Launch and new-workflow rows have hover targets of their own; every other
                     // row shares the generic item hover target.
                     switch (selectedWorkflowItemTag_I) {
@@ -790,7 +790,7 @@ namespace EvdeNix
                 foreach (
                     CWorkflowItemData wflItem in
                         AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value].WorkflowItemList.ToList()) {
-                    if ((CurWorkflowListItemTag == (long)wflItem.Tag.Value) && wflItem.Defined.Value) {
+                    if ((CurWorkflowListItemTag == wflItem.Tag.Value) && wflItem.Defined.Value) {
                         useAppID = AppSettingsList.ContentList[AppSettingsList.SelectedUIIndex.Value].AppID;
                         useWorkflowID = wflItem.WorkflowID.Value;
                         break;

@@ -258,9 +258,9 @@ namespace EvdeNix
                         // The extents are the axis spans with the origin at zero. For example, min
                         // 0 and max 15200 give a width of 15200. Both boxes get the same extents.
                         BBoxBottom.DeviceExtents = new Windows.Foundation.Rect(new Windows.Foundation.Point(0, 0),
-                            new Size((float)(xAxis.Max - xAxis.Min), (float)(yAxis.Max - yAxis.Min)));
+                            new Size(xAxis.Max - xAxis.Min, yAxis.Max - yAxis.Min));
                         BBoxBottomInset.DeviceExtents = new Windows.Foundation.Rect(new Windows.Foundation.Point(0, 0),
-                            new Size((float)(xAxis.Max - xAxis.Min), (float)(yAxis.Max - yAxis.Min)));
+                            new Size(xAxis.Max - xAxis.Min, yAxis.Max - yAxis.Min));
                         break;
                     }
                 case "@mappingscreenarea":

@@ -97,7 +97,7 @@ namespace EvdeNix
         {
             // The Tag holds the element ID. The model only gets the event when that ID maps to a
             // non-empty alias.
-            string itemClickName = CUIAlias.ElementIDToAlias(((global::Microsoft.UI.Xaml.FrameworkElement)(args.InvokedItemContainer)).Tag.ToString());
+            string itemClickName = CUIAlias.ElementIDToAlias(args.InvokedItemContainer.Tag.ToString());
             if (!string.IsNullOrEmpty(itemClickName))
             {
                 CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EClick, 0, "@touchandgesturessettings", 0, itemClickName, new JsonObject()));
@@ -110,7 +110,7 @@ namespace EvdeNix
             // NavigationViewItem.
             foreach (NavigationViewItem item in TouchNavigationView.MenuItems.ToList().Cast<NavigationViewItem>())
             {
-                if (((FrameworkElement)item).Tag.ToString().Equals(tabName_I))
+                if (item.Tag.ToString().Equals(tabName_I))
                 {
                     return item;
                 }
@@ -156,7 +156,7 @@ namespace EvdeNix
         {
             // Hover enter and exit are passed to the model as EEnter and EExit so it can react
             // before any click.
-            string viewItemClickName = CUIAlias.ElementIDToAlias(((global::Microsoft.UI.Xaml.FrameworkElement)(sender as NavigationViewItem)).Tag.ToString());
+            string viewItemClickName = CUIAlias.ElementIDToAlias((sender as NavigationViewItem).Tag.ToString());
             if (!string.IsNullOrEmpty(viewItemClickName))
             {
                 CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EEnter, 0, "@touchandgesturessettings", 0, viewItemClickName, new JsonObject()));
@@ -165,7 +165,7 @@ namespace EvdeNix
 
         private void NavigationViewItem_PointerExited(object sender, PointerRoutedEventArgs e)
         {
-            string viewItemClickName = CUIAlias.ElementIDToAlias(((global::Microsoft.UI.Xaml.FrameworkElement)(sender as NavigationViewItem)).Tag.ToString());
+            string viewItemClickName = CUIAlias.ElementIDToAlias((sender as NavigationViewItem).Tag.ToString());
             if (!string.IsNullOrEmpty(viewItemClickName))
             {
                 CWinUIElementController.NotifyModel(new CWCtrJEvent(EWEventID.EExit, 0, "@touchandgesturessettings", 0, viewItemClickName, new JsonObject()));

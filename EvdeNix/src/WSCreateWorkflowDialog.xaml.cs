@@ -165,7 +165,7 @@ namespace EvdeNix
             // example, index -1 gives ws_clonedworkflowid 0.
             Logger.Error(selectedWorkflow < 0, "WSCreateWorkflowDialog.OKButtonHandler - bad clonedWorkflowID selectedIndex");
 
-            uint workflowID = (uint)(selectedWorkflow >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedWorkflow) : 0);
+            uint workflowID = selectedWorkflow >= 0 ? App.MainWin.AppSettingsList.CM_GetWorkflowID(selectedWorkflow) : 0;
             itemData.Add("ws_clonedworkflowid", JsonValue.CreateNumberValue(workflowID));
 
             JsonObject eventData = new();
