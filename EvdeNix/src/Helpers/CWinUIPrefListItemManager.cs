@@ -15,10 +15,9 @@ namespace EvdeNix.Helpers
 		// ----------------------------------------
 		protected override string TagPrefix { get; set; } = "sbpreflist_";
 		/// <summary>
-		/// Readonly and set to null, so in the shown code NotifyModelControlEvent always stops at
-		/// its null check.
+		/// Set by UpdateMenuItem; NotifyModelControlEvent takes the parent and target it sends from it.
 		/// </summary>
-		private readonly CJEventDataHelper mPrimaryDataHelper = null;
+		private CJEventDataHelper mPrimaryDataHelper = null;
 
 		// ----------------------------------------
 		public CWinUIPrefListItemManager(NavigationView navView_I, TrulyObservableCollection<CNavViewItem> sidebarItems_I)
@@ -60,6 +59,7 @@ namespace EvdeNix.Helpers
 		// ----------------------------------------
 		protected override void UpdateMenuItem(CWinUISidebarManager.CJEventDataHelper dataHelper_I)
 		{
+			mPrimaryDataHelper = dataHelper_I; // used later when bubbling up NotifyModelControlEvent calls
     }
 
     // ----------------------------------------
