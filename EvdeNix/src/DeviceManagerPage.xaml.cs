@@ -649,7 +649,7 @@ namespace EvdeNix
                 case EWEventID.EUpdate:
                     // When "name" is empty, the name comes from the translation key built from
                     // "item_data"; the number is truncated to int, so 42.0 looks up "TTS_42".
-                    string penName = event_I.ItemDataObject.GetNamedString("name");
+                    string penName = event_I.ItemDataObject.GetNamedString("name", string.Empty);
                     
                     if (string.IsNullOrEmpty(penName))
                     {

@@ -473,7 +473,7 @@ namespace EvdeNix
             {
                 case EWEventID.EUpdate:
                     {
-                        string name = event_I.ItemDataObject.GetNamedString("name");
+                        string name = event_I.ItemDataObject.GetNamedString("name", string.Empty);
                         if(string.IsNullOrEmpty(name))
                         {
                             // A pen with an empty or missing name gets a translated default looked
