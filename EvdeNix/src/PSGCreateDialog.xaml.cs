@@ -46,6 +46,9 @@ namespace EvdeNix
         internal PSGCreateDialog()
         {
             InitializeComponent();
+            // Esc closes the dialog without a button; it goes to the model as Cancel, whose hide
+            // turns the PSG sidebar back on.
+            Closed += (_, args) => { if (args.Result == ContentDialogResult.None) ContentDialog_SecondaryButtonClick(this, null); };
 
             // Sets the default icon filename only; the preview image comes from the state
             // CIconData starts in.
